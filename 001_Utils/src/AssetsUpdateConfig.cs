@@ -1,0 +1,28 @@
+using UnityEngine;
+
+
+
+public class AssetsUpdateConfig : MonoBehaviour
+{
+    public static readonly string  VersionFile = "abversion.txt";
+    public static readonly string  LocalUrl = Application.persistentDataPath;       //本地文件存储和下载url
+
+     public static string ServerVersionFileUrl = "http://assets.example";      //远端原始资源服务器地址
+     public static string ServerAssetBundleUrl = "http://assets.example";      //最新包资源服务器
+
+    public static string GetFileHeader
+    {
+        get { return "file://"; }
+    }
+
+    /// <summary>
+    /// 检查Url的合法性
+    /// </summary>
+    /// <param name="url"></param>
+    /// <returns></returns>
+    public static string  CheckUrl(string url)
+    {
+        return url.Replace('\\', '/').TrimEnd('/') + "/";
+    }
+
+}

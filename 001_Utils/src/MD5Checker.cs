@@ -1,0 +1,103 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Threading;
+using UnityEngine;
+
+
+public enum AsyncCheckState
+{
+    UnStart,
+    Checking,
+    Completed
+}
+
+
+public class AsyncCheckEventArgs : EventArgs
+{
+    public string Value { get; private set; }
+    public AsyncCheckState State { get; private set; }
+
+    public AsyncCheckEventArgs(AsyncCheckState state, string value)
+    {
+        Value = value;
+        State = state;
+    }
+}
+
+
+/// <summary>
+/// 异步方式计算指定文件的MD5值
+/// </summary>
+public class MD5Checker
+{
+    private string _md5Value;
+    private string _filePath;
+    public AsyncCheckState CompleteState { get; private set; }
+
+
+    /// <summary>
+    /// 异步校验
+    /// </summary>
+    /// <param name="filePath"></param>
+    public void AsyncCheck(string filePath)
+    {
+        CompleteState = AsyncCheckState.Checking;
+        _filePath = filePath;
+        Thread t = new Thread(AsyncCheckThread);
+        t.Start();
+    }
+
+    private void AsyncCheckThread()
+    {
+        try
+        {
+            FileStream fs = new FileStream(_filePath, FileMode.Open);
+            System.Security.Cryptography.MD5 md5 = new System.Security.Cryptography.MD5CryptoServiceProvider();
+            byte[] retVal = md5.ComputeHash(fs);
+            fs.Close();
+
+            StringBuilder builder = new StringBuilder();
+            for (int i = 0; i < retVal.Length; i++)
+            {
+                builder.Append(retVal[i].ToString("x2"));
+            }
+            _md5Value = builder.ToString();
+        }
+        catch (Exception ex)
+        {
+            _md5Value = null;
+            Debug.Log("md5file() fail, path: " + _filePath + " error:" + ex.Message);
+        }
+        CompleteState = AsyncCheckState.Completed;
+        NotifyAsyncResult();
+    }
+
+    private void NotifyAsyncResult()
+    {
+        if (AsyncCompleteEvent != null)
+        {
+            AsyncCheckEventArgs e=new AsyncCheckEventArgs(AsyncCheckState.Completed, _md5Value);
+            AsyncCompleteEvent(this, e);
+        }
+    }
+
+    public event EventHandler<AsyncCheckEventArgs> AsyncCompleteEvent;
+
+
+    public int CurrentProcess
+    {
+        get {
+            if (CompleteState == AsyncCheckState.Completed)
+                return 100;
+            else
+                return 0;
+        }
+    }
+
+    public string GetMD5
+    {
+        get { return _md5Value; }
+    }
+
+}

@@ -1,0 +1,66 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using System.Collections.Generic;
+
+
+public class InputSimulator : StandaloneInputModule
+{
+    public void ClickAt(float x, float y, DelegateClickCheck validCheckFunc = null, DelegatePenetrateCheck penetrateCheckFunc = null)
+    {
+        Input.simulateMouseWithTouches = true;
+
+        Touch touch = new Touch() { position = new Vector2(x, y)};
+
+        bool dum1, dum2;
+        PointerEventData pointerEventData = GetTouchPointerEventData(touch, out dum1, out dum2);
+
+        bool ValidCheck = true;
+        if (validCheckFunc != null && validCheckFunc(pointerEventData, "", false))
+        {
+            ValidCheck = false;
+            ProcessTouchPress(pointerEventData, true, true);
+        }
+
+        if (ValidCheck)
+        {
+            if (penetrateCheckFunc != null && penetrateCheckFunc(pointerEventData))
+            {
+                List<RaycastResult> raycastResultList = new List<RaycastResult>();
+                EventSystem.current.RaycastAll(pointerEventData, raycastResultList);
+                GameObject clickGameObject = pointerEventData.pointerCurrentRaycast.gameObject;
+                for (int i = 0; i < raycastResultList.Count; ++i)
+                {
+                    if (raycastResultList[i].gameObject != clickGameObject)
+                    {
+                        if (validCheckFunc == null)
+                        {
+                            break;
+                        }
+
+                        if (validCheckFunc(pointerEventData, raycastResultList[i].gameObject.name, true) == false)
+                        {
+                            break;
+                        }
+
+                        GameObject go = raycastResultList[i].gameObject;
+                        if (go.GetComponent<Button>())
+                        {
+                            ExecuteEvents.Execute(raycastResultList[i].gameObject, pointerEventData, ExecuteEvents.pointerClickHandler);
+                            return;
+                        }
+                        else if (go.GetComponentInParent<Button>())// ? 拥有 "子物体带有指定脚本" 的物体
+                        {
+                            ExecuteEvents.Execute(raycastResultList[i].gameObject.transform.parent.gameObject, pointerEventData, ExecuteEvents.pointerClickHandler);
+                            return;
+                        }
+                        else
+                        {
+                            break;
+                        }
+                    }
+                }
+            }
+        }
+    }
+}
