@@ -13,6 +13,13 @@ public class ValueBind
     public string value;     //值
 }
 
+[System.Serializable]
+public class ObjectBind
+{
+    public string name;
+    public UnityEngine.Object value;
+}
+
 
 public class ArgsBinder : MonoBehaviour
 {

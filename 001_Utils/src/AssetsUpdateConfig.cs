@@ -9,6 +9,7 @@ public class AssetsUpdateConfig : MonoBehaviour
 
      public static string ServerVersionFileUrl = "http://assets.example";      //远端原始资源服务器地址
      public static string ServerAssetBundleUrl = "http://assets.example";      //最新包资源服务器
+     public static string ResUrlAddress = "http://203.0.113.10:8080/res_url";   //返回资源服务器地址的接口
 
     public static string GetFileHeader
     {

@@ -99,7 +99,7 @@ public class AssetsUpdateMgr : MonoSingleton<AssetsUpdateMgr>
 
     public IEnumerator StartCheck()
     {
-        string url = "http://203.0.113.10:8080/res_url";
+        string url = AssetsUpdateConfig.ResUrlAddress;
         using (UnityWebRequest webRequst = UnityWebRequest.Get(url))
         {
             yield return webRequst.SendWebRequest();

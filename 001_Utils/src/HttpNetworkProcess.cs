@@ -284,7 +284,7 @@ public class HttpNetworkProcess:MonoSingleton<HttpNetworkProcess>
             recvMsg.MsgID = sendMsg.MsgID;
             var code = httpReq.Perform();
 
-            if (code == CURLcode.CURLCode_OK)
+            if (code == CURLE.OK)
             {
                 var recv = httpReq.inText;
                 byte[] bbs = System.Text.Encoding.UTF8.GetBytes(recv);

@@ -2,6 +2,13 @@ using Puerts;
 using System;
 using UnityEngine;
 
+public delegate void BindJsBehavior(JsBehaviour behaviour);
+
+public delegate object DelegateExecuteCommand(object args);
+
+[Serializable]
+public class JsArg : ObjectBind { }
+
 /// <summary>
 /// GO对象上绑定JS对象的脚本
 /// </summary>

@@ -1,6 +1,8 @@
 using Puerts;
 using UnityEngine;
 
+public delegate void BindJsNode(JsNode node);
+
 /// <summary>
 /// 放在 Unity 普通节点上的 JS 空组件，用来处理一些生命周期事件
 /// </summary>

@@ -48,6 +48,53 @@ public class MD5Checker
         t.Start();
     }
 
+    /// <summary>
+    /// 同步校验：读入整个文件，size 返回文件字节数；失败返回 null
+    /// </summary>
+    public static string Check(string filePath, ref long size)
+    {
+        try
+        {
+            byte[] bytes = File.ReadAllBytes(filePath);
+            size = bytes.Length;
+            return ToHex(new System.Security.Cryptography.MD5CryptoServiceProvider().ComputeHash(bytes));
+        }
+        catch (Exception ex)
+        {
+            Debug.Log("md5file() fail, path: " + filePath + " error:" + ex.Message);
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// 同步校验：按流读取文件；失败返回 null
+    /// </summary>
+    public static string Check_Stream(string fileName)
+    {
+        try
+        {
+            using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+            {
+                return ToHex(new System.Security.Cryptography.MD5CryptoServiceProvider().ComputeHash(fs));
+            }
+        }
+        catch (Exception ex)
+        {
+            Debug.Log("md5file() fail, path: " + fileName + " error:" + ex.Message);
+            return null;
+        }
+    }
+
+    private static string ToHex(byte[] retVal)
+    {
+        StringBuilder builder = new StringBuilder();
+        for (int i = 0; i < retVal.Length; i++)
+        {
+            builder.Append(retVal[i].ToString("x2"));
+        }
+        return builder.ToString();
+    }
+
     private void AsyncCheckThread()
     {
         try

@@ -4,6 +4,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes ColorUsageAttribute to scripts: a constructor taking one or two booleans, and
     /// read-only showAlpha and hdr.

@@ -3,6 +3,11 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using System.Collections.Generic;
 
+/// <summary>Script check for a simulated click: the pointer, the name of the object hit ("" for the first check), and whether it penetrates.</summary>
+public delegate bool DelegateClickCheck(PointerEventData eventData, string objectName, bool penetrate);
+
+/// <summary>Script check whether a simulated click passes through to the objects below.</summary>
+public delegate bool DelegatePenetrateCheck(PointerEventData eventData);
 
 public class InputSimulator : StandaloneInputModule
 {

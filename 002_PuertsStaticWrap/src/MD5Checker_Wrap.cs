@@ -150,9 +150,9 @@ namespace PuertsStaticWrap
                     MD5Checker gen_to_be_invoked = Puerts.Utils.GetSelf((int)data, self ) as MD5Checker;
                     
                     
-                        // Progress is widened from float to double for the script number; it is
+                        // Progress (CurrentProcess) is widened to double for the script number; it is
                         // read-only from script.
-                        System.Single gen_ret = gen_to_be_invoked.Progress;
+                        System.Single gen_ret = gen_to_be_invoked.CurrentProcess;
                         PuertsDLL.ReturnNumber(isolate, info, (double)gen_ret);
                     
                     
@@ -185,9 +185,9 @@ namespace PuertsStaticWrap
             try {
                 MD5Checker gen_to_be_invoked = Puerts.Utils.GetSelf((int)data, self ) as MD5Checker;
                 ArgumentHelper argHelper0 = new ArgumentHelper((int)data, isolate, info, 0);
-                // Script functions are converted to the AsyncCheckHeadler delegate; the add_ and
+                // Script functions are converted to the event's handler delegate; the add_ and
                 // remove_ names in the register table are how scripts subscribe to the event.
-                gen_to_be_invoked.AsyncCheckProgress += argHelper0.Get<MD5Checker.AsyncCheckHeadler>(false);
+                gen_to_be_invoked.AsyncCompleteEvent += argHelper0.Get<EventHandler<AsyncCheckEventArgs>>(false);
             } catch (Exception gen_e) {
                 PuertsDLL.ThrowException(isolate, "c# exception:" + gen_e.Message + ",stack:" + gen_e.StackTrace);
             }
@@ -201,7 +201,7 @@ namespace PuertsStaticWrap
                 ArgumentHelper argHelper0 = new ArgumentHelper((int)data, isolate, info, 0);
                 // Removal only takes effect when the converted delegate is equal to one previously
                 // added.
-                gen_to_be_invoked.AsyncCheckProgress -= argHelper0.Get<MD5Checker.AsyncCheckHeadler>(false);
+                gen_to_be_invoked.AsyncCompleteEvent -= argHelper0.Get<EventHandler<AsyncCheckEventArgs>>(false);
             } catch (Exception gen_e) {
                 PuertsDLL.ThrowException(isolate, "c# exception:" + gen_e.Message + ",stack:" + gen_e.StackTrace);
             }

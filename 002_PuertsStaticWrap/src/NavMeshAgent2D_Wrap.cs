@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Puerts;
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Binds NavMeshAgent2D to PuerTS scripts. Every callback resolves the C# object from the
     /// script-side "self" handle and turns any .NET exception into a JavaScript exception, so a

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes ExitGUIException to scripts. Only a parameterless constructor is available, and no
     /// members are exposed.

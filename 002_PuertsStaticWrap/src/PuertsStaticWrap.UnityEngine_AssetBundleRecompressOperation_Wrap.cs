@@ -1,6 +1,3 @@
-using puertsregister;
-using puertsunityengine;
-using puerts;
 using System;
 using System.Collections.Generic;
 using UnityEngine.U2D;

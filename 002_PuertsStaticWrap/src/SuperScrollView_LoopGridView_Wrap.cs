@@ -1,5 +1,6 @@
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     using System;
     using System.Collections.Generic;
 using Puerts;

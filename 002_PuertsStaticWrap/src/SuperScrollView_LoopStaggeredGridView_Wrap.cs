@@ -4,6 +4,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes LoopStaggeredGridView to JavaScript through PuerTS. Every callback here follows the
     /// same shape. It resolves the native object from `self`, reads arguments through

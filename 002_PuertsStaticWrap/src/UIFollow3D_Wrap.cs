@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Static bindings registered with Puerts so JavaScript can construct UIFollow3D, call
     /// UpdatePos and read or write its five fields. Every helper call narrows data to int.

@@ -6,6 +6,7 @@ using UnityEngine;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes BillboardRenderer to scripts with a no-argument constructor and one read/write
     /// property, billboard.

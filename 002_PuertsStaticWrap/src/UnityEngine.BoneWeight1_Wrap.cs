@@ -7,6 +7,7 @@ using System.Linq;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// BoneWeight1 is a struct, so every callback unboxes a local copy of self. Any change to that
     /// copy must be written back with Utils.SetSelf, or the script never sees it.

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// NavMeshDataInstance is a struct, so GetSelf yields a copy. Every call that mutates it writes
     /// the copy back with SetSelf.

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Bindings for UnityEngine.AI.NavMeshData. It can be constructed with no argument or one
     /// integer. sourceBounds can be read, and position and rotation can be read or written.

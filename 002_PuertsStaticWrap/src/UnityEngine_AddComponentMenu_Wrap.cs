@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Bindings for Unity's AddComponentMenu attribute. Scripts can construct it and read its two
     /// properties, but cannot change them.

@@ -5,9 +5,9 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
-using UnityEngine.Playables;
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes AnchoredJoint2D to script through a no-argument constructor and three instance
     /// properties, each with a getter and a setter. No methods are registered.

@@ -6,7 +6,6 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
-using UnityEngine.Playables;
 namespace PuertsStaticWrap
 {
     /// <summary>

@@ -5,6 +5,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Static binding for ConstantForce2D. Registers a constructor and the force, relativeForce and
     /// torque properties; there are no methods and no relativeTorque entry.

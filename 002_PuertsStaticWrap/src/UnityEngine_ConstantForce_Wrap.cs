@@ -5,6 +5,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Static binding for the 3D ConstantForce. Unlike the 2D wrapper, torque here is a Vector3 and
     /// there is an extra relativeTorque property.

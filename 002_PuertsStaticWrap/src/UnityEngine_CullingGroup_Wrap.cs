@@ -7,6 +7,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     public static class UnityEngine_CullingGroup_Wrap
     {
         [MonoPInvokeCallback(typeof(V8ConstructorCallback))]

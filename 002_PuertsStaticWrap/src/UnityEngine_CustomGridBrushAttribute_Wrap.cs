@@ -8,6 +8,7 @@ using UnityEngine;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Static bridge exposing CustomGridBrushAttribute to PuerTS scripts. It provides one
     /// constructor and four read-only instance properties.

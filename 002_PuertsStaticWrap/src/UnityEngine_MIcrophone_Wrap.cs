@@ -5,6 +5,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes UnityEngine.Microphone to the script engine. Each callback reads its arguments by
     /// position and passes them straight to the engine API.

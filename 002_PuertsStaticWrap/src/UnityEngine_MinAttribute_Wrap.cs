@@ -5,6 +5,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes MinAttribute to script. It offers construction from a single float and read access
     /// to min.

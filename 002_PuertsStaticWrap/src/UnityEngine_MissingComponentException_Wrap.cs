@@ -5,6 +5,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     public static class UnityEngine_MissingComponentException_Wrap
     {
         [Puerts.MonoPInvokeCallback(typeof(Puerts.V8ConstructorCallback))]

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes ParticleSystem.RotationOverLifetimeModule to JavaScript through Puerts. Each
     /// property has a G_ getter and an S_ setter, and GetRegisterInfo binds them under the

@@ -3,6 +3,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Binds the Unity particle SizeOverLifetimeModule to PuerTS. Each property gets a getter and a
     /// setter, and every setter follows the same read, modify and write-back pattern, because the

@@ -3,6 +3,7 @@ using Puerts;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     public static class UnityEngine_Ray2D_Wrap
     {
         /// <summary>

@@ -1135,7 +1135,7 @@ namespace PuertsStaticWrap
                         float gen_param1 = gen_helper1.GetFloat(true);
                         // The ref parameters may be changed by the helper, and only the values
                         // left in them afterwards are sent back.
-                        UnityObjectExtends.GetRectTransformAnchoredPosition( gen_to_be_invoked, ref gen_param0, ref gen_param1 );
+                        UnityObjectExtends.GetRectTransformAnchoredPosition( gen_to_be_invoked, out gen_param0, out gen_param1 );
                                 // The write-back must come after the call. Writing earlier would
                                 // send the script the values it passed in.
                                 gen_helper0.SetByRefValue(gen_param0);
@@ -1228,7 +1228,7 @@ namespace PuertsStaticWrap
                         float gen_param1 = gen_helper1.GetFloat(true);
                         // The two values reach the script only through the write-backs that
                         // follow, so the script must pass by-ref holders in slots 0 and 1.
-                        UnityObjectExtends.GetRectTransformSizeDelta( gen_to_be_invoked, ref gen_param0, ref gen_param1 );
+                        UnityObjectExtends.GetRectTransformSizeDelta( gen_to_be_invoked, out gen_param0, out gen_param1 );
                                 gen_helper0.SetByRefValue(gen_param0);
                             
                                 gen_helper1.SetByRefValue(gen_param1);
@@ -1317,7 +1317,7 @@ namespace PuertsStaticWrap
                         
                         Puerts.ArgumentHelper gen_helper1 = new Puerts.ArgumentHelper((int)data, isolate, info, 1);
                         float gen_param1 = gen_helper1.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformWidthHeight( gen_to_be_invoked, ref gen_param0, ref gen_param1 );
+                        UnityObjectExtends.GetRectTransformWidthHeight( gen_to_be_invoked, out gen_param0, out gen_param1 );
                                 gen_helper0.SetByRefValue(gen_param0);
                             
                                 gen_helper1.SetByRefValue(gen_param1);

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Wraps the RenderBuffer struct for scripts; as a value type it is boxed on the script side.
     /// </summary>

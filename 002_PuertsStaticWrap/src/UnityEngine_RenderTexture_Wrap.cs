@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Static PuerTS binding for UnityEngine.RenderTexture. Every callback catches managed
     /// exceptions and rethrows them to script as errors. Enum values cross the boundary as 32-bit

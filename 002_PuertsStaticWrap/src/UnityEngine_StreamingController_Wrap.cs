@@ -5,6 +5,7 @@ using Unity;
 #pragma warning disable 0219, 0114
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Binds StreamingController for scripts: a constructor, three instance methods and the
     /// streamingMipmapBias property, all listed in GetRegisterInfo.

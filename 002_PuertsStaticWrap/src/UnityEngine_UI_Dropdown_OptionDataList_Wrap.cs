@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     public static class UnityEngine_UI_Dropdown_OptionDataList_Wrap
     {
         [Puerts.MonoPInvokeCallbackAttribute(typeof(Puerts.V8ConstructorCallback))]

@@ -29,15 +29,62 @@ namespace PuertsStaticWrap
 			return IntPtr.Zero;
         }
         
+        [Puerts.MonoPInvokeCallbackAttribute(typeof(Puerts.V8FunctionCallback))]
+		private static void M_CalculateLayoutInputHorizontal(System.IntPtr isolate, System.IntPtr info, System.IntPtr self, int paramLen, long data)
+		{
+			try
+			{
+				var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.UI.HorizontalLayoutGroup;
+				obj.CalculateLayoutInputHorizontal();
+			}
+			catch(Exception e)
+			{
+				Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
+			}
+		}
         
+        [Puerts.MonoPInvokeCallbackAttribute(typeof(Puerts.V8FunctionCallback))]
+		private static void M_CalculateLayoutInputVertical(System.IntPtr isolate, System.IntPtr info, System.IntPtr self, int paramLen, long data)
+		{
+			try
+			{
+				var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.UI.HorizontalLayoutGroup;
+				obj.CalculateLayoutInputVertical();
+			}
+			catch(Exception e)
+			{
+				Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
+			}
+		}
         
+        [Puerts.MonoPInvokeCallbackAttribute(typeof(Puerts.V8FunctionCallback))]
+		private static void M_SetLayoutHorizontal(System.IntPtr isolate, System.IntPtr info, System.IntPtr self, int paramLen, long data)
+		{
+			try
+			{
+				var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.UI.HorizontalLayoutGroup;
+				obj.SetLayoutHorizontal();
+			}
+			catch(Exception e)
+			{
+				Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
+			}
+		}
         
-		
-		
-		/// <summary>
-		/// The M_ callbacks referenced here are not in this file. They must come from another part
-		/// of this partial class, or registration will not compile.
-		/// </summary>
+        [Puerts.MonoPInvokeCallbackAttribute(typeof(Puerts.V8FunctionCallback))]
+		private static void M_SetLayoutVertical(System.IntPtr isolate, System.IntPtr info, System.IntPtr self, int paramLen, long data)
+		{
+			try
+			{
+				var obj = Puerts.Utils.GetSelf((int)data, self) as UnityEngine.UI.HorizontalLayoutGroup;
+				obj.SetLayoutVertical();
+			}
+			catch(Exception e)
+			{
+				Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
+			}
+		}
+        
 		public static Puerts.TypeRegisterInfo GetRegisterInfo()
         {
             // Properties is empty because spacing and child options are registered on the

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Exposes only a constructor to scripts, so they can create new cull-state events. The
     /// registration lists no methods or properties, and the type's members are not registered in

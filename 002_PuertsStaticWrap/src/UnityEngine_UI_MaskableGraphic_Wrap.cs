@@ -5,6 +5,7 @@ using System.Collections.Generic;
 
 namespace PuertsStaticWrap
 {
+    using Utils = Puerts.Utils;
     /// <summary>
     /// Registers MaskableGraphic's masking and clipping members under their C# names. Every member
     /// is an instance member, so each callback first resolves the script-side receiver from self.

@@ -103,7 +103,7 @@ namespace PuertsStaticWrap
                 // Passing plain locals by ref means results reach JS only through the
                 // SetByRefValue calls that follow. If those calls are removed, the outputs are
                 // silently lost.
-                UnityExtention.GetWorldPosByScenePos(_cam, _scenePosV2x, _scenePosV2y, _mask, _distance, ref posV3x, ref posV3y, ref posV3z, ref rayTouch, ref _obj);
+                UnityExtention.GetWorldPosByScenePos(_cam, _scenePosV2x, _scenePosV2y, _mask, _distance, out posV3x, out posV3y, out posV3z, out rayTouch, out _obj);
                 // The write-backs run in the same positions the values were read from, so each
                 // holder gets back the value from its own slot.
                 pv5.SetByRefValue(posV3x);
@@ -142,7 +142,7 @@ namespace PuertsStaticWrap
                 var _outDistance = pv5.GetFloat(true);
                 var _hitted = pv6.GetBoolean(true);
                 var _hitObj = pv7.Get<UnityEngine.GameObject>(true);
-                UnityExtention.Raycast(_ray, _mask, _distance, ref _screenPosX, ref _screenPosY, ref _outDistance, ref _hitted, ref _hitObj);
+                UnityExtention.Raycast(_ray, _mask, _distance, out _screenPosX, out _screenPosY, out _outDistance, out _hitted, out _hitObj);
                 pv3.SetByRefValue(_screenPosX);
                 pv4.SetByRefValue(_screenPosY);
                 pv5.SetByRefValue(_outDistance);
@@ -167,7 +167,7 @@ namespace PuertsStaticWrap
                 var rangeMin = pv0.GetFloat(true);
                 var rangeMax = pv1.GetFloat(true);
                 var dis = pv2.GetFloat(true);
-                UnityExtention.GetNavMeshRandomPos(ref rangeMin, ref rangeMax, ref dis);
+                UnityExtention.GetNavMeshRandomPos(out rangeMin, out rangeMax, out dis);
                 pv0.SetByRefValue(rangeMin);
                 pv1.SetByRefValue(rangeMax);
                 pv2.SetByRefValue(dis);
@@ -203,7 +203,7 @@ namespace PuertsStaticWrap
                         var rangeMin = pv1.GetFloat(true);
                         var rangeMax = pv2.GetFloat(true);
                         var dis = pv3.GetFloat(true);
-                        UnityExtention.GetNavMeshRandomPosByArea(_areaName, ref rangeMin, ref rangeMax, ref dis);
+                        UnityExtention.GetNavMeshRandomPosByArea(_areaName, out rangeMin, out rangeMax, out dis);
                         pv1.SetByRefValue(rangeMin);
                         pv2.SetByRefValue(rangeMax);
                         pv3.SetByRefValue(dis);
@@ -217,7 +217,7 @@ namespace PuertsStaticWrap
                         var rangeMin = pv1.GetFloat(true);
                         var rangeMax = pv2.GetFloat(true);
                         var dis = pv3.GetFloat(true);
-                        UnityExtention.GetNavMeshRandomPosByArea(_lay, ref rangeMin, ref rangeMax, ref dis);
+                        UnityExtention.GetNavMeshRandomPosByArea(_lay, out rangeMin, out rangeMax, out dis);
                         pv1.SetByRefValue(rangeMin);
                         pv2.SetByRefValue(rangeMax);
                         pv3.SetByRefValue(dis);
@@ -240,7 +240,7 @@ namespace PuertsStaticWrap
                         var rangeMin = pv2.GetFloat(true);
                         var rangeMax = pv3.GetFloat(true);
                         var dis = pv4.GetFloat(true);
-                        UnityExtention.GetNavMeshRandomPosByArea(_agent, _lay, ref rangeMin, ref rangeMax, ref dis);
+                        UnityExtention.GetNavMeshRandomPosByArea(_agent, _lay, out rangeMin, out rangeMax, out dis);
                         pv2.SetByRefValue(rangeMin);
                         pv3.SetByRefValue(rangeMax);
                         pv4.SetByRefValue(dis);
@@ -310,7 +310,7 @@ namespace PuertsStaticWrap
                         var _worldZ = pv5.GetFloat(false);
                         var _outWidth = pv6.GetFloat(true);
                         var _outHeight = pv7.GetFloat(true);
-                        UnityExtention.WorldToRectPos(_worldCam, _uiCam, _p, _worldX, _worldY, _worldZ, ref _outWidth, ref _outHeight);
+                        UnityExtention.WorldToRectPos(_worldCam, _uiCam, _p, _worldX, _worldY, _worldZ, out _outWidth, out _outHeight);
                         pv6.SetByRefValue(_outWidth);
                         pv7.SetByRefValue(_outHeight);
                         return;
@@ -345,7 +345,7 @@ namespace PuertsStaticWrap
                 var _parent = pv4.Get<UnityEngine.RectTransform>(false);
                 var _outWidth = pv5.GetFloat(true);
                 var _outHeight = pv6.GetFloat(true);
-                UnityExtention.ScreenToRectPos(_screenCam, _screenWidth, _screenHeight, _worldCam, _parent, ref _outWidth, ref _outHeight);
+                UnityExtention.ScreenToRectPos(_screenCam, _screenWidth, _screenHeight, _worldCam, _parent, out _outWidth, out _outHeight);
                 pv5.SetByRefValue(_outWidth);
                 pv6.SetByRefValue(_outHeight);
             }
@@ -372,7 +372,7 @@ namespace PuertsStaticWrap
                 var targetPosY = pv2.GetFloat(false);
                 var nextPosX = pv3.GetFloat(true);
                 var nextPosY = pv4.GetFloat(true);
-                UnityExtention.SetNavMeshAgent2dDestination(agent, targetPosX, targetPosY, ref nextPosX, ref nextPosY);
+                UnityExtention.SetNavMeshAgent2dDestination(agent, targetPosX, targetPosY, out nextPosX, out nextPosY);
                 pv3.SetByRefValue(nextPosX);
                 pv4.SetByRefValue(nextPosY);
             }
@@ -680,7 +680,7 @@ namespace PuertsStaticWrap
                         var _transform = pv0.Get<UnityEngine.Transform>(false);
                         var _childName = pv1.GetString(false);
                         var _needFind = pv2.Get<UnityEngine.Transform>(true);
-                        var csResult = UnityExtention.FindChildByName(_transform, _childName, ref _needFind);
+                        var csResult = UnityExtention.FindChildByName(_transform, _childName, out _needFind);
                         // The found Transform is written back before the bool is returned, so the
                         // holder is filled before control returns to JS.
                         pv2.SetByRefValue<UnityEngine.Transform>(_needFind);

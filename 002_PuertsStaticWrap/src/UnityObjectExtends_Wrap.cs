@@ -537,7 +537,7 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetPosition(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetPosition(arg0, out arg1, out arg2, out arg3);
                         // Write-back must come after the C# call. Doing it earlier would leave the
                         // boxes holding what the script passed in.
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
@@ -546,7 +546,7 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetPosition(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetPosition(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
@@ -771,14 +771,14 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetForward(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetForward(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetForward(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetForward(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
@@ -812,7 +812,7 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetLocalPosition(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetLocalPosition(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
@@ -1003,14 +1003,14 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetEulerAngles(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetEulerAngles(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetEulerAngles(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetEulerAngles(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
@@ -1195,7 +1195,7 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetLocalEulerAngles(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetLocalEulerAngles(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
@@ -1386,14 +1386,14 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetScale(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetScale(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetScale(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetScale(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
@@ -1426,14 +1426,14 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetLocalScale(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetLocalScale(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
-                        UnityObjectExtends.GetLocalScale(arg0, ref arg1, ref arg2, ref arg3);
+                        UnityObjectExtends.GetLocalScale(arg0, out arg1, out arg2, out arg3);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
@@ -2020,7 +2020,7 @@ namespace PuertsStaticWrap
                 var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);var arg4 = argHepler4.GetFloat(false);var arg5 = argHepler5.GetFloat(false);var arg6 = argHepler6.GetFloat(true);var arg7 = argHepler7.GetFloat(true);var arg8 = argHepler8.GetFloat(true);
                 // Only slots 6 to 8 are passed by ref. Slots 0 to 5 are inputs and are never
                 // written back.
-                UnityObjectExtends.Add3(arg0, arg1, arg2, arg3, arg4, arg5, ref arg6, ref arg7, ref arg8);
+                UnityObjectExtends.Add3(arg0, arg1, arg2, arg3, arg4, arg5, out arg6, out arg7, out arg8);
                 argHepler6.SetByRefValue(arg6);argHepler7.SetByRefValue(arg7);argHepler8.SetByRefValue(arg8);
             }
             catch (Exception e)
@@ -2045,7 +2045,7 @@ namespace PuertsStaticWrap
                 var argHepler4 = new ArgumentHelper((int)data, isolate, info, 4);
                 var argHepler5 = new ArgumentHelper((int)data, isolate, info, 5);
                 var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);var arg4 = argHepler4.GetFloat(true);var arg5 = argHepler5.GetFloat(true);
-                UnityObjectExtends.Add2(arg0, arg1, arg2, arg3, ref arg4, ref arg5);
+                UnityObjectExtends.Add2(arg0, arg1, arg2, arg3, out arg4, out arg5);
                 argHepler4.SetByRefValue(arg4);argHepler5.SetByRefValue(arg5);
             }
             catch (Exception e)
@@ -2073,7 +2073,7 @@ namespace PuertsStaticWrap
                 var argHepler7 = new ArgumentHelper((int)data, isolate, info, 7);
                 var argHepler8 = new ArgumentHelper((int)data, isolate, info, 8);
                 var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);var arg4 = argHepler4.GetFloat(false);var arg5 = argHepler5.GetFloat(false);var arg6 = argHepler6.GetFloat(true);var arg7 = argHepler7.GetFloat(true);var arg8 = argHepler8.GetFloat(true);
-                UnityObjectExtends.Sub3(arg0, arg1, arg2, arg3, arg4, arg5, ref arg6, ref arg7, ref arg8);
+                UnityObjectExtends.Sub3(arg0, arg1, arg2, arg3, arg4, arg5, out arg6, out arg7, out arg8);
                 argHepler6.SetByRefValue(arg6);argHepler7.SetByRefValue(arg7);argHepler8.SetByRefValue(arg8);
             }
             catch (Exception e)
@@ -2098,7 +2098,7 @@ namespace PuertsStaticWrap
                 var argHepler4 = new ArgumentHelper((int)data, isolate, info, 4);
                 var argHepler5 = new ArgumentHelper((int)data, isolate, info, 5);
                 var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);var arg4 = argHepler4.GetFloat(true);var arg5 = argHepler5.GetFloat(true);
-                UnityObjectExtends.Sub2(arg0, arg1, arg2, arg3, ref arg4, ref arg5);
+                UnityObjectExtends.Sub2(arg0, arg1, arg2, arg3, out arg4, out arg5);
                 argHepler4.SetByRefValue(arg4);argHepler5.SetByRefValue(arg5);
             }
             catch (Exception e)
@@ -2124,7 +2124,7 @@ namespace PuertsStaticWrap
                 var argHepler5 = new ArgumentHelper((int)data, isolate, info, 5);
                 var argHepler6 = new ArgumentHelper((int)data, isolate, info, 6);
                 var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);var arg4 = argHepler4.GetFloat(true);var arg5 = argHepler5.GetFloat(true);var arg6 = argHepler6.GetFloat(true);
-                UnityObjectExtends.Mul3(arg0, arg1, arg2, arg3, ref arg4, ref arg5, ref arg6);
+                UnityObjectExtends.Mul3(arg0, arg1, arg2, arg3, out arg4, out arg5, out arg6);
                 argHepler4.SetByRefValue(arg4);argHepler5.SetByRefValue(arg5);argHepler6.SetByRefValue(arg6);
             }
             catch (Exception e)
@@ -2154,7 +2154,7 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.Number), null, false, false) && argHepler1.IsMatch((JsValueType.Number), null, false, false) && argHepler2.IsMatch((JsValueType.Number), null, false, false) && argHepler3.IsMatch((JsValueType.Number), null, true, true) && argHepler4.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(true);var arg4 = argHepler4.GetFloat(true);
-                        UnityObjectExtends.Mul2(arg0, arg1, arg2, ref arg3, ref arg4);
+                        UnityObjectExtends.Mul2(arg0, arg1, arg2, out arg3, out arg4);
                         argHepler3.SetByRefValue(arg3);argHepler4.SetByRefValue(arg4);
                         return;
                     }
@@ -2173,7 +2173,7 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.Number), null, false, false) && argHepler1.IsMatch((JsValueType.Number), null, false, false) && argHepler2.IsMatch((JsValueType.Number), null, false, false) && argHepler3.IsMatch((JsValueType.Number), null, false, false) && argHepler4.IsMatch((JsValueType.Number), null, true, true) && argHepler5.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);var arg4 = argHepler4.GetFloat(true);var arg5 = argHepler5.GetFloat(true);
-                        UnityObjectExtends.Mul2(arg0, arg1, arg2, arg3, ref arg4, ref arg5);
+                        UnityObjectExtends.Mul2(arg0, arg1, arg2, arg3, out arg4, out arg5);
                         argHepler4.SetByRefValue(arg4);argHepler5.SetByRefValue(arg5);
                         return;
                     }
@@ -2205,7 +2205,7 @@ namespace PuertsStaticWrap
                 var argHepler5 = new ArgumentHelper((int)data, isolate, info, 5);
                 var argHepler6 = new ArgumentHelper((int)data, isolate, info, 6);
                 var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);var arg4 = argHepler4.GetFloat(true);var arg5 = argHepler5.GetFloat(true);var arg6 = argHepler6.GetFloat(true);
-                UnityObjectExtends.Div3(arg0, arg1, arg2, arg3, ref arg4, ref arg5, ref arg6);
+                UnityObjectExtends.Div3(arg0, arg1, arg2, arg3, out arg4, out arg5, out arg6);
                 argHepler4.SetByRefValue(arg4);argHepler5.SetByRefValue(arg5);argHepler6.SetByRefValue(arg6);
             }
             catch (Exception e)
@@ -2233,7 +2233,7 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.Number), null, false, false) && argHepler1.IsMatch((JsValueType.Number), null, false, false) && argHepler2.IsMatch((JsValueType.Number), null, false, false) && argHepler3.IsMatch((JsValueType.Number), null, true, true) && argHepler4.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(true);var arg4 = argHepler4.GetFloat(true);
-                        UnityObjectExtends.Div2(arg0, arg1, arg2, ref arg3, ref arg4);
+                        UnityObjectExtends.Div2(arg0, arg1, arg2, out arg3, out arg4);
                         argHepler3.SetByRefValue(arg3);argHepler4.SetByRefValue(arg4);
                         return;
                     }
@@ -2250,7 +2250,7 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.Number), null, false, false) && argHepler1.IsMatch((JsValueType.Number), null, false, false) && argHepler2.IsMatch((JsValueType.Number), null, false, false) && argHepler3.IsMatch((JsValueType.Number), null, false, false) && argHepler4.IsMatch((JsValueType.Number), null, true, true) && argHepler5.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.GetFloat(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);var arg4 = argHepler4.GetFloat(true);var arg5 = argHepler5.GetFloat(true);
-                        UnityObjectExtends.Div2(arg0, arg1, arg2, arg3, ref arg4, ref arg5);
+                        UnityObjectExtends.Div2(arg0, arg1, arg2, arg3, out arg4, out arg5);
                         argHepler4.SetByRefValue(arg4);argHepler5.SetByRefValue(arg5);
                         return;
                     }
@@ -2629,28 +2629,28 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.RectTransform), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.RectTransform>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformAnchoredPosition(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformAnchoredPosition(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Transform), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Transform>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformAnchoredPosition(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformAnchoredPosition(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformAnchoredPosition(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformAnchoredPosition(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformAnchoredPosition(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformAnchoredPosition(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
@@ -2819,28 +2819,28 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.RectTransform), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.RectTransform>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformSizeDelta(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformSizeDelta(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Transform), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Transform>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformSizeDelta(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformSizeDelta(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformSizeDelta(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformSizeDelta(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformSizeDelta(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformSizeDelta(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
@@ -3008,28 +3008,28 @@ namespace PuertsStaticWrap
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.RectTransform), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.RectTransform>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformWidthHeight(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformWidthHeight(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Transform), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Transform>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformWidthHeight(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformWidthHeight(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.GameObject), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.GameObject>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformWidthHeight(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformWidthHeight(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }
                     if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true))
                     {
                         var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);
-                        UnityObjectExtends.GetRectTransformWidthHeight(arg0, ref arg1, ref arg2);
+                        UnityObjectExtends.GetRectTransformWidthHeight(arg0, out arg1, out arg2);
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);
                         return;
                     }

@@ -1,0 +1,37 @@
+// Stand-in for CurlUnity's CURLE (libcurl result code), written from this project's callers.
+namespace CurlUnity
+{
+    /// <summary>
+    /// Result of an easy transfer. The values are libcurl's CURLcode numbers, so a script that
+    /// receives the code as a number sees the same values libcurl would give.
+    /// </summary>
+    public enum CURLE
+    {
+        OK = 0,
+        UNSUPPORTED_PROTOCOL = 1,
+        FAILED_INIT = 2,
+        URL_MALFORMAT = 3,
+        NOT_BUILT_IN = 4,
+        COULDNT_RESOLVE_PROXY = 5,
+        COULDNT_RESOLVE_HOST = 6,
+        COULDNT_CONNECT = 7,
+        WEIRD_SERVER_REPLY = 8,
+        REMOTE_ACCESS_DENIED = 9,
+        HTTP_RETURNED_ERROR = 22,
+        WRITE_ERROR = 23,
+        READ_ERROR = 26,
+        OUT_OF_MEMORY = 27,
+        OPERATION_TIMEDOUT = 28,
+        HTTP_POST_ERROR = 34,
+        SSL_CONNECT_ERROR = 35,
+        ABORTED_BY_CALLBACK = 42,
+        BAD_FUNCTION_ARGUMENT = 43,
+        TOO_MANY_REDIRECTS = 47,
+        UNKNOWN_OPTION = 48,
+        GOT_NOTHING = 52,
+        SEND_ERROR = 55,
+        RECV_ERROR = 56,
+        PEER_FAILED_VERIFICATION = 60,
+        BAD_CONTENT_ENCODING = 61,
+    }
+}

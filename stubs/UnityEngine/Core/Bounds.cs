@@ -1,0 +1,185 @@
+// Stand-in for Unity's Bounds and BoundsInt, written from how this project's code calls them.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+
+namespace UnityEngine
+{
+    [Serializable]
+    public struct Bounds : IEquatable<Bounds>, IFormattable
+    {
+        [SerializeField] private Vector3 m_Center;
+        [SerializeField] private Vector3 m_Extents;
+
+        public Bounds(Vector3 center, Vector3 size) { m_Center = center; m_Extents = size * 0.5f; }
+
+        public Vector3 center { get => m_Center; set => m_Center = value; }
+        public Vector3 size { get => m_Extents * 2f; set => m_Extents = value * 0.5f; }
+        public Vector3 extents { get => m_Extents; set => m_Extents = value; }
+        public Vector3 min { get => m_Center - m_Extents; set => SetMinMax(value, max); }
+        public Vector3 max { get => m_Center + m_Extents; set => SetMinMax(min, value); }
+
+        public void SetMinMax(Vector3 min, Vector3 max)
+        {
+            m_Extents = (max - min) * 0.5f;
+            m_Center = min + m_Extents;
+        }
+        public void Encapsulate(Vector3 point) => SetMinMax(Vector3.Min(min, point), Vector3.Max(max, point));
+        public void Encapsulate(Bounds bounds)
+        {
+            Encapsulate(bounds.center - bounds.extents);
+            Encapsulate(bounds.center + bounds.extents);
+        }
+        public void Expand(float amount)
+        {
+            amount *= 0.5f;
+            m_Extents += new Vector3(amount, amount, amount);
+        }
+        public void Expand(Vector3 amount) { m_Extents += amount * 0.5f; }
+        public bool Intersects(Bounds bounds) =>
+            min.x <= bounds.max.x && max.x >= bounds.min.x &&
+            min.y <= bounds.max.y && max.y >= bounds.min.y &&
+            min.z <= bounds.max.z && max.z >= bounds.min.z;
+        public bool Contains(Vector3 point)
+        {
+            Vector3 mn = min, mx = max;
+            return point.x >= mn.x && point.x <= mx.x && point.y >= mn.y && point.y <= mx.y && point.z >= mn.z && point.z <= mx.z;
+        }
+        public Vector3 ClosestPoint(Vector3 point)
+        {
+            Vector3 mn = min, mx = max;
+            return new Vector3(Mathf.Clamp(point.x, mn.x, mx.x), Mathf.Clamp(point.y, mn.y, mx.y), Mathf.Clamp(point.z, mn.z, mx.z));
+        }
+        public float SqrDistance(Vector3 point) => (ClosestPoint(point) - point).sqrMagnitude;
+        public bool IntersectRay(Ray ray) => IntersectRay(ray, out _);
+        public bool IntersectRay(Ray ray, out float distance)
+        {
+            float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
+            Vector3 mn = min, mx = max;
+            for (int i = 0; i < 3; i++)
+            {
+                float o = ray.origin[i], d = ray.direction[i];
+                if (Math.Abs(d) < 1e-12f)
+                {
+                    if (o < mn[i] || o > mx[i]) { distance = 0f; return false; }
+                }
+                else
+                {
+                    float t1 = (mn[i] - o) / d, t2 = (mx[i] - o) / d;
+                    if (t1 > t2) { float t = t1; t1 = t2; t2 = t; }
+                    tmin = Math.Max(tmin, t1);
+                    tmax = Math.Min(tmax, t2);
+                    if (tmin > tmax) { distance = 0f; return false; }
+                }
+            }
+            if (tmax < 0f) { distance = 0f; return false; }
+            distance = tmin < 0f ? 0f : tmin;
+            return true;
+        }
+
+        public static bool operator ==(Bounds lhs, Bounds rhs) => lhs.center == rhs.center && lhs.extents == rhs.extents;
+        public static bool operator !=(Bounds lhs, Bounds rhs) => !(lhs == rhs);
+        public override bool Equals(object other) => other is Bounds b && Equals(b);
+        public bool Equals(Bounds other) => center.Equals(other.center) && extents.Equals(other.extents);
+        public override int GetHashCode() => center.GetHashCode() ^ (extents.GetHashCode() << 2);
+        public override string ToString() => ToString(null, null);
+        public string ToString(string format) => ToString(format, null);
+        public string ToString(string format, IFormatProvider formatProvider) =>
+            "Center: " + m_Center.ToString(format, formatProvider) + ", Extents: " + m_Extents.ToString(format, formatProvider);
+    }
+
+    [Serializable]
+    public struct BoundsInt : IEquatable<BoundsInt>, IFormattable
+    {
+        [SerializeField] private Vector3Int m_Position;
+        [SerializeField] private Vector3Int m_Size;
+
+        public BoundsInt(int xMin, int yMin, int zMin, int sizeX, int sizeY, int sizeZ)
+        {
+            m_Position = new Vector3Int(xMin, yMin, zMin);
+            m_Size = new Vector3Int(sizeX, sizeY, sizeZ);
+        }
+        public BoundsInt(Vector3Int position, Vector3Int size) { m_Position = position; m_Size = size; }
+
+        public int x { get => m_Position.x; set => m_Position.x = value; }
+        public int y { get => m_Position.y; set => m_Position.y = value; }
+        public int z { get => m_Position.z; set => m_Position.z = value; }
+        public Vector3 center => new Vector3(x + m_Size.x / 2f, y + m_Size.y / 2f, z + m_Size.z / 2f);
+        public Vector3Int min { get => new Vector3Int(xMin, yMin, zMin); set { xMin = value.x; yMin = value.y; zMin = value.z; } }
+        public Vector3Int max { get => new Vector3Int(xMax, yMax, zMax); set { xMax = value.x; yMax = value.y; zMax = value.z; } }
+        public int xMin { get => Math.Min(m_Position.x, m_Position.x + m_Size.x); set { int oldxmax = xMax; m_Position.x = value; m_Size.x = oldxmax - m_Position.x; } }
+        public int yMin { get => Math.Min(m_Position.y, m_Position.y + m_Size.y); set { int oldymax = yMax; m_Position.y = value; m_Size.y = oldymax - m_Position.y; } }
+        public int zMin { get => Math.Min(m_Position.z, m_Position.z + m_Size.z); set { int oldzmax = zMax; m_Position.z = value; m_Size.z = oldzmax - m_Position.z; } }
+        public int xMax { get => Math.Max(m_Position.x, m_Position.x + m_Size.x); set => m_Size.x = value - m_Position.x; }
+        public int yMax { get => Math.Max(m_Position.y, m_Position.y + m_Size.y); set => m_Size.y = value - m_Position.y; }
+        public int zMax { get => Math.Max(m_Position.z, m_Position.z + m_Size.z); set => m_Size.z = value - m_Position.z; }
+        public Vector3Int position { get => m_Position; set => m_Position = value; }
+        public Vector3Int size { get => m_Size; set => m_Size = value; }
+
+        public void SetMinMax(Vector3Int minPosition, Vector3Int maxPosition)
+        {
+            min = minPosition;
+            max = maxPosition;
+        }
+        public void ClampToBounds(BoundsInt bounds)
+        {
+            position = new Vector3Int(
+                Math.Max(Math.Min(bounds.xMax, position.x), bounds.xMin),
+                Math.Max(Math.Min(bounds.yMax, position.y), bounds.yMin),
+                Math.Max(Math.Min(bounds.zMax, position.z), bounds.zMin));
+            size = new Vector3Int(
+                Math.Min(bounds.xMax - position.x, size.x),
+                Math.Min(bounds.yMax - position.y, size.y),
+                Math.Min(bounds.zMax - position.z, size.z));
+        }
+        public bool Contains(Vector3Int position) =>
+            position.x >= xMin && position.y >= yMin && position.z >= zMin &&
+            position.x < xMax && position.y < yMax && position.z < zMax;
+
+        public PositionEnumerator allPositionsWithin => new PositionEnumerator(min, max);
+
+        public struct PositionEnumerator : IEnumerator<Vector3Int>
+        {
+            private readonly Vector3Int _min, _max;
+            private Vector3Int _current;
+
+            public PositionEnumerator(Vector3Int min, Vector3Int max)
+            {
+                _min = min; _max = max; _current = new Vector3Int(min.x - 1, min.y, min.z);
+            }
+            public PositionEnumerator GetEnumerator() => this;
+            public bool MoveNext()
+            {
+                if (_current.z >= _max.z || _current.y >= _max.y) return false;
+                _current.x++;
+                if (_current.x >= _max.x)
+                {
+                    _current.x = _min.x;
+                    _current.y++;
+                    if (_current.y >= _max.y)
+                    {
+                        _current.y = _min.y;
+                        _current.z++;
+                        if (_current.z >= _max.z) return false;
+                    }
+                }
+                return true;
+            }
+            public void Reset() { _current = new Vector3Int(_min.x - 1, _min.y, _min.z); }
+            public Vector3Int Current => _current;
+            object IEnumerator.Current => Current;
+            void IDisposable.Dispose() { }
+        }
+
+        public static bool operator ==(BoundsInt lhs, BoundsInt rhs) => lhs.m_Position == rhs.m_Position && lhs.m_Size == rhs.m_Size;
+        public static bool operator !=(BoundsInt lhs, BoundsInt rhs) => !(lhs == rhs);
+        public override bool Equals(object other) => other is BoundsInt b && Equals(b);
+        public bool Equals(BoundsInt other) => m_Position.Equals(other.m_Position) && m_Size.Equals(other.m_Size);
+        public override int GetHashCode() => m_Position.GetHashCode() ^ (m_Size.GetHashCode() << 2);
+        public override string ToString() => ToString(null, null);
+        public string ToString(string format) => ToString(format, null);
+        public string ToString(string format, IFormatProvider formatProvider) =>
+            "Position: " + m_Position.ToString(format, formatProvider) + ", Size: " + m_Size.ToString(format, formatProvider);
+    }
+}

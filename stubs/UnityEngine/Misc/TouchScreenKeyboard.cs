@@ -1,0 +1,79 @@
+// Stand-in for Unity's TouchScreenKeyboard, TouchScreenKeyboardType and RangeInt, written from this project's callers (plain declaration: there is no on-screen keyboard).
+namespace UnityEngine
+{
+    public enum TouchScreenKeyboardType
+    {
+        Default = 0,
+        ASCIICapable = 1,
+        NumbersAndPunctuation = 2,
+        URL = 3,
+        NumberPad = 4,
+        PhonePad = 5,
+        NamePhonePad = 6,
+        EmailAddress = 7,
+        NintendoNetworkAccount = 8,
+        Social = 9,
+        Search = 10,
+        DecimalPad = 11,
+        OneTimeCode = 12
+    }
+
+    /// <summary>A start and a length (the keyboard's text selection).</summary>
+    public struct RangeInt
+    {
+        public int start;
+        public int length;
+
+        public RangeInt(int start, int length)
+        {
+            this.start = start;
+            this.length = length;
+        }
+
+        public int end => start + length;
+    }
+
+    /// <summary>The on-screen keyboard. Not supported here: it keeps what is set and never shows.</summary>
+    public class TouchScreenKeyboard
+    {
+        public enum Status
+        {
+            Visible = 0,
+            Done = 1,
+            Canceled = 2,
+            LostFocus = 3
+        }
+
+        public TouchScreenKeyboard(string text, TouchScreenKeyboardType keyboardType, bool autocorrection, bool multiline,
+            bool secure, bool alert, string textPlaceholder, int characterLimit)
+        {
+            this.text = text ?? "";
+            type = keyboardType;
+            this.characterLimit = characterLimit;
+            selection = new RangeInt(this.text.Length, 0);
+        }
+
+        public static TouchScreenKeyboard Open(string text, TouchScreenKeyboardType keyboardType = TouchScreenKeyboardType.Default,
+            bool autocorrection = true, bool multiline = false, bool secure = false, bool alert = false,
+            string textPlaceholder = "", int characterLimit = 0)
+        {
+            return new TouchScreenKeyboard(text, keyboardType, autocorrection, multiline, secure, alert, textPlaceholder, characterLimit);
+        }
+
+        public static bool isSupported => false;
+        public static bool isInPlaceEditingAllowed => false;
+        public static bool hideInput { get; set; }
+        public static Rect area => Rect.zero;
+        public static bool visible => false;
+
+        public string text { get; set; }
+        public bool active { get; set; }
+        public Status status => Status.LostFocus;
+        public int characterLimit { get; set; }
+        public bool canGetSelection => false;
+        public bool canSetSelection => false;
+        public RangeInt selection { get; set; }
+        public TouchScreenKeyboardType type { get; }
+        public int targetDisplay { get; set; }
+    }
+}
