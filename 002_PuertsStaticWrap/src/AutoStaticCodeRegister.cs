@@ -147,6 +147,7 @@ namespace PuertsStaticWrap
             env.AddRegisterInfoGetter(typeof(UnityEngine.HelpURLAttribute), PuertsStaticWrap.UnityEngine_HelpURLAttribute_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.HideInInspector), PuertsStaticWrap.UnityEngine_HideInInspector_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.OcclusionPortal), PuertsStaticWrap.UnityEngine_OcclusionPortal_Wrap.GetRegisterInfo);
+            env.AddRegisterInfoGetter(typeof(UnityEngine.Physics2D), PuertsStaticWrap.UnityEngine_Physics2D_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.ReflectionProbe), PuertsStaticWrap.UnityEngine_ReflectionProbe_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.AI.NavMeshDataInstance), PuertsStaticWrap.UnityEngine_AI_NavMeshDataInstance_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.AI.NavMeshData), PuertsStaticWrap.UnityEngine_AI_NavMeshData_Wrap.GetRegisterInfo);
@@ -226,6 +227,7 @@ namespace PuertsStaticWrap
             env.AddRegisterInfoGetter(typeof(UnityEngine.GUIStyle), PuertsStaticWrap.UnityEngine_GUIStyle_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.GradientColorKey), PuertsStaticWrap.UnityEngine_GradientColorKey_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.Gradient), PuertsStaticWrap.UnityEngine_Gradient_Wrap.GetRegisterInfo);
+            env.AddRegisterInfoGetter(typeof(UnityEngine.Graphics), PuertsStaticWrap.UnityEngine_Graphics_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.GridLayout), PuertsStaticWrap.UnityEngine_GridLayout_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.Grid), PuertsStaticWrap.UnityEngine_Grid_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.Gyroscope), PuertsStaticWrap.UnityEngine_Gyroscope_Wrap.GetRegisterInfo);
@@ -308,6 +310,7 @@ namespace PuertsStaticWrap
             env.AddRegisterInfoGetter(typeof(UnityEngine.TouchScreenKeyboard), PuertsStaticWrap.UnityEngine_TouchScreenKeyboard_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.TrackedReference), PuertsStaticWrap.UnityEngine_TrackedReference_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.TrailRenderer), PuertsStaticWrap.UnityEngine_TrailRenderer_Wrap.GetRegisterInfo);
+            env.AddRegisterInfoGetter(typeof(UnityEngine.Transform), PuertsStaticWrap.UnityEngine_Transform_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.UI.Clipping), PuertsStaticWrap.UnityEngine_UI_Clipping_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.UI.ContentSizeFitter), PuertsStaticWrap.UnityEngine_UI_ContentSizeFitter_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.UI.DefaultControls.IFactoryControls), PuertsStaticWrap.UnityEngine_UI_DefaultControls_IFactoryControls_Wrap.GetRegisterInfo);

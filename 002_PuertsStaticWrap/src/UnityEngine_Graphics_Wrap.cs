@@ -7,6 +7,52 @@ namespace PuertsStaticWrap
     public static partial class UnityEngine_Graphics_Wrap
     {
         /// <summary>
+        /// The one register table of this partial class: it lists the callbacks of every part.
+        /// </summary>
+        public static Puerts.TypeRegisterInfo GetRegisterInfo()
+        {
+            return new Puerts.TypeRegisterInfo()
+            {
+                BlittableCopy = false,
+                Methods = new System.Collections.Generic.Dictionary<Puerts.MethodKey, Puerts.V8FunctionCallback>()
+                {
+                    { new Puerts.MethodKey { Name = "ClearRandomWriteTargets", IsStatic = true }, F_ClearRandomWriteTargets },
+                    { new Puerts.MethodKey { Name = "ExecuteCommandBuffer", IsStatic = true }, F_ExecuteCommandBuffer },
+                    { new Puerts.MethodKey { Name = "ExecuteCommandBufferAsync", IsStatic = true }, F_ExecuteCommandBufferAsync },
+                    { new Puerts.MethodKey { Name = "SetRenderTarget", IsStatic = true }, F_SetRenderTarget },
+                    { new Puerts.MethodKey { Name = "SetRandomWriteTarget", IsStatic = true }, F_SetRandomWriteTarget },
+                    { new Puerts.MethodKey { Name = "CopyTexture", IsStatic = true }, F_CopyTexture },
+                    { new Puerts.MethodKey { Name = "ConvertTexture", IsStatic = true }, F_ConvertTexture },
+                    { new Puerts.MethodKey { Name = "CreateAsyncGraphicsFence", IsStatic = true }, F_CreateAsyncGraphicsFence },
+                    { new Puerts.MethodKey { Name = "CreateGraphicsFence", IsStatic = true }, F_CreateGraphicsFence },
+                    { new Puerts.MethodKey { Name = "WaitOnAsyncGraphicsFence", IsStatic = true }, F_WaitOnAsyncGraphicsFence },
+                    { new Puerts.MethodKey { Name = "CopyBuffer", IsStatic = true }, F_CopyBuffer },
+                    { new Puerts.MethodKey { Name = "DrawTexture", IsStatic = true }, F_DrawTexture },
+                    { new Puerts.MethodKey { Name = "RenderMesh", IsStatic = true }, F_RenderMesh },
+                    { new Puerts.MethodKey { Name = "RenderMeshIndirect", IsStatic = true }, F_RenderMeshIndirect },
+                    { new Puerts.MethodKey { Name = "RenderMeshPrimitives", IsStatic = true }, F_RenderMeshPrimitives },
+                    { new Puerts.MethodKey { Name = "RenderPrimitives", IsStatic = true }, F_RenderPrimitives },
+                    { new Puerts.MethodKey { Name = "RenderPrimitivesIndexed", IsStatic = true }, F_RenderPrimitivesIndexed },
+                    { new Puerts.MethodKey { Name = "RenderPrimitivesIndirect", IsStatic = true }, F_RenderPrimitivesIndirect },
+                    { new Puerts.MethodKey { Name = "RenderPrimitivesIndexedIndirect", IsStatic = true }, F_RenderPrimitivesIndexedIndirect },
+                    { new Puerts.MethodKey { Name = "DrawMeshNow", IsStatic = true }, F_DrawMeshNow },
+                    { new Puerts.MethodKey { Name = "DrawMesh", IsStatic = true }, F_DrawMesh },
+                    { new Puerts.MethodKey { Name = "DrawMeshInstanced", IsStatic = true }, F_DrawMeshInstanced },
+                    { new Puerts.MethodKey { Name = "DrawMeshInstancedProcedural", IsStatic = true }, F_DrawMeshInstancedProcedural },
+                    { new Puerts.MethodKey { Name = "DrawProceduralNow", IsStatic = true }, F_DrawProceduralNow },
+                    { new Puerts.MethodKey { Name = "DrawProceduralIndirectNow", IsStatic = true }, F_DrawProceduralIndirectNow },
+                    { new Puerts.MethodKey { Name = "DrawProcedural", IsStatic = true }, F_DrawProcedural },
+                    { new Puerts.MethodKey { Name = "DrawProceduralIndirect", IsStatic = true }, F_DrawProceduralIndirect },
+                },
+                Properties = new System.Collections.Generic.Dictionary<string, Puerts.PropertyRegisterInfo>()
+                {
+
+                },
+                LazyMembers = new System.Collections.Generic.List<Puerts.LazyMemberRegisterInfo>()
+            };
+        }
+
+        /// <summary>
         /// Builds a plain Graphics instance for scripts that call `new` on it and hands back the
         /// pointer that Puerts.Utils.GetObjectPtr registers for that object. The same cast
         /// (int)data is passed to every Puerts helper in this class, so it must stay consistent

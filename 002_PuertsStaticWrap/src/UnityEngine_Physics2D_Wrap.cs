@@ -8,6 +8,75 @@ namespace PuertsStaticWrap
     public static partial class UnityEngine_Physics2D_Wrap
     {
         /// <summary>
+        /// The one register table of this partial class: it lists the callbacks of every part.
+        /// </summary>
+        public static Puerts.TypeRegisterInfo GetRegisterInfo()
+        {
+            return new Puerts.TypeRegisterInfo()
+            {
+                BlittableCopy = false,
+                Methods = new System.Collections.Generic.Dictionary<Puerts.MethodKey, Puerts.V8FunctionCallback>()
+                {
+                    { new Puerts.MethodKey { Name = "Simulate", IsStatic = true }, F_Simulate },
+                    { new Puerts.MethodKey { Name = "SyncTransforms", IsStatic = true }, F_SyncTransforms },
+                    { new Puerts.MethodKey { Name = "IgnoreCollision", IsStatic = true }, F_IgnoreCollision },
+                    { new Puerts.MethodKey { Name = "GetIgnoreCollision", IsStatic = true }, F_GetIgnoreCollision },
+                    { new Puerts.MethodKey { Name = "IgnoreLayerCollision", IsStatic = true }, F_IgnoreLayerCollision },
+                    { new Puerts.MethodKey { Name = "GetIgnoreLayerCollision", IsStatic = true }, F_GetIgnoreLayerCollision },
+                    { new Puerts.MethodKey { Name = "SetLayerCollisionMask", IsStatic = true }, F_SetLayerCollisionMask },
+                    { new Puerts.MethodKey { Name = "GetLayerCollisionMask", IsStatic = true }, F_GetLayerCollisionMask },
+                    { new Puerts.MethodKey { Name = "IsTouching", IsStatic = true }, F_IsTouching },
+                    { new Puerts.MethodKey { Name = "IsTouchingLayers", IsStatic = true }, F_IsTouchingLayers },
+                    { new Puerts.MethodKey { Name = "Distance", IsStatic = true }, F_Distance },
+                    { new Puerts.MethodKey { Name = "ClosestPoint", IsStatic = true }, F_ClosestPoint },
+                    { new Puerts.MethodKey { Name = "Linecast", IsStatic = true }, F_Linecast },
+                    { new Puerts.MethodKey { Name = "LinecastAll", IsStatic = true }, F_LinecastAll },
+                    { new Puerts.MethodKey { Name = "OverlapPointAll", IsStatic = true }, F_OverlapPointAll },
+                    { new Puerts.MethodKey { Name = "OverlapPointNonAlloc", IsStatic = true }, F_OverlapPointNonAlloc },
+                    { new Puerts.MethodKey { Name = "OverlapCircle", IsStatic = true }, F_OverlapCircle },
+                    { new Puerts.MethodKey { Name = "OverlapCircleAll", IsStatic = true }, F_OverlapCircleAll },
+                    { new Puerts.MethodKey { Name = "OverlapCircleNonAlloc", IsStatic = true }, F_OverlapCircleNonAlloc },
+                    { new Puerts.MethodKey { Name = "OverlapCapsuleNonAlloc", IsStatic = true }, F_OverlapCapsuleNonAlloc },
+                    { new Puerts.MethodKey { Name = "OverlapCollider", IsStatic = true }, F_OverlapCollider },
+                    { new Puerts.MethodKey { Name = "GetContacts", IsStatic = true }, F_GetContacts },
+                    { new Puerts.MethodKey { Name = "LinecastNonAlloc", IsStatic = true }, F_LinecastNonAlloc },
+                    { new Puerts.MethodKey { Name = "Raycast", IsStatic = true }, F_Raycast },
+                    { new Puerts.MethodKey { Name = "RaycastNonAlloc", IsStatic = true }, F_RaycastNonAlloc },
+                    { new Puerts.MethodKey { Name = "RaycastAll", IsStatic = true }, F_RaycastAll },
+                    { new Puerts.MethodKey { Name = "CircleCast", IsStatic = true }, F_CircleCast },
+                    { new Puerts.MethodKey { Name = "CircleCastAll", IsStatic = true }, F_CircleCastAll },
+                    { new Puerts.MethodKey { Name = "CircleCastNonAlloc", IsStatic = true }, F_CircleCastNonAlloc },
+                    { new Puerts.MethodKey { Name = "BoxCast", IsStatic = true }, F_BoxCast },
+                    { new Puerts.MethodKey { Name = "BoxCastAll", IsStatic = true }, F_BoxCastAll },
+                    { new Puerts.MethodKey { Name = "BoxCastNonAlloc", IsStatic = true }, F_BoxCastNonAlloc },
+                    { new Puerts.MethodKey { Name = "CapsuleCast", IsStatic = true }, F_CapsuleCast },
+                    { new Puerts.MethodKey { Name = "CapsuleCastAll", IsStatic = true }, F_CapsuleCastAll },
+                    { new Puerts.MethodKey { Name = "CapsuleCastNonAlloc", IsStatic = true }, F_CapsuleCastNonAlloc },
+                    { new Puerts.MethodKey { Name = "GetRayIntersection", IsStatic = true }, F_GetRayIntersection },
+                    { new Puerts.MethodKey { Name = "GetRayIntersectionAll", IsStatic = true }, F_GetRayIntersectionAll },
+                    { new Puerts.MethodKey { Name = "GetRayIntersectionNonAlloc", IsStatic = true }, F_GetRayIntersectionNonAlloc },
+                    { new Puerts.MethodKey { Name = "OverlapPoint", IsStatic = true }, F_OverlapPoint },
+                    { new Puerts.MethodKey { Name = "OverlapBox", IsStatic = true }, F_OverlapBox },
+                    { new Puerts.MethodKey { Name = "OverlapBoxAll", IsStatic = true }, F_OverlapBoxAll },
+                    { new Puerts.MethodKey { Name = "OverlapBoxNonAlloc", IsStatic = true }, F_OverlapBoxNonAlloc },
+                    { new Puerts.MethodKey { Name = "OverlapArea", IsStatic = true }, F_OverlapArea },
+                    { new Puerts.MethodKey { Name = "OverlapAreaAll", IsStatic = true }, F_OverlapAreaAll },
+                    { new Puerts.MethodKey { Name = "OverlapAreaNonAlloc", IsStatic = true }, F_OverlapAreaNonAlloc },
+                    { new Puerts.MethodKey { Name = "OverlapCapsule", IsStatic = true }, F_OverlapCapsule },
+                    { new Puerts.MethodKey { Name = "OverlapCapsuleAll", IsStatic = true }, F_OverlapCapsuleAll },
+                },
+                Properties = new System.Collections.Generic.Dictionary<string, Puerts.PropertyRegisterInfo>()
+                {
+                    { "defaultPhysicsScene", new Puerts.PropertyRegisterInfo { IsStatic = true, Getter = G_defaultPhysicsScene, Setter = null } },
+                    { "velocityIterations", new Puerts.PropertyRegisterInfo { IsStatic = true, Getter = G_velocityIterations, Setter = S_velocityIterations } },
+                    { "positionIterations", new Puerts.PropertyRegisterInfo { IsStatic = true, Getter = G_positionIterations, Setter = S_positionIterations } },
+                    { "gravity", new Puerts.PropertyRegisterInfo { IsStatic = true, Getter = G_gravity, Setter = null } },
+                },
+                LazyMembers = new System.Collections.Generic.List<Puerts.LazyMemberRegisterInfo>()
+            };
+        }
+
+        /// <summary>
         /// Binds the Physics2D constructor for scripts. Arguments are ignored, so any argument
         /// count builds the same instance. The result is handed to Puerts under the environment
         /// index carried in data, which every callback here casts from long to int.

@@ -9,6 +9,50 @@ namespace PuertsStaticWrap
     public static partial class UnityEngine_Transform_Wrap
     {
         /// <summary>
+        /// The one register table of this partial class: it lists the callbacks of every part.
+        /// </summary>
+        public static Puerts.TypeRegisterInfo GetRegisterInfo()
+        {
+            return new Puerts.TypeRegisterInfo()
+            {
+                BlittableCopy = false,
+                Methods = new System.Collections.Generic.Dictionary<Puerts.MethodKey, Puerts.V8FunctionCallback>()
+                {
+                    { new Puerts.MethodKey { Name = "DOLocalMoveX", IsStatic = false }, M_DOLocalMoveX },
+                    { new Puerts.MethodKey { Name = "DOLocalMoveY", IsStatic = false }, M_DOLocalMoveY },
+                    { new Puerts.MethodKey { Name = "DOLocalMoveZ", IsStatic = false }, M_DOLocalMoveZ },
+                    { new Puerts.MethodKey { Name = "DORotate", IsStatic = false }, M_DORotate },
+                    { new Puerts.MethodKey { Name = "DORotateQuaternion", IsStatic = false }, M_DORotateQuaternion },
+                    { new Puerts.MethodKey { Name = "DOLocalRotate", IsStatic = false }, M_DOLocalRotate },
+                    { new Puerts.MethodKey { Name = "DOLocalRotateQuaternion", IsStatic = false }, M_DOLocalRotateQuaternion },
+                    { new Puerts.MethodKey { Name = "DOScale", IsStatic = false }, M_DOScale },
+                    { new Puerts.MethodKey { Name = "DOScaleX", IsStatic = false }, M_DOScaleX },
+                    { new Puerts.MethodKey { Name = "DOScaleY", IsStatic = false }, M_DOScaleY },
+                    { new Puerts.MethodKey { Name = "DOScaleZ", IsStatic = false }, M_DOScaleZ },
+                    { new Puerts.MethodKey { Name = "DOLookAt", IsStatic = false }, M_DOLookAt },
+                    { new Puerts.MethodKey { Name = "DOPunchPosition", IsStatic = false }, M_DOPunchPosition },
+                    { new Puerts.MethodKey { Name = "DOPunchScale", IsStatic = false }, M_DOPunchScale },
+                    { new Puerts.MethodKey { Name = "DOPunchRotation", IsStatic = false }, M_DOPunchRotation },
+                    { new Puerts.MethodKey { Name = "DOShakePosition", IsStatic = false }, M_DOShakePosition },
+                    { new Puerts.MethodKey { Name = "DOShakeRotation", IsStatic = false }, M_DOShakeRotation },
+                    { new Puerts.MethodKey { Name = "DOShakeScale", IsStatic = false }, M_DOShakeScale },
+                    { new Puerts.MethodKey { Name = "DOJump", IsStatic = false }, M_DOJump },
+                    { new Puerts.MethodKey { Name = "DOLocalJump", IsStatic = false }, M_DOLocalJump },
+                    { new Puerts.MethodKey { Name = "DOPath", IsStatic = false }, M_DOPath },
+                    { new Puerts.MethodKey { Name = "DOLocalPath", IsStatic = false }, M_DOLocalPath },
+                    { new Puerts.MethodKey { Name = "DOBlendableMoveBy", IsStatic = false }, M_DOBlendableMoveBy },
+                    { new Puerts.MethodKey { Name = "DOBlendableLocalMoveBy", IsStatic = false }, M_DOBlendableLocalMoveBy },
+                    { new Puerts.MethodKey { Name = "DOBlendableRotateBy", IsStatic = false }, M_DOBlendableRotateBy },
+                },
+                Properties = new System.Collections.Generic.Dictionary<string, Puerts.PropertyRegisterInfo>()
+                {
+
+                },
+                LazyMembers = new System.Collections.Generic.List<Puerts.LazyMemberRegisterInfo>()
+            };
+        }
+
+        /// <summary>
         /// Static callback called from native code; the attribute lets IL2CPP and other AOT builds
         /// expose it as a native function pointer.
         /// </summary>
