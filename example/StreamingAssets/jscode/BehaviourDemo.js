@@ -8,7 +8,7 @@ exports.bind = function (behaviour) {
     behaviour.jsUpdate = () => {
         frames++;
         if (frames <= 2) UnityEngine.Debug.Log('BehaviourDemo: jsUpdate frame ' + frames);
-        if (frames === 6) {
+        if (frames === 60) {
             UnityEngine.Debug.Log('BehaviourDemo: quitting');
             UnityEngine.Application.Quit();
         }
