@@ -63,7 +63,7 @@ public class OrderOffset : MonoBehaviour
 
             // Sorting orders must fit in a 16-bit signed range, so values are logged and then
             // clamped.
-            _targetOrder = Mathf.Clamp(targetOrder, Int16.MinValue, Int16.MaxValue);
+            _targetOrder = Mathf.Clamp(_targetOrder, Int16.MinValue, Int16.MaxValue);
         }
 
         var sprite = transform.GetComponent<SpriteRenderer>();
