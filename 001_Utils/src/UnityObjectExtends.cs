@@ -447,7 +447,7 @@ public static class UnityObjectExtends
         y = v.y;
         z = v.z;
     }
-    public static void GetLocalPosition(this Component com, float x, float y, float z)
+    public static void GetLocalPosition(this Component com, out float x, out float y, out float z)
     {
         if (null == com)
         {
@@ -637,7 +637,7 @@ public static class UnityObjectExtends
         y = v.y;
         z = v.z;
     }
-    public static void GetLocalEulerAngles(this Component com, float x, float y, float z)
+    public static void GetLocalEulerAngles(this Component com, out float x, out float y, out float z)
     {
         if (null == com)
         {

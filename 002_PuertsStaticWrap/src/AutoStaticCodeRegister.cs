@@ -266,7 +266,7 @@ namespace PuertsStaticWrap
             env.AddRegisterInfoGetter(typeof(UnityEngine.PointEffector2D), PuertsStaticWrap.UnityEngine_PointEffector2D_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.PolygonCollider2D), PuertsStaticWrap.UnityEngine_PolygonCollider2D_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.PropertyAttribute), PuertsStaticWrap.UnityEngine_PropertyAttribute_Wrap.GetRegisterInfo);
-            env.AddRegisterInfoGetter(typeof(object), PuertsStaticWrap.UnityEngine_PropertyName_Wrap.GetRegisterInfo);
+            env.AddRegisterInfoGetter(typeof(UnityEngine.PropertyName), PuertsStaticWrap.UnityEngine_PropertyName_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.Ray2D), PuertsStaticWrap.UnityEngine_Ray2D_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.RectOffset), PuertsStaticWrap.UnityEngine_RectOffset_Wrap.GetRegisterInfo);
             env.AddRegisterInfoGetter(typeof(UnityEngine.RectTransformUtility), PuertsStaticWrap.UnityEngine_RectTransformUtility_Wrap.GetRegisterInfo);

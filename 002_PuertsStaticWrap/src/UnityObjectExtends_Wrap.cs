@@ -794,7 +794,7 @@ namespace PuertsStaticWrap
         }
 
         /// <summary>
-        /// Takes four arguments. The GameObject form fills three by-ref boxes, as GetPosition does.
+        /// Takes four arguments and fills three by-ref boxes, as GetPosition does.
         /// </summary>
         [MonoPInvokeCallback(typeof(V8FunctionCallback))]
         private static void F_GetLocalPosition(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
@@ -816,11 +816,11 @@ namespace PuertsStaticWrap
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
-                    if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, false, false) && argHepler2.IsMatch((JsValueType.Number), null, false, false) && argHepler3.IsMatch((JsValueType.Number), null, false, false))
+                    if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
-                        var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);
-                        UnityObjectExtends.GetLocalPosition(arg0, arg1, arg2, arg3);
-                        
+                        var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
+                        UnityObjectExtends.GetLocalPosition(arg0, out arg1, out arg2, out arg3);
+                        argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
                 
@@ -1177,7 +1177,7 @@ namespace PuertsStaticWrap
         }
 
         /// <summary>
-        /// Takes four arguments. The GameObject form fills three by-ref boxes, as GetPosition does.
+        /// Takes four arguments and fills three by-ref boxes, as GetPosition does.
         /// </summary>
         [MonoPInvokeCallback(typeof(V8FunctionCallback))]
         private static void F_GetLocalEulerAngles(IntPtr isolate, IntPtr info, IntPtr self, int paramLen, long data)
@@ -1199,11 +1199,11 @@ namespace PuertsStaticWrap
                         argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
-                    if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, false, false) && argHepler2.IsMatch((JsValueType.Number), null, false, false) && argHepler3.IsMatch((JsValueType.Number), null, false, false))
+                    if (argHepler.IsMatch((JsValueType.NullOrUndefined | JsValueType.NativeObject), typeof(UnityEngine.Component), false, false) && argHepler1.IsMatch((JsValueType.Number), null, true, true) && argHepler2.IsMatch((JsValueType.Number), null, true, true) && argHepler3.IsMatch((JsValueType.Number), null, true, true))
                     {
-                        var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(false);var arg2 = argHepler2.GetFloat(false);var arg3 = argHepler3.GetFloat(false);
-                        UnityObjectExtends.GetLocalEulerAngles(arg0, arg1, arg2, arg3);
-                        
+                        var arg0 = argHepler.Get<UnityEngine.Component>(false);var arg1 = argHepler1.GetFloat(true);var arg2 = argHepler2.GetFloat(true);var arg3 = argHepler3.GetFloat(true);
+                        UnityObjectExtends.GetLocalEulerAngles(arg0, out arg1, out arg2, out arg3);
+                        argHepler1.SetByRefValue(arg1);argHepler2.SetByRefValue(arg2);argHepler3.SetByRefValue(arg3);
                         return;
                     }
                 
