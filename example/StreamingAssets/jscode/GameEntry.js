@@ -19,3 +19,8 @@ behaviour.InitJs();
 mgr.EvalByContent("require('csharp').UnityEngine.Debug.Log('GameEntry: EvalByContent ran');");
 const hello = mgr.EvalByFunction('Greeting', 'hello');
 hello();
+
+// Demos of the C# side reached from script; each logs with its own prefix.
+require('WrapperDemo');
+require('HelpersDemo');
+require('SceneDemo');
