@@ -24,3 +24,4 @@ hello();
 require('WrapperDemo');
 require('HelpersDemo');
 require('SceneDemo');
+require('WidgetsDemo');
