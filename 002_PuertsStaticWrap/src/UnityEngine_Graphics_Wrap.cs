@@ -14,6 +14,7 @@ namespace PuertsStaticWrap
             return new Puerts.TypeRegisterInfo()
             {
                 BlittableCopy = false,
+                Constructor = Constructor,
                 Methods = new System.Collections.Generic.Dictionary<Puerts.MethodKey, Puerts.V8FunctionCallback>()
                 {
                     { new Puerts.MethodKey { Name = "ClearRandomWriteTargets", IsStatic = true }, F_ClearRandomWriteTargets },

@@ -15,6 +15,7 @@ namespace PuertsStaticWrap
             return new Puerts.TypeRegisterInfo()
             {
                 BlittableCopy = false,
+                Constructor = Constructor,
                 Methods = new System.Collections.Generic.Dictionary<Puerts.MethodKey, Puerts.V8FunctionCallback>()
                 {
                     { new Puerts.MethodKey { Name = "Simulate", IsStatic = true }, F_Simulate },

@@ -53,10 +53,11 @@ namespace Puerts
         // ---------------------------------------------------------------- type checks
 
         /// <summary>True when the argument is of one of the expected kinds and, for C# objects,
-        /// assignable to type (null type = no type check). Number and BigInt accept each other; a JS
-        /// function fits a delegate type, a JS array an array or list type, an ArrayBuffer
-        /// ArrayBuffer or byte[]. With isByRef the argument must be a holder; with isOut any holder
-        /// matches, otherwise its element 0 is checked (undefined matches).</summary>
+        /// assignable to type (null type = no type check). Number and BigInt are distinct kinds: a
+        /// BigInt mask takes 5n, not 5, and a Number mask 5, not 5n. A JS function fits a delegate
+        /// type, a JS array an array or list type, an ArrayBuffer ArrayBuffer or byte[]. With isByRef
+        /// the argument must be a holder; with isOut any holder matches, otherwise its element 0 is
+        /// checked (undefined matches).</summary>
         public bool IsMatch(JsValueType expectTypeMask, Type type = null, bool isByRef = false, bool isOut = false)
         {
             var env = Env;

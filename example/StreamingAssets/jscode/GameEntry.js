@@ -25,3 +25,4 @@ require('WrapperDemo');
 require('HelpersDemo');
 require('SceneDemo');
 require('WidgetsDemo');
+require('PartsDemo');

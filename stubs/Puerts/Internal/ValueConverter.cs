@@ -137,8 +137,6 @@ namespace Puerts.Internal
                         return true;
                 }
             }
-            const JsValueType numeric = JsValueType.Number | JsValueType.BigInt;
-            if ((expected & numeric) != 0 && (kind & numeric) != 0) return true;
             if ((expected & JsValueType.NativeObject) != 0 && type != null)
             {
                 switch (kind)
