@@ -26,3 +26,4 @@ require('HelpersDemo');
 require('SceneDemo');
 require('WidgetsDemo');
 require('PartsDemo');
+require('UiTweenDemo');

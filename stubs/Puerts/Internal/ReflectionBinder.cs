@@ -32,7 +32,7 @@ namespace Puerts.Internal
         /// for extension methods it becomes the first C# argument.</summary>
         internal JsValue Invoke(IList<MethodBase> candidates, object target, JsValue[] args, bool extension, string name)
         {
-            var plan = Choose(candidates, args, extension ? 1 : 0);
+            var plan = Choose(candidates, args, extension ? 1 : 0, extension ? target?.GetType() : null);
             if (plan == null) throw env.Error("invalid arguments to " + name);
             object result;
             object[] cargs;
@@ -93,7 +93,7 @@ namespace Puerts.Internal
             }
         }
 
-        private Plan Choose(IList<MethodBase> candidates, JsValue[] args, int offset)
+        private Plan Choose(IList<MethodBase> candidates, JsValue[] args, int offset, Type receiver = null)
         {
             Plan best = null;
             foreach (var c in candidates)
@@ -101,7 +101,7 @@ namespace Puerts.Internal
                 var m = c;
                 if (m.IsGenericMethodDefinition)
                 {
-                    m = Instantiate((MethodInfo)m, args, offset);
+                    m = Instantiate((MethodInfo)m, args, offset, receiver);
                     if (m == null) continue;
                 }
                 var ps = m.GetParameters();
@@ -330,11 +330,13 @@ namespace Puerts.Internal
 
         // ---------------------------------------------------------------- generic methods
 
-        private MethodInfo Instantiate(MethodInfo m, JsValue[] args, int offset)
+        private MethodInfo Instantiate(MethodInfo m, JsValue[] args, int offset, Type receiver)
         {
             var gps = m.GetGenericArguments();
             var map = new Type[gps.Length];
             var ps = m.GetParameters();
+            // An extension method's receiver (its `this` parameter) takes part in the inference too.
+            if (receiver != null && offset == 1 && ps.Length > 0) Unify(ps[0].ParameterType, receiver, map);
             for (int i = 0; i + offset < ps.Length && i < args.Length; i++)
             {
                 var at = ClrTypeOf(args[i]);
