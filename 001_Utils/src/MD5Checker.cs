@@ -104,12 +104,7 @@ public class MD5Checker
             byte[] retVal = md5.ComputeHash(fs);
             fs.Close();
 
-            StringBuilder builder = new StringBuilder();
-            for (int i = 0; i < retVal.Length; i++)
-            {
-                builder.Append(retVal[i].ToString("x2"));
-            }
-            _md5Value = builder.ToString();
+            _md5Value = ToHex(retVal);
         }
         catch (Exception ex)
         {

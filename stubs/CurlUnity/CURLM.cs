@@ -4,11 +4,6 @@ namespace CurlUnity
     /// <summary>Result of a multi-handle call; libcurl's CURLMcode numbers.</summary>
     public enum CURLM
     {
-        CALL_MULTI_PERFORM = -1,
         OK = 0,
-        BAD_HANDLE = 1,
-        BAD_EASY_HANDLE = 2,
-        OUT_OF_MEMORY = 3,
-        INTERNAL_ERROR = 4,
     }
 }

@@ -5,10 +5,5 @@ namespace CurlUnity
     public enum CURLSH
     {
         OK = 0,
-        BAD_OPTION = 1,
-        IN_USE = 2,
-        INVALID = 3,
-        NOMEM = 4,
-        NOT_BUILT_IN = 5,
     }
 }

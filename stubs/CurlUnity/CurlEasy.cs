@@ -12,10 +12,10 @@ namespace CurlUnity
     /// One HTTP transfer, set up through its properties and run by <see cref="Perform"/>, which
     /// makes a real request with System.Net.HttpWebRequest and blocks until it is done.
     /// As with libcurl, the result code only reports transport failures: a response with an HTTP
-    /// error status is <see cref="CURLE.OK"/>, and <see cref="status"/> holds the code.
+    /// error status is <see cref="CURLE.OK"/>.
     /// Redirects are not followed (libcurl's default).
     /// </summary>
-    public class CurlEasy : IDisposable
+    public class CurlEasy
     {
         /// <summary>Header-name comparer that ignores case (ordinal).</summary>
         public class CaseInsensiveComparer : IEqualityComparer<string>
@@ -62,16 +62,12 @@ namespace CurlUnity
         private readonly object requestLock = new object();
         private HttpWebRequest currentRequest;
         private bool aborted;
-        private bool disposed;
 
+        /// <summary>Transfers here are synchronous, so <paramref name="selfDispose"/> changes nothing.</summary>
         public CurlEasy(bool selfDispose = false)
         {
-            this.selfDispose = selfDispose;
             method = "GET";
         }
-
-        /// <summary>As given to the constructor. Transfers here are synchronous, so nothing disposes itself.</summary>
-        public bool selfDispose { get; set; }
 
         /// <summary>The address to request (http or https).</summary>
         public Uri uri { get; set; }
@@ -94,14 +90,9 @@ namespace CurlUnity
         /// <summary>Extra request headers, or null for none.</summary>
         public HeaderDict outHeader { get; set; }
 
-        /// <summary>Response body of the last transfer; null before a response arrived.</summary>
-        public byte[] inData { get; private set; }
-
-        /// <summary>Response headers of the last transfer; null before a response arrived.</summary>
-        public HeaderDict inHeader { get; private set; }
-
-        /// <summary>HTTP status code of the last response; 0 before a response arrived.</summary>
-        public int status { get; private set; }
+        // Response body and headers of the last transfer; null before a response arrived.
+        private byte[] inData;
+        private HeaderDict inHeader;
 
         /// <summary>
         /// Response body as text, decoded with the charset of the response's Content-Type
@@ -120,11 +111,9 @@ namespace CurlUnity
         /// <summary>Runs the transfer and blocks until it ends.</summary>
         public CURLE Perform()
         {
-            if (disposed) throw new ObjectDisposedException(nameof(CurlEasy));
             lock (requestLock) aborted = false;
             inData = null;
             inHeader = null;
-            status = 0;
 
             if (uri == null || !uri.IsAbsoluteUri) return CURLE.URL_MALFORMAT;
             if (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps) return CURLE.UNSUPPORTED_PROTOCOL;
@@ -156,17 +145,6 @@ namespace CurlUnity
             {
                 try { req.Abort(); } catch (Exception) { }
             }
-        }
-
-        public void Dispose()
-        {
-            if (disposed) return;
-            Abort();
-            disposed = true;
-            inData = null;
-            inHeader = null;
-            outData = null;
-            outHeader = null;
         }
 
         private static bool IsRetryable(CURLE code)
@@ -294,7 +272,6 @@ namespace CurlUnity
                 }
             }
 
-            status = (int)resp.StatusCode;
             inHeader = headers;
             inData = body;
             return CURLE.OK;

@@ -16,8 +16,6 @@ namespace CurlUnity
             this.ptr = ptr;
         }
 
-        private bool lockEnabled;
-
         public CURLSH SetOpt(CURLSHOPT option, long value) { return CURLSH.OK; }
         public CURLSH SetOpt(CURLSHOPT option, bool value) { return CURLSH.OK; }
         public CURLSH SetOpt(CURLSHOPT option, string value) { return CURLSH.OK; }
@@ -26,10 +24,7 @@ namespace CurlUnity
         public CURLSH SetOpt(CURLSHOPT option, Delegates.LockFunction value) { return CURLSH.OK; }
         public CURLSH SetOpt(CURLSHOPT option, Delegates.UnlockFunction value) { return CURLSH.OK; }
 
-        public void SetupLock(bool enable)
-        {
-            lockEnabled = enable;
-        }
+        public void SetupLock(bool enable) { }
 
         public static void LockCallback(IntPtr handle, CURLLOCKDATA data, CURLLOCKACCESS access, IntPtr curlShare) { }
 

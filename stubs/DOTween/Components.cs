@@ -1,6 +1,5 @@
 // Stand-in for DOTween's editor-made components (ABSAnimationComponent, DOTweenPath, DOTweenVisualManager) and
-// DOTweenAnimationExtensions, written from this project's callers (plain declaration: they keep their settings; the
-// DO* controls act on the component's tween, which scripts here never build).
+// DOTweenAnimationExtensions, written from this project's callers (plain declaration: they keep their settings).
 using System;
 using System.Collections.Generic;
 using DG.Tweening.Core;
@@ -12,32 +11,16 @@ namespace DG.Tweening.Core
 {
     public abstract class ABSAnimationComponent : MonoBehaviour
     {
-        public UpdateType updateType;
-        public bool isSpeedBased;
-        public bool hasOnStart;
-        public bool hasOnPlay;
-        public bool hasOnUpdate;
-        public bool hasOnStepComplete;
-        public bool hasOnComplete;
-        public bool hasOnTweenCreated;
-        public bool hasOnRewind;
-        public Tween tween;
-
-        public virtual void DOPlay() => tween?.Play();
-        public virtual void DOPlayBackwards() => tween?.PlayBackwards();
-        public virtual void DOPlayForward() => tween?.PlayForward();
-        public virtual void DOPause() => tween?.Pause();
-        public virtual void DOTogglePause() => tween?.TogglePause();
-        public virtual void DORewind() => tween?.Rewind();
-        public virtual void DORestart() => DORestart(false);
-        public virtual void DORestart(bool fromHere) => tween?.Restart();
-        public virtual void DOComplete() => tween?.Complete();
-
-        public virtual void DOKill()
-        {
-            tween?.Kill();
-            tween = null;
-        }
+        public virtual void DOPlay() { }
+        public virtual void DOPlayBackwards() { }
+        public virtual void DOPlayForward() { }
+        public virtual void DOPause() { }
+        public virtual void DOTogglePause() { }
+        public virtual void DORewind() { }
+        public virtual void DORestart() { }
+        public virtual void DORestart(bool fromHere) { }
+        public virtual void DOComplete() { }
+        public virtual void DOKill() { }
     }
 }
 
@@ -49,12 +32,12 @@ namespace DG.Tweening
 
         public float delay;
         public float duration = 1f;
-        public Ease easeType = Ease.OutQuad;
+        public Ease easeType;
         public AnimationCurve easeCurve = AnimationCurve.Linear(0f, 0f, 1f, 1f);
         public int loops = 1;
         public string id = "";
-        public LoopType loopType = LoopType.Restart;
-        public OrientType orientType = OrientType.None;
+        public LoopType loopType;
+        public OrientType orientType;
         public Transform lookAtTransform;
         public Vector3 lookAtPosition;
         public float lookAhead = 0.01f;
@@ -73,11 +56,11 @@ namespace DG.Tweening
         public List<Vector3> wps = new List<Vector3>();
         public List<Vector3> fullWps = new List<Vector3>();
         public Path path;
-        public DOTweenInspectorMode inspectorMode = DOTweenInspectorMode.Default;
+        public DOTweenInspectorMode inspectorMode;
         public PathType pathType = PathType.Linear;
-        public HandlesType handlesType = HandlesType.Free;
+        public HandlesType handlesType;
         public bool livePreview = true;
-        public HandlesDrawMode handlesDrawMode = HandlesDrawMode.Orthographic;
+        public HandlesDrawMode handlesDrawMode;
         public float perspectiveHandleSize = 0.5f;
         public bool showIndexes = true;
         public bool showWpLength;
@@ -89,26 +72,16 @@ namespace DG.Tweening
 
         public DOTweenPath() { }
 
-        public Tween GetTween() => tween;
+        public Tween GetTween() => null;
 
-        /// <summary>The path's points: the full waypoints when a path was built, else the waypoints.</summary>
-        public Vector3[] GetDrawPoints()
-        {
-            if (path != null && path.wps != null) return (Vector3[])path.wps.Clone();
-            return (fullWps.Count > 0 ? fullWps : wps).ToArray();
-        }
-
-        private void Reset()
-        {
-            OnReset?.Invoke(this);
-        }
+        public Vector3[] GetDrawPoints() => null;
     }
 
     public class DOTweenVisualManager : MonoBehaviour
     {
-        public VisualManagerPreset preset = VisualManagerPreset.Custom;
-        public OnEnableBehaviour onEnableBehaviour = OnEnableBehaviour.None;
-        public OnDisableBehaviour onDisableBehaviour = OnDisableBehaviour.None;
+        public VisualManagerPreset preset;
+        public OnEnableBehaviour onEnableBehaviour;
+        public OnDisableBehaviour onDisableBehaviour;
 
         public DOTweenVisualManager() { }
     }

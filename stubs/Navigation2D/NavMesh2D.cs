@@ -11,14 +11,14 @@ public static class NavMesh2D
 
     public static bool Raycast(Vector2 sourcePosition, Vector2 targetPosition, out NavMeshHit2D hit, int areaMask)
     {
-        hit = new NavMeshHit2D { position = targetPosition, distance = Vector2.Distance(sourcePosition, targetPosition) };
+        hit = default;
         return false;
     }
 
     /// <summary>With no navmesh, the nearest point is the point itself (so callers that Warp to it keep their place).</summary>
     public static bool SamplePosition(Vector2 sourcePosition, out NavMeshHit2D hit, float maxDistance, int areaMask)
     {
-        hit = new NavMeshHit2D { position = sourcePosition, hit = false };
+        hit = new NavMeshHit2D { position = sourcePosition };
         return false;
     }
 }
@@ -26,22 +26,11 @@ public static class NavMesh2D
 public struct NavMeshHit2D
 {
     public Vector2 position { get; set; }
-    public Vector2 normal { get; set; }
-    public float distance { get; set; }
-    public int mask { get; set; }
-    public bool hit { get; set; }
 }
 
 public class NavMeshPath2D
 {
-    public Vector2[] corners { get; set; } = new Vector2[0];
     public NavMeshPathStatus status { get; set; } = NavMeshPathStatus.PathInvalid;
-
-    public void ClearCorners()
-    {
-        corners = new Vector2[0];
-        status = NavMeshPathStatus.PathInvalid;
-    }
 }
 
 public class NavMeshAgent2D : MonoBehaviour
@@ -83,11 +72,7 @@ public class NavMeshAgent2D : MonoBehaviour
         return true;
     }
 
-    public bool CalculatePath(Vector2 targetPosition, NavMeshPath2D path)
-    {
-        path?.ClearCorners();
-        return false;
-    }
+    public bool CalculatePath(Vector2 targetPosition, NavMeshPath2D path) => false;
 
     public void ResetPath()
     {

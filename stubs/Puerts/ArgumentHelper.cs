@@ -60,18 +60,15 @@ namespace Puerts
         /// checked (undefined matches).</summary>
         public bool IsMatch(JsValueType expectTypeMask, Type type = null, bool isByRef = false, bool isOut = false)
         {
-            var env = Env;
-            var raw = env.FrameOf(info).Arg(index);
+            var raw = Raw;
             if (isByRef)
             {
-                var holder = raw as ObjectInstance;
-                if (holder == null || !raw.IsArray()) return false;
+                if (!raw.IsArray()) return false;
                 if (isOut) return true;
-                var inner = holder.Get(0);
-                if (inner.IsUndefined()) return true;
-                return env.Converter.Matches(inner, expectTypeMask, type);
+                raw = ((ObjectInstance)raw).Get(0);
+                if (raw.IsUndefined()) return true;
             }
-            return env.Converter.Matches(raw, expectTypeMask, type);
+            return Env.Converter.Matches(raw, expectTypeMask, type);
         }
 
         /// <summary>True when every argument from start to end (exclusive, normally paramLen) matches,
@@ -80,12 +77,8 @@ namespace Puerts
         {
             var env = Env;
             var frame = env.FrameOf(info);
-            if (end - start == 1)
-            {
-                var proxy = frame.Arg(start) as CsObjectProxy;
-                var arr = proxy != null ? proxy.Target as Array : null;
-                if (arr != null && (type == null || type.IsAssignableFrom(arr.GetType().GetElementType()))) return true;
-            }
+            var arr = ArrayPassedAlone(frame, start, end) as Array;
+            if (arr != null && (type == null || type.IsAssignableFrom(arr.GetType().GetElementType()))) return true;
             for (int i = start; i < end; i++)
             {
                 if (!env.Converter.Matches(frame.Arg(i), expectTypeMask, type)) return false;
@@ -98,14 +91,18 @@ namespace Puerts
         {
             var env = Env;
             var frame = env.FrameOf(info);
-            if (end - start == 1)
-            {
-                var proxy = frame.Arg(start) as CsObjectProxy;
-                if (proxy != null && proxy.Target is T[]) return (T[])proxy.Target;
-            }
+            var passed = ArrayPassedAlone(frame, start, end) as T[];
+            if (passed != null) return passed;
             var result = new T[Math.Max(0, end - start)];
             for (int i = start; i < end; i++) result[i - start] = (T)env.Converter.ToClr(frame.Arg(i), typeof(T));
             return result;
+        }
+
+        /// <summary>The C# object passed as the only argument from start to end, else null.</summary>
+        private static object ArrayPassedAlone(CallFrame frame, int start, int end)
+        {
+            var proxy = end - start == 1 ? frame.Arg(start) as CsObjectProxy : null;
+            return proxy != null ? proxy.Target : null;
         }
 
         public bool CheckNumber()
@@ -119,20 +116,9 @@ namespace Puerts
             return Raw.IsBoolean();
         }
 
-        public bool CheckString()
-        {
-            return Raw.IsString();
-        }
-
-        /// <summary>Records which check failed; informational only.</summary>
+        /// <summary>Which check failed; informational only, so nothing is kept.</summary>
         public void SetFailCode(int code)
         {
-            Frame.FailCode = code;
-        }
-
-        public JsValueType GetJsValueType(bool isByRef = false)
-        {
-            return ValueConverter.Classify(Value(isByRef));
         }
 
         // ---------------------------------------------------------------- getters
@@ -141,9 +127,7 @@ namespace Puerts
         /// booleans, makes a delegate of a JS function, and gives default(T) for null/undefined.</summary>
         public T Get<T>(bool isByRef = false)
         {
-            var env = Env;
-            var v = isByRef ? Value(true) : env.FrameOf(info).Arg(index);
-            return (T)env.Converter.ToClr(v, typeof(T));
+            return (T)Env.Converter.ToClr(Value(isByRef), typeof(T));
         }
 
         private static double NumberOf(JsValue v)
@@ -182,10 +166,7 @@ namespace Puerts
             return ValueConverter.ConvertNumber(NumberOf(v), t);
         }
 
-        public sbyte GetSByte(bool isByRef = false) { return (sbyte)Number(isByRef, typeof(sbyte)); }
         public byte GetByte(bool isByRef = false) { return (byte)Number(isByRef, typeof(byte)); }
-        public short GetInt16(bool isByRef = false) { return (short)Number(isByRef, typeof(short)); }
-        public ushort GetUInt16(bool isByRef = false) { return (ushort)Number(isByRef, typeof(ushort)); }
         public int GetInt32(bool isByRef = false) { return (int)Number(isByRef, typeof(int)); }
         public uint GetUInt32(bool isByRef = false) { return (uint)Number(isByRef, typeof(uint)); }
         public long GetInt64(bool isByRef = false) { return (long)Number(isByRef, typeof(long)); }
@@ -230,14 +211,7 @@ namespace Puerts
         {
             var holder = Raw as ObjectInstance;
             if (holder == null) return;
-            holder.Set(0, Env.Converter.ToJs(value, typeof(T)));
-        }
-
-        public void SetByRefValue(object value)
-        {
-            var holder = Raw as ObjectInstance;
-            if (holder == null) return;
-            holder.Set(0, Env.Converter.ToJs(value, value != null ? value.GetType() : typeof(object)));
+            holder.Set(0, Env.Converter.ToJs(value));
         }
     }
 }

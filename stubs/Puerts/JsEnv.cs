@@ -1,6 +1,5 @@
 // Stand-in for Puerts written for this project (runs the game's JavaScript on Jint); not Puerts' source.
 using System;
-using System.IO;
 using System.Reflection;
 using Puerts.Internal;
 
@@ -14,17 +13,14 @@ namespace Puerts
     {
         internal readonly EnvRuntime Runtime;
 
-        /// <summary>The environment index wrappers receive as 'data'.</summary>
-        public readonly int Index;
-
-        public JsEnv() : this(new FolderLoader(AppDomain.CurrentDomain.BaseDirectory), -1)
+        /// <summary>An environment without a module loader: only 'csharp' and 'puerts' can be required.</summary>
+        public JsEnv() : this(null, -1)
         {
         }
 
         public JsEnv(ILoader loader, int debugPort = -1)
         {
-            Runtime = new EnvRuntime(this, loader);
-            Index = Runtime.Index;
+            Runtime = new EnvRuntime(loader);
             RegisterStaticWrappers();
         }
 
@@ -94,7 +90,7 @@ namespace Puerts
             }
         }
 
-        /// <summary>Runs queued promise jobs and the setTimeout/setInterval callbacks that are due.</summary>
+        /// <summary>Runs queued promise jobs and the setTimeout callbacks that are due.</summary>
         public void Tick()
         {
             lock (Runtime.Sync)
@@ -118,44 +114,20 @@ namespace Puerts
                 if (Runtime.Disposed) return;
                 Runtime.Disposed = true;
                 Runtime.Timers.ClearAll();
-                EnvRegistry.Remove(Index);
+                EnvRegistry.Remove(Runtime.Index);
                 Runtime.Engine.Dispose();
             }
         }
 
-        // Delegate shapes: any delegate type converts from a JS function here, so these only record.
-        public void UsingAction<T1>() { Runtime.RecordDelegateType(typeof(Action<T1>)); }
-        public void UsingAction<T1, T2>() { Runtime.RecordDelegateType(typeof(Action<T1, T2>)); }
-        public void UsingAction<T1, T2, T3>() { Runtime.RecordDelegateType(typeof(Action<T1, T2, T3>)); }
-        public void UsingAction<T1, T2, T3, T4>() { Runtime.RecordDelegateType(typeof(Action<T1, T2, T3, T4>)); }
-        public void UsingAction<T1, T2, T3, T4, T5>() { Runtime.RecordDelegateType(typeof(Action<T1, T2, T3, T4, T5>)); }
-        public void UsingFunc<TResult>() { Runtime.RecordDelegateType(typeof(Func<TResult>)); }
-        public void UsingFunc<T1, TResult>() { Runtime.RecordDelegateType(typeof(Func<T1, TResult>)); }
-        public void UsingFunc<T1, T2, TResult>() { Runtime.RecordDelegateType(typeof(Func<T1, T2, TResult>)); }
-        public void UsingFunc<T1, T2, T3, TResult>() { Runtime.RecordDelegateType(typeof(Func<T1, T2, T3, TResult>)); }
-        public void UsingFunc<T1, T2, T3, T4, TResult>() { Runtime.RecordDelegateType(typeof(Func<T1, T2, T3, T4, TResult>)); }
-        public void UsingFunc<T1, T2, T3, T4, T5, TResult>() { Runtime.RecordDelegateType(typeof(Func<T1, T2, T3, T4, T5, TResult>)); }
-
-        /// <summary>Loader of the parameterless constructor: module files under a folder.</summary>
-        private sealed class FolderLoader : ILoader
-        {
-            private readonly string root;
-
-            internal FolderLoader(string root)
-            {
-                this.root = root;
-            }
-
-            public bool FileExists(string filepath)
-            {
-                return File.Exists(Path.Combine(root, filepath));
-            }
-
-            public string ReadFile(string filepath, out string debugpath)
-            {
-                debugpath = Path.Combine(root, filepath);
-                return File.Exists(debugpath) ? File.ReadAllText(debugpath) : null;
-            }
-        }
+        // Delegate shapes: any delegate type converts from a JS function here, so these do nothing.
+        public void UsingAction<T1>() { }
+        public void UsingAction<T1, T2>() { }
+        public void UsingAction<T1, T2, T3>() { }
+        public void UsingAction<T1, T2, T3, T4>() { }
+        public void UsingFunc<TResult>() { }
+        public void UsingFunc<T1, TResult>() { }
+        public void UsingFunc<T1, T2, TResult>() { }
+        public void UsingFunc<T1, T2, T3, TResult>() { }
+        public void UsingFunc<T1, T2, T3, T4, TResult>() { }
     }
 }

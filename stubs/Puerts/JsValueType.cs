@@ -5,24 +5,19 @@ namespace Puerts
 {
     /// <summary>Kinds of JS value that ArgumentHelper.IsMatch accepts. A flags enum: combine with |.
     /// NumberInt32, PrimitiveBool, Object, InstanceObject, OtherObject and UnityObjectRef are aliases of
-    /// Number, Boolean and NativeObject; Any matches every value.</summary>
+    /// Number, Boolean and NativeObject; Any (every bit) matches every value, including the kinds no
+    /// caller names (arrays, buffers, other JS objects).</summary>
     [Flags]
     public enum JsValueType
     {
-        Invalid = 0,
         NullOrUndefined = 1,
         BigInt = 2,
         Number = 4,
         String = 8,
         Boolean = 16,
         NativeObject = 32,
-        JsObject = 64,
-        Array = 128,
         Function = 256,
-        Date = 512,
-        ArrayBuffer = 1024,
-        Unknown = 2048,
-        Any = NullOrUndefined | BigInt | Number | String | Boolean | NativeObject | JsObject | Array | Function | Date | ArrayBuffer | Unknown,
+        Any = -1,
 
         NumberInt32 = Number,
         PrimitiveBool = Boolean,

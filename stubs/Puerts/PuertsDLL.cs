@@ -40,22 +40,6 @@ namespace Puerts
             Frame(isolate, info).Result = new JsBigInt(new System.Numerics.BigInteger(number));
         }
 
-        public static void ReturnNull(IntPtr isolate, IntPtr info)
-        {
-            Frame(isolate, info).Result = JsValue.Null;
-        }
-
-        public static void ReturnUndefined(IntPtr isolate, IntPtr info)
-        {
-            Frame(isolate, info).Result = JsValue.Undefined;
-        }
-
-        public static void ReturnArrayBuffer(IntPtr isolate, IntPtr info, byte[] bytes, int length)
-        {
-            var env = EnvRegistry.FromIsolate(isolate);
-            env.FrameOf(info).Result = bytes == null ? JsValue.Null : env.Converter.ToJsArrayBuffer(new ArrayBuffer(bytes, length));
-        }
-
         /// <summary>Records an error for the current callback; once the callback returns it is raised
         /// in JS as an Error with this message (catchable with try/catch). The first message wins.</summary>
         public static void ThrowException(IntPtr isolate, string message)

@@ -13,7 +13,7 @@ namespace Puerts
         public static void Set<T>(long jsEnvIdx, IntPtr isolate, IntPtr info, T value)
         {
             var env = EnvRegistry.Get(jsEnvIdx);
-            env.FrameOf(info).Result = env.Converter.ToJs(value, typeof(T));
+            env.FrameOf(info).Result = env.Converter.ToJs(value);
         }
     }
 }

@@ -20,8 +20,7 @@ namespace Puerts
         {
             if (obj == null) return IntPtr.Zero;
             var env = EnvRegistry.Get(jsEnvIdx);
-            var proxy = obj.GetType().IsValueType ? new CsObjectProxy(env, obj) : env.Converter.GetOrCreateProxy(obj);
-            return env.Objects.Add(proxy);
+            return env.Objects.Add(env.Converter.GetOrCreateProxy(obj));
         }
 
         /// <summary>Writes a (changed) struct back into the JS-side object behind 'self'.</summary>

@@ -1,6 +1,6 @@
 // Stand-in for UniWebView's customizable sign-in flow, its endpoint settings and options, written from this
 // project's callers (plain declaration).
-// Signing in never succeeds: starting the flow or exchanging a code raises OnAuthenticationErrored.
+// Signing in never succeeds: starting the flow does nothing and no token is produced.
 using System.Collections.Generic;
 using UnityEngine.Events;
 
@@ -16,19 +16,14 @@ public class UniWebViewAuthenticationFlowCustomize : UniWebViewAuthenticationCom
 
     public UniWebViewAuthenticationFlowCustomize() { }
 
-    public override void StartAuthenticationFlow() =>
-        OnAuthenticationErrored?.Invoke(UnavailableErrorCode, UnavailableErrorMessage);
+    public override void StartAuthenticationFlow() { }
 
     public UniWebViewAuthenticationConfiguration GetAuthenticationConfiguration() => null;
     public string GetCallbackUrl() => null;
     public Dictionary<string, string> GetAuthenticationUriArguments() => new Dictionary<string, string>();
     public Dictionary<string, string> GetAccessTokenRequestParameters(string authorizationCode) => new Dictionary<string, string>();
 
-    public UniWebViewAuthenticationStandardToken GenerateTokenFromExchangeResponse(string json)
-    {
-        OnAuthenticationErrored?.Invoke(UnavailableErrorCode, UnavailableErrorMessage);
-        return null;
-    }
+    public UniWebViewAuthenticationStandardToken GenerateTokenFromExchangeResponse(string json) => null;
 }
 
 public class UniWebViewAuthenticationFlowCustomizeConfig

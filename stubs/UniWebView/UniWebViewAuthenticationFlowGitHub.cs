@@ -1,5 +1,5 @@
 // Stand-in for UniWebView's GitHub sign-in flow and its options, written from this project's callers (plain declaration).
-// Signing in never succeeds: starting the flow or exchanging a code raises OnAuthenticationErrored.
+// Signing in never succeeds: starting the flow does nothing and no token is produced.
 using System.Collections.Generic;
 using UnityEngine.Events;
 
@@ -14,19 +14,14 @@ public class UniWebViewAuthenticationFlowGitHub : UniWebViewAuthenticationCommon
 
     public UniWebViewAuthenticationFlowGitHub() { }
 
-    public override void StartAuthenticationFlow() =>
-        OnAuthenticationErrored?.Invoke(UnavailableErrorCode, UnavailableErrorMessage);
+    public override void StartAuthenticationFlow() { }
 
     public UniWebViewAuthenticationConfiguration GetAuthenticationConfiguration() => null;
     public string GetCallbackUrl() => null;
     public Dictionary<string, string> GetAuthenticationUriArguments() => new Dictionary<string, string>();
     public Dictionary<string, string> GetAccessTokenRequestParameters(string code) => new Dictionary<string, string>();
 
-    public UniWebViewAuthenticationGitHubToken GenerateTokenFromExchangeResponse(string result)
-    {
-        OnAuthenticationErrored?.Invoke(UnavailableErrorCode, UnavailableErrorMessage);
-        return null;
-    }
+    public UniWebViewAuthenticationGitHubToken GenerateTokenFromExchangeResponse(string result) => null;
 }
 
 public class UniWebViewAuthenticationFlowGitHubOptional

@@ -1,5 +1,5 @@
 // Stand-in for UniWebView's LINE sign-in flow and its options, written from this project's callers (plain declaration).
-// Signing in never succeeds: starting the flow or exchanging a code raises OnAuthenticationErrored.
+// Signing in never succeeds: starting the flow does nothing and no token is produced.
 using System.Collections.Generic;
 using UnityEngine.Events;
 
@@ -15,19 +15,14 @@ public class UniWebViewAuthenticationFlowLine : UniWebViewAuthenticationCommonFl
 
     public UniWebViewAuthenticationFlowLine() { }
 
-    public override void StartAuthenticationFlow() =>
-        OnAuthenticationErrored?.Invoke(UnavailableErrorCode, UnavailableErrorMessage);
+    public override void StartAuthenticationFlow() { }
 
     public UniWebViewAuthenticationConfiguration GetAuthenticationConfiguration() => null;
     public string GetCallbackUrl() => null;
     public Dictionary<string, string> GetAuthenticationUriArguments() => new Dictionary<string, string>();
     public Dictionary<string, string> GetAccessTokenRequestParameters(string responseUrl) => new Dictionary<string, string>();
 
-    public UniWebViewAuthenticationLineToken GenerateTokenFromExchangeResponse(string response)
-    {
-        OnAuthenticationErrored?.Invoke(UnavailableErrorCode, UnavailableErrorMessage);
-        return null;
-    }
+    public UniWebViewAuthenticationLineToken GenerateTokenFromExchangeResponse(string response) => null;
 }
 
 public class UniWebViewAuthenticationFlowLineOptional

@@ -1,7 +1,7 @@
 // Stand-in for UniWebView's UniWebViewAuthenticationSession, written from this project's callers (plain declaration).
 // Callers obtain a session only through Create and begin it with an explicit Start(), so it is a plain
 // object here (a MonoBehaviour would have Start called by the frame loop on its own).
-// There is no system sign-in session: Start reports failure through OnAuthenticationErrorReceived.
+// There is no system sign-in session: Start does nothing and no event is raised.
 public class UniWebViewAuthenticationSession
 {
     public delegate void AuthenticationFinishedDelegate(UniWebViewAuthenticationSession session, string resultUrl);
@@ -24,9 +24,7 @@ public class UniWebViewAuthenticationSession
     public static UniWebViewAuthenticationSession Create(string url, string callbackScheme) =>
         new UniWebViewAuthenticationSession(url, callbackScheme);
 
-    public void Start() =>
-        OnAuthenticationErrorReceived?.Invoke(this, (int)UniWebViewAuthenticationCommonFlow.UnavailableErrorCode,
-            UniWebViewAuthenticationCommonFlow.UnavailableErrorMessage);
+    public void Start() { }
 
     public void SetPrivateMode(bool enabled) { }
 }

@@ -4,15 +4,13 @@ using Jint.Native;
 
 namespace Puerts.Internal
 {
-    /// <summary>One wrapper callback invocation: its JS arguments, receiver and return slot, plus the
-    /// error recorded by PuertsDLL.ThrowException. Addressed from wrappers through the info handle.</summary>
+    /// <summary>One wrapper callback invocation: its JS arguments and return slot, plus the error
+    /// recorded by PuertsDLL.ThrowException. Addressed from wrappers through the info handle.</summary>
     internal sealed class CallFrame
     {
-        internal JsValue This;
         internal JsValue[] Args;
         internal JsValue Result;
         internal string Error;
-        internal int FailCode;
 
         internal JsValue Arg(int index)
         {

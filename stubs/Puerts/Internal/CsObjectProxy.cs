@@ -1,11 +1,8 @@
 // Stand-in for Puerts written for this project (runs the game's JavaScript on Jint); not Puerts' source.
 using System;
-using System.Collections;
-using System.Globalization;
 using Jint;
 using Jint.Native;
 using Jint.Native.Object;
-using Jint.Native.Symbol;
 using Jint.Runtime;
 using Jint.Runtime.Interop;
 
@@ -52,13 +49,6 @@ namespace Puerts.Internal
             return null;
         }
 
-        private static bool TryIndex(string key, out int index)
-        {
-            index = -1;
-            if (string.IsNullOrEmpty(key) || key[0] < '0' || key[0] > '9') return false;
-            return int.TryParse(key, NumberStyles.None, CultureInfo.InvariantCulture, out index);
-        }
-
         public override JsValue Get(JsValue property, JsValue receiver)
         {
             var key = KeyOf(property);
@@ -66,24 +56,7 @@ namespace Puerts.Internal
             {
                 var member = Env.Members.GetInstanceMember(ClrType, key);
                 if (member != null) return member.Get(this);
-                int index;
-                var list = target as IList;
-                if (list != null && TryIndex(key, out index))
-                {
-                    try
-                    {
-                        return index < list.Count ? Env.Converter.ToJs(list[index]) : JsValue.Undefined;
-                    }
-                    catch (Exception e)
-                    {
-                        throw Env.ToJsException(e);
-                    }
-                }
                 if (key == "toString" && !base.HasProperty(property) ) return Env.Members.ToStringFunction;
-            }
-            else if (property == GlobalSymbolRegistry.Iterator && target is IEnumerable)
-            {
-                return Env.Members.IteratorFunction;
             }
             return base.Get(property, receiver);
         }
@@ -99,32 +72,8 @@ namespace Puerts.Internal
                     member.Set(this, value);
                     return true;
                 }
-                int index;
-                var list = target as IList;
-                if (list != null && TryIndex(key, out index))
-                {
-                    try
-                    {
-                        var elem = ClrType.IsArray ? ClrType.GetElementType() : ElementTypeOf(ClrType);
-                        list[index] = Env.Converter.ToClr(value, elem);
-                    }
-                    catch (Exception e)
-                    {
-                        throw Env.ToJsException(e);
-                    }
-                    return true;
-                }
             }
             return base.Set(property, value, receiver);
-        }
-
-        private static Type ElementTypeOf(Type t)
-        {
-            foreach (var i in t.GetInterfaces())
-            {
-                if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IList<>)) return i.GetGenericArguments()[0];
-            }
-            return typeof(object);
         }
 
         public override bool HasProperty(JsValue property)

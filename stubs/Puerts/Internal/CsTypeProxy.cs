@@ -36,7 +36,7 @@ namespace Puerts.Internal
             if (info != null && info.Constructor != null) return Env.InvokeConstructor(info.Constructor, ClrType, arguments);
             var obj = Env.Members.Binder.Construct(ClrType, arguments);
             if (obj == null) return null;
-            var js = Env.Converter.ToJs(obj, ClrType) as ObjectInstance;
+            var js = Env.Converter.ToJs(obj) as ObjectInstance;
             return js ?? Env.Converter.GetOrCreateProxy(obj);
         }
 
@@ -45,7 +45,7 @@ namespace Puerts.Internal
             if (property.IsString())
             {
                 var member = Env.Members.GetStaticMember(ClrType, property.AsString());
-                if (member != null) return member.Get();
+                if (member != null) return member.Get(null);
             }
             else if (property == GlobalSymbolRegistry.HasInstance)
             {
@@ -69,7 +69,7 @@ namespace Puerts.Internal
                 var member = Env.Members.GetStaticMember(ClrType, property.AsString());
                 if (member != null)
                 {
-                    member.Set(value);
+                    member.Set(null, value);
                     return true;
                 }
             }

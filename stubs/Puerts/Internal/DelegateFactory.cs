@@ -47,7 +47,6 @@ namespace Puerts.Internal
             d = Factory(delegateType)(new JsFunctionBridge(env, fn, delegateType));
             cache[delegateType] = d;
             byDelegate.Add(d, fn);
-            env.RecordDelegateType(delegateType);
             return d;
         }
 
@@ -72,7 +71,7 @@ namespace Puerts.Internal
                 {
                     throw env.ToJsException(e);
                 }
-                return ret == typeof(void) ? JsValue.Undefined : env.Converter.ToJs(r, ret);
+                return ret == typeof(void) ? JsValue.Undefined : env.Converter.ToJs(r);
             }, ps.Length);
             byDelegate.Add(d, fn);
             wrapped.Add(fn, d);

@@ -16,12 +16,10 @@ namespace Puerts.Internal
     /// wrapper ABI addresses, the converters, the member caches, modules and timers.</summary>
     internal sealed class EnvRuntime
     {
-        internal readonly JsEnv Owner;
         internal readonly int Index;
         internal readonly IntPtr Isolate;
         internal readonly Engine Engine;
         internal readonly object Sync = new object();
-        internal readonly int OwnerThreadId;
 
         internal readonly ObjectTable Objects = new ObjectTable();
         internal readonly ValueConverter Converter;
@@ -36,14 +34,11 @@ namespace Puerts.Internal
         private readonly Dictionary<Type, Func<TypeRegisterInfo>> registerGetters = new Dictionary<Type, Func<TypeRegisterInfo>>();
         private readonly Dictionary<Type, TypeRegisterInfo> registerInfos = new Dictionary<Type, TypeRegisterInfo>();
         private readonly Dictionary<Type, List<Type>> extensionClasses = new Dictionary<Type, List<Type>>();
-        private readonly HashSet<Type> usedDelegateTypes = new HashSet<Type>();
 
         internal bool Disposed;
 
-        internal EnvRuntime(JsEnv owner, ILoader loader)
+        internal EnvRuntime(ILoader loader)
         {
-            Owner = owner;
-            OwnerThreadId = System.Threading.Thread.CurrentThread.ManagedThreadId;
             Engine = new Engine(options =>
             {
                 options.Strict = false;
@@ -61,8 +56,6 @@ namespace Puerts.Internal
         }
 
         // ---------------------------------------------------------------- JS helpers
-
-        internal JsValue Undefined { get { return JsValue.Undefined; } }
 
         internal ClrFunction MakeFunction(string name, Func<JsValue, JsValue[], JsValue> body, int length = 0)
         {
@@ -95,15 +88,15 @@ namespace Puerts.Internal
 
         // ---------------------------------------------------------------- call frames
 
-        internal CallFrame PushFrame(JsValue thisValue, JsValue[] args, out IntPtr info)
+        private CallFrame PushFrame(JsValue[] args, out IntPtr info)
         {
-            var frame = new CallFrame { This = thisValue ?? JsValue.Undefined, Args = args ?? Array.Empty<JsValue>() };
+            var frame = new CallFrame { Args = args ?? Array.Empty<JsValue>() };
             frames.Add(frame);
             info = new IntPtr(frames.Count);
             return frame;
         }
 
-        internal void PopFrame()
+        private void PopFrame()
         {
             frames.RemoveAt(frames.Count - 1);
         }
@@ -122,10 +115,10 @@ namespace Puerts.Internal
 
         /// <summary>Calls a wrapper method, getter or setter with a fresh frame; raises the error the
         /// callback recorded as a JS exception; returns the value it set (undefined if none).</summary>
-        internal JsValue InvokeCallback(V8FunctionCallback callback, CsObjectProxy self, JsValue thisValue, JsValue[] args)
+        internal JsValue InvokeCallback(V8FunctionCallback callback, CsObjectProxy self, JsValue[] args)
         {
             IntPtr info;
-            var frame = PushFrame(thisValue, args, out info);
+            var frame = PushFrame(args, out info);
             IntPtr selfHandle = self != null ? Objects.Add(self) : IntPtr.Zero;
             try
             {
@@ -148,7 +141,7 @@ namespace Puerts.Internal
         internal ObjectInstance InvokeConstructor(V8ConstructorCallback ctor, Type type, JsValue[] args)
         {
             IntPtr info;
-            var frame = PushFrame(JsValue.Undefined, args, out info);
+            var frame = PushFrame(args, out info);
             IntPtr handle = IntPtr.Zero;
             try
             {
@@ -234,11 +227,6 @@ namespace Puerts.Internal
                     foreach (var t in kv.Value) yield return t;
                 }
             }
-        }
-
-        internal void RecordDelegateType(Type delegateType)
-        {
-            usedDelegateTypes.Add(delegateType);
         }
 
         // ---------------------------------------------------------------- running code

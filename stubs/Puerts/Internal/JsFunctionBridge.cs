@@ -13,23 +13,14 @@ namespace Puerts.Internal
     internal sealed class JsFunctionBridge
     {
         private readonly EnvRuntime env;
-        internal readonly ObjectInstance Function;
-        private readonly Type[] paramTypes;
+        private readonly ObjectInstance function;
         private readonly Type returnType;
 
         internal JsFunctionBridge(EnvRuntime env, ObjectInstance function, Type delegateType)
         {
             this.env = env;
-            Function = function;
-            var invoke = delegateType.GetMethod("Invoke");
-            var ps = invoke.GetParameters();
-            paramTypes = new Type[ps.Length];
-            for (int i = 0; i < ps.Length; i++)
-            {
-                var t = ps[i].ParameterType;
-                paramTypes[i] = t.IsByRef ? t.GetElementType() : t;
-            }
-            returnType = invoke.ReturnType;
+            this.function = function;
+            returnType = delegateType.GetMethod("Invoke").ReturnType;
         }
 
         public object Invoke(object[] args)
@@ -38,8 +29,8 @@ namespace Puerts.Internal
             {
                 env.CheckAlive();
                 var jsArgs = new JsValue[args.Length];
-                for (int i = 0; i < args.Length; i++) jsArgs[i] = env.Converter.ToJs(args[i], paramTypes[i]);
-                var result = env.Call(Function, JsValue.Undefined, jsArgs);
+                for (int i = 0; i < args.Length; i++) jsArgs[i] = env.Converter.ToJs(args[i]);
+                var result = env.Call(function, JsValue.Undefined, jsArgs);
                 if (returnType == typeof(void)) return null;
                 return env.Converter.ToClr(result, returnType);
             }

@@ -66,31 +66,17 @@ namespace Puerts.Internal
             module = env.NewObject();
             var exports = env.NewObject();
             module.Set("exports", exports);
-            module.Set("id", key);
-            module.Set("filename", filename);
-            module.Set("loaded", JsBoolean.False);
             cache[key] = module;
             try
             {
-                if (found.EndsWith(".json", StringComparison.OrdinalIgnoreCase))
-                {
-                    var json = env.Engine.Global.Get("JSON").AsObject();
-                    module.Set("exports", env.Call(json.Get("parse"), json, new JsValue[] { text }));
-                }
-                else
-                {
-                    var fn = env.Evaluate("(function (exports, require, module, __filename, __dirname) {" + text + "\n})", filename);
-                    int slash = key.LastIndexOf('/');
-                    var dirname = slash >= 0 ? key.Substring(0, slash) : "";
-                    env.Call(fn, exports, new JsValue[] { exports, MakeRequire(key), module, filename, dirname });
-                }
+                var fn = env.Evaluate("(function (exports, require, module) {" + text + "\n})", filename);
+                env.Call(fn, exports, new JsValue[] { exports, MakeRequire(key), module });
             }
             catch (Exception e)
             {
                 cache.Remove(key);
                 throw env.ToJsException(e);
             }
-            module.Set("loaded", JsBoolean.True);
             return module.Get("exports");
         }
 

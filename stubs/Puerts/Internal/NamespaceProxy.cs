@@ -55,8 +55,6 @@ namespace Puerts.Internal
                 var name = property.AsString();
                 if (base.HasProperty(property)) return base.Get(property, receiver);
                 if (name == "toJSON" || name == "then" || name == "constructor" || name == "valueOf" || name == "toString") return base.Get(property, receiver);
-                if (name == "__esModule") return Jint.Native.JsBoolean.True;
-                if (name == "default" && Path.Length == 0) return this;
                 return Child(name);
             }
             return base.Get(property, receiver);

@@ -34,6 +34,31 @@ namespace Puerts.Internal
         {
             var plan = Choose(candidates, args, extension ? 1 : 0, extension ? target?.GetType() : null);
             if (plan == null) throw env.Error("invalid arguments to " + name);
+            var result = Execute(plan, target, args, extension);
+            var mi = (MethodInfo)plan.Method;
+            return mi.ReturnType == typeof(void) ? JsValue.Undefined : env.Converter.ToJs(result);
+        }
+
+        /// <summary>Creates an instance by reflection (default struct, delegate from a JS function, or the
+        /// best public constructor).</summary>
+        internal object Construct(Type type, JsValue[] args)
+        {
+            if (type.ContainsGenericParameters) throw env.TypeError(type.FullName + " is an open generic type");
+            if (typeof(Delegate).IsAssignableFrom(type) && args.Length == 1 && args[0].IsCallable())
+                return env.Converter.ToClr(args[0], type);
+            if (type.IsValueType && args.Length == 0) return Activator.CreateInstance(type);
+            if (type.IsAbstract) throw env.TypeError(type.FullName + " is abstract and cannot be constructed");
+            var ctors = new List<MethodBase>(type.GetConstructors(BindingFlags.Public | BindingFlags.Instance));
+            if (ctors.Count == 0) throw env.TypeError(type.FullName + " has no public constructor");
+            var plan = Choose(ctors, args, 0);
+            if (plan == null) throw env.Error("invalid arguments to " + type.FullName + " constructor");
+            return Execute(plan, null, args, false);
+        }
+
+        /// <summary>Converts the arguments, calls the method or constructor and writes out/ref values
+        /// back into the by-ref holders.</summary>
+        private object Execute(Plan plan, object target, JsValue[] args, bool extension)
+        {
             object result;
             object[] cargs;
             List<KeyValuePair<int, ObjectInstance>> writeBack;
@@ -51,46 +76,9 @@ namespace Puerts.Internal
             }
             if (writeBack != null)
             {
-                foreach (var kv in writeBack)
-                {
-                    var pt = plan.Params[kv.Key].ParameterType.GetElementType();
-                    kv.Value.Set(0, env.Converter.ToJs(cargs[kv.Key], pt));
-                }
+                foreach (var kv in writeBack) kv.Value.Set(0, env.Converter.ToJs(cargs[kv.Key]));
             }
-            var mi = plan.Method as MethodInfo;
-            if (mi != null && mi.ReturnType == typeof(void)) return JsValue.Undefined;
-            return env.Converter.ToJs(result, mi != null ? mi.ReturnType : plan.Method.DeclaringType);
-        }
-
-        /// <summary>Creates an instance by reflection (default struct, delegate from a JS function, or the
-        /// best public constructor).</summary>
-        internal object Construct(Type type, JsValue[] args)
-        {
-            if (type.ContainsGenericParameters) throw env.TypeError(type.FullName + " is an open generic type; use puerts.$generic first");
-            if (typeof(Delegate).IsAssignableFrom(type) && args.Length == 1 && args[0].IsCallable())
-                return env.Converter.ToClr(args[0], type);
-            if (type.IsValueType && args.Length == 0) return Activator.CreateInstance(type);
-            if (type.IsAbstract) throw env.TypeError(type.FullName + " is abstract and cannot be constructed");
-            var ctors = new List<MethodBase>(type.GetConstructors(BindingFlags.Public | BindingFlags.Instance));
-            if (ctors.Count == 0) throw env.TypeError(type.FullName + " has no public constructor");
-            var plan = Choose(ctors, args, 0);
-            if (plan == null) throw env.Error("invalid arguments to " + type.FullName + " constructor");
-            try
-            {
-                List<KeyValuePair<int, ObjectInstance>> writeBack;
-                var cargs = BuildArguments(plan, args, 0, out writeBack);
-                var result = ((ConstructorInfo)plan.Method).Invoke(cargs);
-                if (writeBack != null)
-                {
-                    foreach (var kv in writeBack)
-                        kv.Value.Set(0, env.Converter.ToJs(cargs[kv.Key], plan.Params[kv.Key].ParameterType.GetElementType()));
-                }
-                return result;
-            }
-            catch (Exception e)
-            {
-                throw env.ToJsException(e);
-            }
+            return result;
         }
 
         private Plan Choose(IList<MethodBase> candidates, JsValue[] args, int offset, Type receiver = null)
@@ -234,11 +222,11 @@ namespace Puerts.Internal
                     if (u == typeof(object) || u == typeof(Delegate) || u == typeof(MulticastDelegate)) return 1;
                     return -1;
                 }
-                case JsValueType.Array:
+                case ValueConverter.ArrayKind:
                     if (u.IsArray || ValueConverter.ListElementType(u) != null) return 2;
                     if (u == typeof(object) || u == typeof(System.Collections.IList) || u == typeof(System.Collections.IEnumerable)) return 1;
                     return -1;
-                case JsValueType.ArrayBuffer:
+                case ValueConverter.ArrayBufferKind:
                     if (u == typeof(ArrayBuffer) || u == typeof(byte[])) return 3;
                     if (u == typeof(object)) return 1;
                     return -1;

@@ -9,16 +9,14 @@ using Jint.Runtime;
 
 namespace Puerts.Internal
 {
-    /// <summary>setTimeout/setInterval on wall-clock time; due timers run from JsEnv.Tick. An error
-    /// thrown by a timer callback is printed and does not stop the other timers.</summary>
+    /// <summary>setTimeout on wall-clock time; due timers run from JsEnv.Tick. An error thrown by a
+    /// timer callback is printed and does not stop the other timers.</summary>
     internal sealed class TimerQueue
     {
         private sealed class Timer
         {
             internal int Id;
             internal double Due;
-            internal double Interval;
-            internal bool Repeat;
             internal JsValue Callback;
             internal JsValue[] Args;
         }
@@ -38,24 +36,13 @@ namespace Puerts.Internal
             get { return clock.Elapsed.TotalMilliseconds; }
         }
 
-        internal int Add(JsValue callback, JsValue delay, JsValue[] args, bool repeat)
+        internal int Add(JsValue callback, JsValue delay, JsValue[] args)
         {
             double ms = delay == null || delay.IsUndefined() ? 0 : TypeConverter.ToNumber(delay);
             if (double.IsNaN(ms) || ms < 0) ms = 0;
-            var t = new Timer { Id = nextId++, Interval = ms, Due = Now + ms, Repeat = repeat, Callback = callback, Args = args };
+            var t = new Timer { Id = nextId++, Due = Now + ms, Callback = callback, Args = args };
             timers[t.Id] = t;
             return t.Id;
-        }
-
-        internal void Clear(JsValue id)
-        {
-            if (id == null || !id.IsNumber()) return;
-            timers.Remove((int)id.AsNumber());
-        }
-
-        internal int Count
-        {
-            get { return timers.Count; }
         }
 
         internal void RunDue()
@@ -65,13 +52,10 @@ namespace Puerts.Internal
             var due = timers.Values.Where(t => t.Due <= now).OrderBy(t => t.Due).ThenBy(t => t.Id).ToList();
             foreach (var t in due)
             {
-                if (!timers.ContainsKey(t.Id)) continue;
-                if (t.Repeat) t.Due = now + Math.Max(t.Interval, 1);
-                else timers.Remove(t.Id);
+                timers.Remove(t.Id);
                 try
                 {
                     if (t.Callback.IsCallable()) env.Call(t.Callback, JsValue.Undefined, t.Args);
-                    else if (t.Callback.IsString()) env.Evaluate(t.Callback.AsString(), "timer");
                 }
                 catch (JavaScriptException e)
                 {

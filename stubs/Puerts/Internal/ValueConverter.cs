@@ -37,7 +37,7 @@ namespace Puerts.Internal
             return proxy;
         }
 
-        internal JsValue ToJs(object o, Type declared = null)
+        internal JsValue ToJs(object o)
         {
             if (o == null) return JsValue.Null;
             var jv = o as JsValue;
@@ -66,17 +66,9 @@ namespace Puerts.Internal
             var d = o as Delegate;
             if (d != null) return env.Delegates.ToJsFunction(d);
             var ab = o as ArrayBuffer;
-            if (ab != null) return ToJsArrayBuffer(ab);
+            if (ab != null) return env.Engine.Intrinsics.ArrayBuffer.Construct((byte[])(ab.Bytes ?? new byte[0]).Clone());
             if (IsUnityObjectType(t) && o.Equals(null)) return JsValue.Null;
             return GetOrCreateProxy(o);
-        }
-
-        internal JsValue ToJsArrayBuffer(ArrayBuffer ab)
-        {
-            int count = ab.Bytes == null ? 0 : Math.Max(0, Math.Min(ab.Count, ab.Bytes.Length));
-            var copy = new byte[count];
-            if (count > 0) Buffer.BlockCopy(ab.Bytes, 0, copy, 0, count);
-            return env.Engine.Intrinsics.ArrayBuffer.Construct(copy);
         }
 
         /// <summary>True for UnityEngine.Object and its subclasses, found by name so Puerts does not
@@ -99,6 +91,11 @@ namespace Puerts.Internal
 
         // ---------------------------------------------------------------- classification
 
+        // Kinds that callers' masks never name alone (JsValueType.Any covers them).
+        internal const JsValueType ArrayKind = (JsValueType)64;
+        internal const JsValueType ArrayBufferKind = (JsValueType)128;
+        internal const JsValueType OtherKind = (JsValueType)512;
+
         internal static JsValueType Classify(JsValue v)
         {
             if (v == null || v.IsUndefined() || v.IsNull()) return JsValueType.NullOrUndefined;
@@ -108,56 +105,40 @@ namespace Puerts.Internal
             if (v.IsBigInt()) return JsValueType.BigInt;
             if (v is CsObjectProxy) return JsValueType.NativeObject;
             if (v is CsTypeProxy) return JsValueType.Function;
-            if (v.IsArrayBuffer() || v.IsUint8Array() || v.IsInt8Array() || v.IsUint8ClampedArray() || v.IsDataView()) return JsValueType.ArrayBuffer;
-            if (v.IsArray()) return JsValueType.Array;
+            if (v.IsArrayBuffer() || v.IsUint8Array() || v.IsInt8Array() || v.IsUint8ClampedArray() || v.IsDataView()) return ArrayBufferKind;
+            if (v.IsArray()) return ArrayKind;
             if (v.IsCallable()) return JsValueType.Function;
-            if (v.IsDate()) return JsValueType.Date;
-            if (v.IsObject()) return JsValueType.JsObject;
-            return JsValueType.Unknown;
+            return OtherKind;
         }
 
         internal bool Matches(JsValue v, JsValueType expected, Type type)
         {
             var kind = Classify(v);
             if (type != null && type.IsByRef) type = type.GetElementType();
-            if ((expected & kind) != 0)
+            // A kind the mask lists passes when the type takes it; functions, arrays, buffers and other
+            // JS objects also pass a NativeObject mask whose type takes them.
+            bool listed = (expected & kind) != 0;
+            if (listed)
             {
                 if (type == null || type == typeof(object)) return true;
-                switch (kind)
-                {
-                    case JsValueType.NativeObject:
-                        return Accepts(type, ((CsObjectProxy)v).Target);
-                    case JsValueType.Function:
-                        return FunctionFits(v, type);
-                    case JsValueType.Array:
-                        return type.IsArray || ListElementType(type) != null;
-                    case JsValueType.ArrayBuffer:
-                        return type == typeof(ArrayBuffer) || type == typeof(byte[]);
-                    default:
-                        return true;
-                }
             }
-            if ((expected & JsValueType.NativeObject) != 0 && type != null)
+            else if (type == null || (expected & JsValueType.NativeObject) == 0) return false;
+            switch (kind)
             {
-                switch (kind)
-                {
-                    case JsValueType.Function: return FunctionFits(v, type);
-                    case JsValueType.Array: return type.IsArray || ListElementType(type) != null;
-                    case JsValueType.ArrayBuffer: return type == typeof(ArrayBuffer) || type == typeof(byte[]);
-                    case JsValueType.JsObject:
-                    case JsValueType.Date:
-                        return type == typeof(object);
-                }
+                case JsValueType.NativeObject:
+                    return Accepts(type, ((CsObjectProxy)v).Target);
+                case JsValueType.Function:
+                    if (type == typeof(object)) return true;
+                    return v is CsTypeProxy ? type.IsAssignableFrom(typeof(Type)) : typeof(Delegate).IsAssignableFrom(type);
+                case ArrayKind:
+                    return type.IsArray || ListElementType(type) != null;
+                case ArrayBufferKind:
+                    return type == typeof(ArrayBuffer) || type == typeof(byte[]);
+                case OtherKind:
+                    return listed || type == typeof(object);
+                default:
+                    return listed;
             }
-            return false;
-        }
-
-        private bool FunctionFits(JsValue v, Type type)
-        {
-            if (type == typeof(object)) return true;
-            if (v is CsTypeProxy) return type.IsAssignableFrom(typeof(Type));
-            if (!typeof(Delegate).IsAssignableFrom(type)) return false;
-            return true;
         }
 
         internal static bool Accepts(Type type, object target)
@@ -274,7 +255,7 @@ namespace Puerts.Internal
                 if (t == typeof(IList) || t == typeof(ICollection) || t == typeof(IEnumerable)) return ToClrList((ObjectInstance)v, typeof(object));
             }
             if (t == typeof(object)) return v;
-            throw new InvalidCastException("cannot convert a JS " + Classify(v) + " to " + t.FullName);
+            throw new InvalidCastException("cannot convert a JS " + v.Type + " to " + t.FullName);
         }
 
         private Array ToClrArray(ObjectInstance arr, Type elem)

@@ -1,60 +1,30 @@
-// Stand-in for Unity's Animator, its state/clip info structs, controller parameters, RuntimeAnimatorController, StateMachineBehaviour and HumanTrait, written from this project's callers (plain declaration).
-// No state machine runs: the Animator keeps the parameter values and settings given to it and reports empty states.
-using System.Collections.Generic;
+// Stand-in for Unity's Animator, its state info struct, controller parameters, RuntimeAnimatorController, StateMachineBehaviour and HumanTrait, written from this project's callers (plain declaration).
 
 namespace UnityEngine
 {
     public enum AnimatorControllerParameterType
     {
-        Float = 1,
-        Int = 3,
-        Bool = 4,
-        Trigger = 9,
     }
 
     public struct AnimatorStateInfo
     {
-        public int fullPathHash { get; set; }
-        public int shortNameHash { get; set; }
-        public int nameHash => shortNameHash;
-        public float normalizedTime { get; set; }
-        public float length { get; set; }
-        public float speed { get; set; }
-        public float speedMultiplier { get; set; }
-        public int tagHash { get; set; }
-        public bool loop { get; set; }
-
-        public bool IsName(string name)
-        {
-            int hash = Animator.StringToHash(name);
-            return hash == fullPathHash || hash == shortNameHash;
-        }
-
-        public bool IsTag(string tag) => Animator.StringToHash(tag) == tagHash;
-    }
-
-    public struct AnimatorClipInfo
-    {
-        public AnimationClip clip { get; set; }
-        public float weight { get; set; }
     }
 
     public class AnimatorControllerParameter
     {
         public AnimatorControllerParameter() { }
 
-        public string name { get; set; } = "";
-        public int nameHash => Animator.StringToHash(name);
+        public int nameHash => 0;
         public AnimatorControllerParameterType type { get; set; }
         public float defaultFloat { get; set; }
         public int defaultInt { get; set; }
         public bool defaultBool { get; set; }
 
         public override bool Equals(object o) =>
-            o is AnimatorControllerParameter p && name == p.name && type == p.type &&
+            o is AnimatorControllerParameter p && type == p.type &&
             defaultFloat == p.defaultFloat && defaultInt == p.defaultInt && defaultBool == p.defaultBool;
 
-        public override int GetHashCode() => name.GetHashCode();
+        public override int GetHashCode() => (int)type;
     }
 
     public class RuntimeAnimatorController : Object
@@ -66,82 +36,6 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
-        private readonly Dictionary<int, float> m_Floats = new Dictionary<int, float>();
-        private readonly Dictionary<int, int> m_Ints = new Dictionary<int, int>();
-        private readonly Dictionary<int, bool> m_Bools = new Dictionary<int, bool>();
-
-        public Animator() { }
-
-        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
-        public float speed { get; set; } = 1f;
-        public bool applyRootMotion { get; set; }
-        public bool keepAnimatorControllerStateOnDisable { get; set; }
-        public bool isInitialized => runtimeAnimatorController != null;
-        public bool hasBoundPlayables => false;
-        public bool isHuman => false;
-        public int layerCount => runtimeAnimatorController != null ? 1 : 0;
-        public AnimatorControllerParameter[] parameters => new AnimatorControllerParameter[0];
-        public int parameterCount => 0;
-
-        /// <summary>A stable hash of a name (the same name always gives the same number).</summary>
-        public static int StringToHash(string name)
-        {
-            if (name == null) return 0;
-            unchecked
-            {
-                int h = (int)2166136261;
-                foreach (char c in name) h = (h ^ c) * 16777619;
-                return h;
-            }
-        }
-
-        public float GetFloat(string name) => GetFloat(StringToHash(name));
-        public float GetFloat(int id) => m_Floats.TryGetValue(id, out float v) ? v : 0f;
-        public void SetFloat(string name, float value) => SetFloat(StringToHash(name), value);
-        public void SetFloat(int id, float value) => m_Floats[id] = value;
-        public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
-        public void SetFloat(int id, float value, float dampTime, float deltaTime) => SetFloat(id, value);
-
-        public int GetInteger(string name) => GetInteger(StringToHash(name));
-        public int GetInteger(int id) => m_Ints.TryGetValue(id, out int v) ? v : 0;
-        public void SetInteger(string name, int value) => SetInteger(StringToHash(name), value);
-        public void SetInteger(int id, int value) => m_Ints[id] = value;
-
-        public bool GetBool(string name) => GetBool(StringToHash(name));
-        public bool GetBool(int id) => m_Bools.TryGetValue(id, out bool v) && v;
-        public void SetBool(string name, bool value) => SetBool(StringToHash(name), value);
-        public void SetBool(int id, bool value) => m_Bools[id] = value;
-
-        public void SetTrigger(string name) => SetBool(name, true);
-        public void SetTrigger(int id) => SetBool(id, true);
-        public void ResetTrigger(string name) => SetBool(name, false);
-        public void ResetTrigger(int id) => SetBool(id, false);
-
-        public void Play(string stateName) { }
-        public void Play(string stateName, int layer) { }
-        public void Play(string stateName, int layer, float normalizedTime) { }
-        public void Play(int stateNameHash) { }
-        public void Play(int stateNameHash, int layer) { }
-        public void Play(int stateNameHash, int layer, float normalizedTime) { }
-        public void CrossFade(string stateName, float normalizedTransitionDuration) { }
-        public void CrossFade(string stateName, float normalizedTransitionDuration, int layer) { }
-        public void CrossFade(string stateName, float normalizedTransitionDuration, int layer, float normalizedTimeOffset) { }
-        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration) { }
-        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer) { }
-        public void Update(float deltaTime) { }
-        public void Rebind() { }
-
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => default;
-        public AnimatorStateInfo GetNextAnimatorStateInfo(int layerIndex) => default;
-        public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layerIndex) => new AnimatorClipInfo[0];
-        public AnimatorClipInfo[] GetNextAnimatorClipInfo(int layerIndex) => new AnimatorClipInfo[0];
-        public bool IsInTransition(int layerIndex) => false;
-        public bool HasState(int layerIndex, int stateID) => false;
-        public int GetLayerIndex(string layerName) => -1;
-        public string GetLayerName(int layerIndex) => "";
-        public float GetLayerWeight(int layerIndex) => 0f;
-        public void SetLayerWeight(int layerIndex, float weight) { }
-        public AnimatorControllerParameter GetParameter(int index) => null;
     }
 
     /// <summary>Base of scripts attached to animator states; the callbacks are never raised here.</summary>
@@ -190,6 +84,5 @@ namespace UnityEngine.Animations
 {
     public struct AnimatorControllerPlayable
     {
-        public bool IsValid() => false;
     }
 }

@@ -6,20 +6,14 @@ namespace UnityEngine
 {
     public enum WrapMode
     {
-        Once = 1,
         Loop = 2,
         PingPong = 4,
         Default = 0,
         ClampForever = 8,
-        Clamp = 1
     }
 
     public enum WeightedMode
     {
-        None = 0,
-        In = 1,
-        Out = 2,
-        Both = 3
     }
 
     public struct Keyframe
@@ -51,12 +45,7 @@ namespace UnityEngine
         public float value { get => m_Value; set => m_Value = value; }
         public float inTangent { get => m_InTangent; set => m_InTangent = value; }
         public float outTangent { get => m_OutTangent; set => m_OutTangent = value; }
-        public float inWeight { get => m_InWeight; set => m_InWeight = value; }
-        public float outWeight { get => m_OutWeight; set => m_OutWeight = value; }
         public WeightedMode weightedMode { get => (WeightedMode)m_WeightedMode; set => m_WeightedMode = (int)value; }
-
-        [Obsolete("Use AnimationUtility.SetKeyLeftTangentMode, AnimationUtility.SetKeyRightTangentMode, AnimationUtility.GetKeyLeftTangentMode or AnimationUtility.GetKeyRightTangentMode instead.")]
-        public int tangentMode { get => 0; set { } }
     }
 
     [Serializable]
@@ -165,89 +154,11 @@ namespace UnityEngine
             return h00 * k0.value + h10 * dt * m0 + h01 * k1.value + h11 * dt * m1;
         }
 
-        public int AddKey(float time, float value)
-        {
-            int index = AddKey(new Keyframe(time, value));
-            if (index >= 0) SmoothTangents(index, 0f);
-            return index;
-        }
-
-        public int AddKey(Keyframe key)
-        {
-            for (int i = 0; i < m_Keys.Count; i++)
-                if (m_Keys[i].time == key.time) return -1;
-            int at = 0;
-            while (at < m_Keys.Count && m_Keys[at].time < key.time) at++;
-            m_Keys.Insert(at, key);
-            return at;
-        }
-
-        public int MoveKey(int index, Keyframe key)
-        {
-            if (index < 0 || index >= m_Keys.Count) throw new ArgumentException("Index out of bounds.");
-            m_Keys.RemoveAt(index);
-            int at = AddKey(key);
-            return at;
-        }
-
-        public void RemoveKey(int index)
-        {
-            if (index < 0 || index >= m_Keys.Count) throw new ArgumentException("Index out of bounds.");
-            m_Keys.RemoveAt(index);
-        }
-
-        public void ClearKeys() => m_Keys.Clear();
-
-        public void SmoothTangents(int index, float weight)
-        {
-            if (index < 0 || index >= m_Keys.Count) return;
-            Keyframe k = m_Keys[index];
-            float slope = 0f;
-            bool hasPrev = index > 0, hasNext = index < m_Keys.Count - 1;
-            if (hasPrev && hasNext)
-            {
-                Keyframe p = m_Keys[index - 1], q = m_Keys[index + 1];
-                float dt = q.time - p.time;
-                slope = dt != 0f ? (q.value - p.value) / dt : 0f;
-            }
-            else if (hasPrev)
-            {
-                Keyframe p = m_Keys[index - 1];
-                float dt = k.time - p.time;
-                slope = dt != 0f ? (k.value - p.value) / dt : 0f;
-            }
-            else if (hasNext)
-            {
-                Keyframe q = m_Keys[index + 1];
-                float dt = q.time - k.time;
-                slope = dt != 0f ? (q.value - k.value) / dt : 0f;
-            }
-            k.inTangent = slope;
-            k.outTangent = slope;
-            m_Keys[index] = k;
-        }
-
-        public void CopyFrom(AnimationCurve other)
-        {
-            if (other == null) throw new ArgumentNullException(nameof(other));
-            SetKeys(other.keys);
-            m_PreWrapMode = other.m_PreWrapMode;
-            m_PostWrapMode = other.m_PostWrapMode;
-        }
-
-        public static AnimationCurve Constant(float timeStart, float timeEnd, float value) => Linear(timeStart, value, timeEnd, value);
-
         public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
         {
             if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, valueStart));
             float tangent = (valueEnd - valueStart) / (timeEnd - timeStart);
             return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
-        }
-
-        public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
-        {
-            if (timeStart == timeEnd) return new AnimationCurve(new Keyframe(timeStart, valueStart));
-            return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
         }
 
         public bool Equals(AnimationCurve other)

@@ -22,14 +22,8 @@ namespace UnityEngine
 
         public static uint memoryBudgetKB { get; set; }
 
-        public bool isStreamedSceneAssetBundle
-        {
-            get
-            {
-                foreach (string k in m_Files.Keys) if (k.EndsWith(".unity", StringComparison.Ordinal)) return true;
-                return false;
-            }
-        }
+        // Members below marked "plain" are reached only through the AssetBundle wrapper.
+        public bool isStreamedSceneAssetBundle => false;   // plain
 
         // ---------------------------------------------------------------- loading bundles
 
@@ -95,97 +89,24 @@ namespace UnityEngine
             return req;
         }
 
-        // In-memory and stream bundles hold Unity's binary format, which this stand-in does not read.
-        public static AssetBundle LoadFromMemory(byte[] binary) => LoadFromMemory(binary, 0);
-        public static AssetBundle LoadFromMemory(byte[] binary, uint crc)
-        {
-            Debug.LogError("AssetBundle.LoadFromMemory: binary bundles are not supported (bundles are folders here).");
-            return null;
-        }
+        // In-memory and stream bundles hold Unity's binary format, which this stand-in does not read (plain).
+        public static AssetBundle LoadFromMemory(byte[] binary) => null;
+        public static AssetBundle LoadFromMemory(byte[] binary, uint crc) => null;
+        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary) => new AssetBundleCreateRequest();
+        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary, uint crc) => new AssetBundleCreateRequest();
+        public static AssetBundle LoadFromStream(Stream stream) => null;
+        public static AssetBundle LoadFromStream(Stream stream, uint crc) => null;
+        public static AssetBundle LoadFromStream(Stream stream, uint crc, uint managedReadBufferSize) => null;
+        public static AssetBundleCreateRequest LoadFromStreamAsync(Stream stream) => new AssetBundleCreateRequest();
+        public static AssetBundleCreateRequest LoadFromStreamAsync(Stream stream, uint crc) => new AssetBundleCreateRequest();
+        public static AssetBundleCreateRequest LoadFromStreamAsync(Stream stream, uint crc, uint managedReadBufferSize) => new AssetBundleCreateRequest();
 
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary) => LoadFromMemoryAsync(binary, 0);
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary, uint crc)
-        {
-            var req = new AssetBundleCreateRequest();
-            CoreLoop.RunNextFrame(() =>
-            {
-                req.m_AssetBundle = LoadFromMemory(binary, crc);
-                req.CoreSetDone();
-            });
-            return req;
-        }
+        public static IEnumerable<AssetBundle> GetAllLoadedAssetBundles() => new AssetBundle[0];   // plain
 
-        public static AssetBundle LoadFromStream(Stream stream) => LoadFromStream(stream, 0, 0);
-        public static AssetBundle LoadFromStream(Stream stream, uint crc) => LoadFromStream(stream, crc, 0);
-        public static AssetBundle LoadFromStream(Stream stream, uint crc, uint managedReadBufferSize)
-        {
-            if (stream is FileStream fs && Directory.Exists(fs.Name)) return CoreOpen(fs.Name);
-            Debug.LogError("AssetBundle.LoadFromStream: binary bundles are not supported (bundles are folders here).");
-            return null;
-        }
+        public static void UnloadAllAssetBundles(bool unloadAllObjects) { }   // plain
 
-        public static AssetBundleCreateRequest LoadFromStreamAsync(Stream stream) => LoadFromStreamAsync(stream, 0, 0);
-        public static AssetBundleCreateRequest LoadFromStreamAsync(Stream stream, uint crc) => LoadFromStreamAsync(stream, crc, 0);
-        public static AssetBundleCreateRequest LoadFromStreamAsync(Stream stream, uint crc, uint managedReadBufferSize)
-        {
-            var req = new AssetBundleCreateRequest();
-            CoreLoop.RunNextFrame(() =>
-            {
-                req.m_AssetBundle = LoadFromStream(stream, crc, managedReadBufferSize);
-                req.CoreSetDone();
-            });
-            return req;
-        }
-
-        public static IEnumerable<AssetBundle> GetAllLoadedAssetBundles()
-        {
-            var list = new List<AssetBundle>();
-            foreach (AssetBundle b in s_Loaded) if (!b.m_Destroyed) list.Add(b);
-            return list;
-        }
-
-        public static void UnloadAllAssetBundles(bool unloadAllObjects)
-        {
-            foreach (AssetBundle b in s_Loaded.ToArray()) b.Unload(unloadAllObjects);
-        }
-
-        /// <summary>With folder bundles "recompressing" copies the folder to <paramref name="outputPath"/>.</summary>
-        public static AssetBundleRecompressOperation RecompressAssetBundleAsync(string inputPath, string outputPath, BuildCompression method, uint expectedCRC = 0, ThreadPriority priority = ThreadPriority.Low)
-        {
-            var op = new AssetBundleRecompressOperation { m_InputPath = inputPath, m_OutputPath = outputPath };
-            CoreLoop.RunNextFrame(() =>
-            {
-                string src = NormalizeFolder(inputPath), dst = NormalizeFolder(outputPath);
-                try
-                {
-                    if (string.IsNullOrEmpty(src) || !Directory.Exists(src))
-                    {
-                        op.m_Result = AssetBundleLoadResult.NotValidAssetBundle;
-                    }
-                    else if (string.IsNullOrEmpty(dst))
-                    {
-                        op.m_Result = AssetBundleLoadResult.FailedWrite;
-                    }
-                    else
-                    {
-                        foreach (string f in Directory.GetFiles(src, "*", SearchOption.AllDirectories))
-                        {
-                            string rel = f.Substring(src.Length).TrimStart('/', '\\');
-                            string target = Path.Combine(dst, rel);
-                            Directory.CreateDirectory(Path.GetDirectoryName(target));
-                            File.Copy(f, target, true);
-                        }
-                        op.m_Result = AssetBundleLoadResult.Success;
-                    }
-                }
-                catch (Exception)
-                {
-                    op.m_Result = AssetBundleLoadResult.FailedWrite;
-                }
-                op.CoreSetDone();
-            });
-            return op;
-        }
+        public static AssetBundleRecompressOperation RecompressAssetBundleAsync(string inputPath, string outputPath, BuildCompression method, uint expectedCRC = 0, ThreadPriority priority = ThreadPriority.Low) =>
+            new AssetBundleRecompressOperation();   // plain
 
         // ---------------------------------------------------------------- names
 
@@ -196,12 +117,7 @@ namespace UnityEngine
             return names.ToArray();
         }
 
-        public string[] GetAllScenePaths()
-        {
-            var names = new List<string>();
-            foreach (string k in m_Files.Keys) if (k.EndsWith(".unity", StringComparison.Ordinal)) names.Add(k);
-            return names.ToArray();
-        }
+        public string[] GetAllScenePaths() => new string[0];   // plain
 
         private static string AssetNameOf(string relLower)
         {
@@ -262,89 +178,17 @@ namespace UnityEngine
             return key == null ? null : LoadKey(key, type);
         }
 
-        public AssetBundleRequest LoadAssetAsync(string name) => LoadAssetAsync(name, typeof(Object));
-
-        public AssetBundleRequest LoadAssetAsync<T>(string name) => LoadAssetAsync(name, typeof(T));
-
-        public AssetBundleRequest LoadAssetAsync(string name, Type type)
-        {
-            var req = new AssetBundleRequest();
-            Object asset = LoadAsset(name, type);
-            req.m_Asset = asset;
-            req.m_AllAssets = (object)asset == null ? new Object[0] : new[] { asset };
-            req.CoreCompleteNextFrame();
-            return req;
-        }
-
-        public Object[] LoadAssetWithSubAssets(string name) => LoadAssetWithSubAssets(name, typeof(Object));
-
-        public T[] LoadAssetWithSubAssets<T>(string name) where T : Object
-        {
-            Object[] all = LoadAssetWithSubAssets(name, typeof(T));
-            var r = new T[all.Length];
-            for (int i = 0; i < all.Length; i++) r[i] = (T)all[i];
-            return r;
-        }
-
-        public Object[] LoadAssetWithSubAssets(string name, Type type)
-        {
-            Object asset = LoadAsset(name, type);
-            if ((object)asset == null) return new Object[0];
-            Array arr = Array.CreateInstance(type.IsSubclassOf(typeof(Object)) || type == typeof(Object) ? type : typeof(Object), 1);
-            arr.SetValue(asset, 0);
-            return (Object[])arr;
-        }
-
-        public AssetBundleRequest LoadAssetWithSubAssetsAsync(string name) => LoadAssetWithSubAssetsAsync(name, typeof(Object));
-        public AssetBundleRequest LoadAssetWithSubAssetsAsync<T>(string name) => LoadAssetWithSubAssetsAsync(name, typeof(T));
-        public AssetBundleRequest LoadAssetWithSubAssetsAsync(string name, Type type)
-        {
-            var req = new AssetBundleRequest();
-            Object[] all = LoadAssetWithSubAssets(name, type);
-            req.m_AllAssets = all;
-            req.m_Asset = all.Length > 0 ? all[0] : null;
-            req.CoreCompleteNextFrame();
-            return req;
-        }
-
-        public Object[] LoadAllAssets() => LoadAllAssets(typeof(Object));
-
-        public T[] LoadAllAssets<T>() where T : Object
-        {
-            Object[] all = LoadAllAssets(typeof(T));
-            var r = new T[all.Length];
-            for (int i = 0; i < all.Length; i++) r[i] = (T)all[i];
-            return r;
-        }
-
-        public Object[] LoadAllAssets(Type type)
-        {
-            CheckLoaded();
-            if (type == null) throw new NullReferenceException("The input type cannot be null.");
-            var list = new List<Object>();
-            foreach (string k in m_Files.Keys)
-            {
-                if (k.EndsWith(".unity", StringComparison.Ordinal)) continue;
-                if (type != typeof(Object) && !CoreAssets.NaturalTypeFits(k, type)) continue;
-                Object o = LoadKey(k, type);
-                if ((object)o != null && type.IsInstanceOfType(o)) list.Add(o);
-            }
-            Array arr = Array.CreateInstance(type.IsSubclassOf(typeof(Object)) || type == typeof(Object) ? type : typeof(Object), list.Count);
-            for (int i = 0; i < list.Count; i++) arr.SetValue(list[i], i);
-            return (Object[])arr;
-        }
-
-        public AssetBundleRequest LoadAllAssetsAsync() => LoadAllAssetsAsync(typeof(Object));
-        public AssetBundleRequest LoadAllAssetsAsync<T>() => LoadAllAssetsAsync(typeof(T));
-        public AssetBundleRequest LoadAllAssetsAsync(Type type)
-        {
-            var req = new AssetBundleRequest();
-            Object[] all = LoadAllAssets(type);
-            req.m_AllAssets = all;
-            req.m_Asset = all.Length > 0 ? all[0] : null;
-            req.CoreCompleteNextFrame();
-            return req;
-        }
+        // Plain: sub-assets, whole-bundle loads and async requests.
+        public AssetBundleRequest LoadAssetAsync(string name) => new AssetBundleRequest();
+        public AssetBundleRequest LoadAssetAsync(string name, Type type) => new AssetBundleRequest();
+        public Object[] LoadAssetWithSubAssets(string name) => new Object[0];
+        public Object[] LoadAssetWithSubAssets(string name, Type type) => new Object[0];
+        public AssetBundleRequest LoadAssetWithSubAssetsAsync(string name) => new AssetBundleRequest();
+        public AssetBundleRequest LoadAssetWithSubAssetsAsync(string name, Type type) => new AssetBundleRequest();
+        public Object[] LoadAllAssets() => new Object[0];
+        public Object[] LoadAllAssets(Type type) => new Object[0];
+        public AssetBundleRequest LoadAllAssetsAsync() => new AssetBundleRequest();
+        public AssetBundleRequest LoadAllAssetsAsync(Type type) => new AssetBundleRequest();
 
         // ---------------------------------------------------------------- unloading
 
@@ -361,16 +205,7 @@ namespace UnityEngine
             m_Destroyed = true;
         }
 
-        public AsyncOperation UnloadAsync(bool unloadAllLoadedObjects)
-        {
-            var op = new AsyncOperation();
-            CoreLoop.RunNextFrame(() =>
-            {
-                Unload(unloadAllLoadedObjects);
-                op.CoreSetDone();
-            });
-            return op;
-        }
+        public AsyncOperation UnloadAsync(bool unloadAllLoadedObjects) => new AsyncOperation();   // plain
 
         internal override void CoreOnDestroyed()
         {
@@ -381,44 +216,22 @@ namespace UnityEngine
 
     public enum AssetBundleLoadResult
     {
-        Success = 0,
-        Cancelled = 1,
-        NotMatchingCrc = 2,
-        FailedCache = 3,
-        NotValidAssetBundle = 4,
-        NoSerializedData = 5,
-        NotCompatible = 6,
-        AlreadyLoaded = 7,
-        FailedRead = 8,
-        FailedDecompression = 9,
-        FailedWrite = 10,
-        FailedDeleteRecompressionTarget = 11,
-        RecompressionTargetIsLoaded = 12,
-        RecompressionTargetExistsButNotArchive = 13
+        Success = 0
     }
 
     public struct BuildCompression
     {
-        public static readonly BuildCompression Uncompressed = new BuildCompression();
-        public static readonly BuildCompression LZ4 = new BuildCompression();
-        public static readonly BuildCompression LZMA = new BuildCompression();
-        public static readonly BuildCompression UncompressedRuntime = new BuildCompression();
-        public static readonly BuildCompression LZ4Runtime = new BuildCompression();
     }
 
     public class AssetBundleRecompressOperation : AsyncOperation
     {
-        internal string m_InputPath;
-        internal string m_OutputPath;
-        internal AssetBundleLoadResult m_Result;
-
         public AssetBundleRecompressOperation() { }
 
-        public string humanReadableResult => m_Result.ToString();
-        public string inputPath => m_InputPath;
-        public string outputPath => m_OutputPath;
-        public AssetBundleLoadResult result => m_Result;
-        public bool success => m_Result == AssetBundleLoadResult.Success;
+        public string humanReadableResult => "";
+        public string inputPath => null;
+        public string outputPath => null;
+        public AssetBundleLoadResult result => AssetBundleLoadResult.Success;
+        public bool success => false;
     }
 
     public class AssetBundleCreateRequest : AsyncOperation
@@ -432,11 +245,9 @@ namespace UnityEngine
 
     public class AssetBundleRequest : ResourceRequest
     {
-        internal Object[] m_AllAssets = new Object[0];
-
         public AssetBundleRequest() { }
 
-        public Object[] allAssets => m_AllAssets;
+        public Object[] allAssets => new Object[0];
     }
 
     /// <summary>
@@ -486,12 +297,7 @@ namespace UnityEngine
 
         public string[] GetAllAssetBundles() => new List<string>(m_Bundles.Keys).ToArray();
 
-        public string[] GetAllAssetBundlesWithVariant()
-        {
-            var list = new List<string>();
-            foreach (string k in m_Bundles.Keys) if (k.IndexOf('.') >= 0) list.Add(k);
-            return list.ToArray();
-        }
+        public string[] GetAllAssetBundlesWithVariant() => new string[0];   // plain
 
         public Hash128 GetAssetBundleHash(string assetBundleName) =>
             m_Bundles.TryGetValue(assetBundleName ?? "", out Entry e) ? e.hash : new Hash128();

@@ -59,15 +59,6 @@ namespace UnityEngine
             return typeof(TextAsset);
         }
 
-        internal static bool NaturalTypeFits(string path, Type requested)
-        {
-            Type natural = NaturalType(path);
-            if (requested.IsAssignableFrom(natural)) return true;
-            // A concrete asked-for type can be made from any file (text assets, JSON ScriptableObjects...).
-            return !requested.IsAbstract && requested != typeof(Object) && typeof(Object).IsAssignableFrom(requested)
-                   && (typeof(ScriptableObject).IsAssignableFrom(requested) || requested == typeof(TextAsset) || requested.IsSubclassOf(typeof(TextAsset)));
-        }
-
         private static Type ConcreteSubclass(Type abstractType)
         {
             Type best = null;

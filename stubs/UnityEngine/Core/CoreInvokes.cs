@@ -37,13 +37,6 @@ namespace UnityEngine
             s_Entries.RemoveAll(e => e.cancelled);
         }
 
-        internal static bool IsInvoking(MonoBehaviour target, string methodName)
-        {
-            foreach (Entry e in s_Entries)
-                if (!e.cancelled && ReferenceEquals(e.target, target) && (methodName == null || e.method == methodName)) return true;
-            return false;
-        }
-
         internal static void Run()
         {
             if (s_Entries.Count == 0) return;

@@ -79,55 +79,6 @@ namespace UnityEngine
             }
         }
 
-        internal static int GetSiblingIndex(Transform t)
-        {
-            if ((object)t.m_Parent != null) return t.m_Parent.m_Children.IndexOf(t);
-            GameObject go = t.m_GameObject;
-            int n = 0;
-            foreach (GameObject r in s_Roots)
-            {
-                if (ReferenceEquals(r, go)) return n;
-                if (r.m_SceneHandle == go.m_SceneHandle) n++;
-            }
-            return 0;
-        }
-
-        internal static void SetSiblingIndex(Transform t, int index)
-        {
-            if ((object)t.m_Parent != null)
-            {
-                List<Transform> list = t.m_Parent.m_Children;
-                list.Remove(t);
-                if (index < 0) index = 0;
-                if (index > list.Count) index = list.Count;
-                list.Insert(index, t);
-                t.CoreMarkChanged();
-                return;
-            }
-            GameObject go = t.m_GameObject;
-            if (!s_Roots.Remove(go)) return;
-            var sameScene = new List<GameObject>();
-            foreach (GameObject r in s_Roots) if (r.m_SceneHandle == go.m_SceneHandle) sameScene.Add(r);
-            if (index < 0) index = 0;
-            if (index >= sameScene.Count)
-            {
-                int insertAt = sameScene.Count == 0 ? s_Roots.Count : s_Roots.IndexOf(sameScene[sameScene.Count - 1]) + 1;
-                s_Roots.Insert(insertAt, go);
-            }
-            else
-            {
-                s_Roots.Insert(s_Roots.IndexOf(sameScene[index]), go);
-            }
-        }
-
-        internal static List<GameObject> GetRoots(int sceneHandle)
-        {
-            var list = new List<GameObject>();
-            foreach (GameObject r in s_Roots)
-                if (!r.m_Destroyed && r.m_SceneHandle == sceneHandle) list.Add(r);
-            return list;
-        }
-
         // ---------------------------------------------------------------- enumeration and find
 
         internal static IEnumerable<GameObject> EnumerateSceneObjects(bool includeInactive)

@@ -192,18 +192,6 @@ namespace UnityEngine
             s_Active.Remove(co);
         }
 
-        internal static void StopByRoutine(MonoBehaviour owner, IEnumerator routine)
-        {
-            foreach (Coroutine co in s_Active.ToArray())
-                if (ReferenceEquals(co.m_Owner, owner) && ReferenceEquals(co.m_Routine, routine)) Stop(co);
-        }
-
-        internal static void StopByName(MonoBehaviour owner, string methodName)
-        {
-            foreach (Coroutine co in s_Active.ToArray())
-                if (ReferenceEquals(co.m_Owner, owner) && co.m_MethodName == methodName) Stop(co);
-        }
-
         internal static void StopAll(MonoBehaviour owner)
         {
             if (s_Active.Count == 0) return;

@@ -133,10 +133,6 @@ namespace UnityEngine
             if (exception == null) exception = new ArgumentNullException(nameof(exception));
             string text = exception.GetType().FullName + ": " + exception.Message;
             Write(LogType.Exception, text, exception.StackTrace ?? "");
-            if (PlayerLoopHost.PrintStackTraces && exception.StackTrace != null)
-            {
-                lock (s_Lock) Console.Out.WriteLine(exception.ToString());
-            }
         }
 
         private static string Prefix(LogType t)
@@ -165,12 +161,8 @@ namespace UnityEngine
             s_Raising = true;
             try
             {
-                if (CoreLoop.IsMainThread) Application.CoreRaiseLog(text, stackTrace, logType, true);
-                else
-                {
-                    Application.CoreRaiseLog(text, stackTrace, logType, false);
-                    CoreLoop.QueueMainThreadLog(text, stackTrace, logType);
-                }
+                if (CoreLoop.IsMainThread) Application.CoreRaiseLog(text, stackTrace, logType);
+                else CoreLoop.QueueMainThreadLog(text, stackTrace, logType);
             }
             finally
             {
@@ -183,26 +175,12 @@ namespace UnityEngine
     {
         private static readonly ILogger s_Logger = new CoreLogger(new CoreConsoleLogHandler());
 
-        public static ILogger unityLogger => s_Logger;
-
-        public static bool isDebugBuild => false;
-
-        public static bool developerConsoleVisible { get; set; }
-
         public static void Log(object message) => s_Logger.Log(LogType.Log, message);
         public static void Log(object message, Object context) => s_Logger.Log(LogType.Log, message, context);
-        public static void LogFormat(string format, params object[] args) => s_Logger.LogFormat(LogType.Log, format, args);
-        public static void LogFormat(Object context, string format, params object[] args) => LogFormatCore(LogType.Log, context, format, args);
 
         public static void LogWarning(object message) => s_Logger.Log(LogType.Warning, message);
-        public static void LogWarning(object message, Object context) => s_Logger.Log(LogType.Warning, message, context);
-        public static void LogWarningFormat(string format, params object[] args) => s_Logger.LogFormat(LogType.Warning, format, args);
-        public static void LogWarningFormat(Object context, string format, params object[] args) => LogFormatCore(LogType.Warning, context, format, args);
 
         public static void LogError(object message) => s_Logger.Log(LogType.Error, message);
-        public static void LogError(object message, Object context) => s_Logger.Log(LogType.Error, message, context);
-        public static void LogErrorFormat(string format, params object[] args) => s_Logger.LogFormat(LogType.Error, format, args);
-        public static void LogErrorFormat(Object context, string format, params object[] args) => LogFormatCore(LogType.Error, context, format, args);
 
         public static void LogException(Exception exception) => s_Logger.LogException(exception);
         public static void LogException(Exception exception, Object context)
@@ -211,61 +189,6 @@ namespace UnityEngine
             else s_Logger.LogException(exception);
         }
 
-        public static void LogAssertion(object message) => s_Logger.Log(LogType.Assert, message);
-        public static void LogAssertion(object message, Object context) => s_Logger.Log(LogType.Assert, message, context);
-        public static void LogAssertionFormat(string format, params object[] args) => s_Logger.LogFormat(LogType.Assert, format, args);
-        public static void LogAssertionFormat(Object context, string format, params object[] args) => LogFormatCore(LogType.Assert, context, format, args);
-
-        private static void LogFormatCore(LogType type, Object context, string format, object[] args)
-        {
-            if (s_Logger.IsLogTypeAllowed(type)) s_Logger.logHandler?.LogFormat(type, context, format, args);
-        }
-
-        public static void Assert(bool condition)
-        {
-            if (!condition) s_Logger.Log(LogType.Assert, "Assertion failed");
-        }
-        public static void Assert(bool condition, Object context)
-        {
-            if (!condition) s_Logger.Log(LogType.Assert, (object)"Assertion failed", context);
-        }
-        public static void Assert(bool condition, object message)
-        {
-            if (!condition) s_Logger.Log(LogType.Assert, message);
-        }
-        public static void Assert(bool condition, string message)
-        {
-            if (!condition) s_Logger.Log(LogType.Assert, message);
-        }
-        public static void Assert(bool condition, object message, Object context)
-        {
-            if (!condition) s_Logger.Log(LogType.Assert, message, context);
-        }
-        public static void Assert(bool condition, string message, Object context)
-        {
-            if (!condition) s_Logger.Log(LogType.Assert, (object)message, context);
-        }
-        public static void AssertFormat(bool condition, string format, params object[] args)
-        {
-            if (!condition) s_Logger.LogFormat(LogType.Assert, format, args);
-        }
-        public static void AssertFormat(bool condition, Object context, string format, params object[] args)
-        {
-            if (!condition) LogFormatCore(LogType.Assert, context, format, args);
-        }
-
         // Drawing needs a renderer: these only accept their arguments.
-        public static void DrawLine(Vector3 start, Vector3 end) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration) { }
-        public static void DrawLine(Vector3 start, Vector3 end, Color color, float duration, bool depthTest) { }
-        public static void DrawRay(Vector3 start, Vector3 dir) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration) { }
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color, float duration, bool depthTest) { }
-
-        public static void Break() { }
-        public static void DebugBreak() { }
-        public static void ClearDeveloperConsole() { }
     }
 }

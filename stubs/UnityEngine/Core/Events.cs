@@ -45,12 +45,6 @@ namespace UnityEngine.Events
 
         internal Delegate[] Snapshot() => Listeners.ToArray();
 
-        public int GetPersistentEventCount() => 0;
-        public Object GetPersistentTarget(int index) => null;
-        public string GetPersistentMethodName(int index) => "";
-
-        public void RemoveAllListeners() => Listeners.Clear();
-
         public override string ToString() => base.ToString() + " " + GetType().FullName;
     }
 
@@ -60,7 +54,6 @@ namespace UnityEngine.Events
         public UnityEvent() { }
 
         public void AddListener(UnityAction call) => AddDelegate(call);
-        public void RemoveListener(UnityAction call) => RemoveDelegate(call);
 
         public void Invoke()
         {
@@ -87,9 +80,6 @@ namespace UnityEngine.Events
     {
         public UnityEvent() { }
 
-        public void AddListener(UnityAction<T0, T1> call) => AddDelegate(call);
-        public void RemoveListener(UnityAction<T0, T1> call) => RemoveDelegate(call);
-
         public void Invoke(T0 arg0, T1 arg1)
         {
             foreach (Delegate d in Snapshot()) ((UnityAction<T0, T1>)d)(arg0, arg1);
@@ -101,9 +91,6 @@ namespace UnityEngine.Events
     {
         public UnityEvent() { }
 
-        public void AddListener(UnityAction<T0, T1, T2> call) => AddDelegate(call);
-        public void RemoveListener(UnityAction<T0, T1, T2> call) => RemoveDelegate(call);
-
         public void Invoke(T0 arg0, T1 arg1, T2 arg2)
         {
             foreach (Delegate d in Snapshot()) ((UnityAction<T0, T1, T2>)d)(arg0, arg1, arg2);
@@ -114,9 +101,6 @@ namespace UnityEngine.Events
     public class UnityEvent<T0, T1, T2, T3> : UnityEventBase
     {
         public UnityEvent() { }
-
-        public void AddListener(UnityAction<T0, T1, T2, T3> call) => AddDelegate(call);
-        public void RemoveListener(UnityAction<T0, T1, T2, T3> call) => RemoveDelegate(call);
 
         public void Invoke(T0 arg0, T1 arg1, T2 arg2, T3 arg3)
         {

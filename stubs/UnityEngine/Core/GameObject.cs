@@ -8,17 +8,11 @@ namespace UnityEngine
     public enum SendMessageOptions
     {
         RequireReceiver = 0,
-        DontRequireReceiver = 1
     }
 
     public enum PrimitiveType
     {
-        Sphere = 0,
-        Capsule = 1,
-        Cylinder = 2,
-        Cube = 3,
         Plane = 4,
-        Quad = 5
     }
 
     public sealed class GameObject : Object
@@ -87,25 +81,8 @@ namespace UnityEngine
 
         public bool CompareTag(string tag) => m_Tag == tag;
 
-        public bool isStatic
-        {
-            get => m_IsStatic;
-            set => m_IsStatic = value;
-        }
-
-        public Scene scene
-        {
-            get
-            {
-                GameObject root = CoreWorld.RootOf(this);
-                return new Scene(root.m_IsAsset || root.m_Destroyed ? 0 : root.m_SceneHandle);
-            }
-        }
-
         /// <summary>Active in the hierarchy and part of a scene (not an asset): gets messages.</summary>
         internal bool CoreIsLive => activeInHierarchy && !CoreWorld.RootOf(this).m_IsAsset;
-
-        public ulong sceneCullingMask => ulong.MaxValue;
 
         public bool activeSelf => m_ActiveSelf;
 
@@ -124,13 +101,6 @@ namespace UnityEngine
             }
         }
 
-        [Obsolete("gameObject.active is obsolete. Use GameObject.SetActive(), GameObject.activeSelf or GameObject.activeInHierarchy.")]
-        public bool active
-        {
-            get => activeInHierarchy;
-            set => SetActive(value);
-        }
-
         public void SetActive(bool value)
         {
             if (m_Destroyed) return;
@@ -138,9 +108,6 @@ namespace UnityEngine
             m_ActiveSelf = value;
             CoreWorld.RefreshActivation(this);
         }
-
-        [Obsolete("SetActiveRecursively() has been deprecated. Use GameObject.SetActive(), which is now inherited by children.")]
-        public void SetActiveRecursively(bool state) => SetActive(state);
 
         // ---------------------------------------------------------------- components
 
@@ -178,18 +145,6 @@ namespace UnityEngine
             return null;
         }
 
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null && !(component is Object o && !o);
-        }
-
-        public bool TryGetComponent(Type type, out Component component)
-        {
-            component = GetComponent(type);
-            return (object)component != null;
-        }
-
         public T[] GetComponents<T>()
         {
             var list = new List<T>();
@@ -206,13 +161,6 @@ namespace UnityEngine
                 Component c = m_Components[i];
                 if (!c.m_Destroyed && c is T t) results.Add(t);
             }
-        }
-
-        public Component[] GetComponents(Type type)
-        {
-            var list = new List<Component>();
-            GetComponents(type, list);
-            return list.ToArray();
         }
 
         public void GetComponents(Type type, List<Component> results)
@@ -271,21 +219,6 @@ namespace UnityEngine
             }
         }
 
-        public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            object c = GetComponentInChildren(typeof(T), includeInactive);
-            return c == null ? default(T) : (T)c;
-        }
-        public Component GetComponentInChildren(Type type) => GetComponentInChildren(type, false);
-        public Component GetComponentInChildren(Type type, bool includeInactive)
-        {
-            if (type == null) return null;
-            var list = new List<Component>(1);
-            CollectInChildren(type, includeInactive, list, true);
-            return list.Count > 0 ? list[0] : null;
-        }
-
         public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
         public T[] GetComponentsInChildren<T>(bool includeInactive)
         {
@@ -293,7 +226,6 @@ namespace UnityEngine
             GetComponentsInChildren(includeInactive, list);
             return list.ToArray();
         }
-        public void GetComponentsInChildren<T>(List<T> results) => GetComponentsInChildren(false, results);
         public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
         {
             if (results == null) throw new ArgumentNullException(nameof(results));
@@ -316,7 +248,6 @@ namespace UnityEngine
             object c = GetComponentInParent(typeof(T), includeInactive);
             return c == null ? default(T) : (T)c;
         }
-        public Component GetComponentInParent(Type type) => GetComponentInParent(type, false);
         public Component GetComponentInParent(Type type, bool includeInactive)
         {
             if (type == null) return null;
@@ -325,7 +256,6 @@ namespace UnityEngine
             return list.Count > 0 ? list[0] : null;
         }
 
-        public T[] GetComponentsInParent<T>() => GetComponentsInParent<T>(false);
         public T[] GetComponentsInParent<T>(bool includeInactive)
         {
             var list = new List<T>();
@@ -340,43 +270,6 @@ namespace UnityEngine
             CollectInParent(typeof(T), includeInactive, list, false);
             foreach (Component c in list) results.Add((T)(object)c);
         }
-        public Component[] GetComponentsInParent(Type type) => GetComponentsInParent(type, false);
-        public Component[] GetComponentsInParent(Type type, bool includeInactive)
-        {
-            var list = new List<Component>();
-            if (type != null) CollectInParent(type, includeInactive, list, false);
-            return list.ToArray();
-        }
-
-        public int GetComponentCount()
-        {
-            int n = 0;
-            foreach (Component c in m_Components) if (!c.m_Destroyed) n++;
-            return n;
-        }
-
-        public Component GetComponentAtIndex(int index)
-        {
-            int n = 0;
-            foreach (Component c in m_Components)
-            {
-                if (c.m_Destroyed) continue;
-                if (n++ == index) return c;
-            }
-            throw new ArgumentOutOfRangeException(nameof(index), "Valid range is 0 to GetComponentCount() - 1.");
-        }
-
-        public int GetComponentIndex(Component component)
-        {
-            int n = 0;
-            foreach (Component c in m_Components)
-            {
-                if (c.m_Destroyed) continue;
-                if (ReferenceEquals(c, component)) return n;
-                n++;
-            }
-            return -1;
-        }
 
         // ---------------------------------------------------------------- messages
 
@@ -390,68 +283,8 @@ namespace UnityEngine
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
         }
 
-        public void SendMessageUpwards(string methodName) => SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver);
-        public void SendMessageUpwards(string methodName, object value) => SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver);
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) => SendMessageUpwards(methodName, null, options);
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-        {
-            bool received = false;
-            Transform t = m_Transform;
-            while ((object)t != null)
-            {
-                GameObject go = t.m_GameObject;
-                if (go.activeInHierarchy) received |= CoreMessages.SendToGameObject(go, methodName, value);
-                t = t.m_Parent;
-            }
-            if (!received && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("SendMessage " + methodName + " has no receiver!");
-        }
-
-        public void BroadcastMessage(string methodName) => BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver);
-        public void BroadcastMessage(string methodName, object parameter) => BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver);
-        public void BroadcastMessage(string methodName, SendMessageOptions options) => BroadcastMessage(methodName, null, options);
-        public void BroadcastMessage(string methodName, object parameter, SendMessageOptions options)
-        {
-            bool received = BroadcastCore(this, methodName, parameter);
-            if (!received && options == SendMessageOptions.RequireReceiver)
-                Debug.LogError("BroadcastMessage " + methodName + " has no receiver!");
-        }
-
-        private static bool BroadcastCore(GameObject go, string methodName, object parameter)
-        {
-            if (!go.activeInHierarchy) return false;
-            bool received = CoreMessages.SendToGameObject(go, methodName, parameter);
-            var children = new List<Transform>(go.m_Transform.m_Children);
-            foreach (Transform child in children)
-                if (!child.m_Destroyed) received |= BroadcastCore(child.m_GameObject, methodName, parameter);
-            return received;
-        }
-
         // ---------------------------------------------------------------- static find
 
         public static GameObject Find(string name) => CoreWorld.FindGameObject(name);
-
-        public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-
-        public static GameObject FindGameObjectWithTag(string tag)
-        {
-            foreach (GameObject go in CoreWorld.EnumerateSceneObjects(false))
-                if (go.m_Tag == tag) return go;
-            return null;
-        }
-
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            var list = new List<GameObject>();
-            foreach (GameObject go in CoreWorld.EnumerateSceneObjects(false))
-                if (go.m_Tag == tag) list.Add(go);
-            return list.ToArray();
-        }
-
-        public static GameObject CreatePrimitive(PrimitiveType type)
-        {
-            // No meshes or colliders here: a named object stands in for the primitive.
-            return new GameObject(type.ToString());
-        }
     }
 }

@@ -46,11 +46,9 @@ namespace UnityEngine
         public static Hash128 Compute(string data) => FromBytes(Encoding.UTF8.GetBytes(data ?? ""));
         public static Hash128 Compute(int val) => FromBytes(BitConverter.GetBytes(val));
         public static Hash128 Compute(float val) => FromBytes(BitConverter.GetBytes(val));
-        public static Hash128 Compute(byte[] data) => FromBytes(data ?? new byte[0]);
         public void Append(string data) => AppendBytes(Encoding.UTF8.GetBytes(data ?? ""));
         public void Append(int val) => AppendBytes(BitConverter.GetBytes(val));
         public void Append(float val) => AppendBytes(BitConverter.GetBytes(val));
-        public void Append(byte[] data) => AppendBytes(data ?? new byte[0]);
 
         public static Hash128 Parse(string hashString)
         {

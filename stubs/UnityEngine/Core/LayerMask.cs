@@ -35,12 +35,6 @@ namespace UnityEngine
             return mask;
         }
 
-        public static string LayerToName(int layer)
-        {
-            if (layer < 0 || layer >= 32) return "";
-            return s_LayerNames[layer];
-        }
-
         public static int NameToLayer(string layerName)
         {
             if (string.IsNullOrEmpty(layerName)) return -1;
@@ -59,11 +53,6 @@ namespace UnityEngine
                 if (layer != -1) mask |= 1 << layer;
             }
             return mask;
-        }
-
-        internal static void SetLayerName(int layer, string name)
-        {
-            if (layer >= 0 && layer < 32) s_LayerNames[layer] = name ?? "";
         }
     }
 }

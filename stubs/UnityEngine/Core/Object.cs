@@ -7,14 +7,6 @@ namespace UnityEngine
     [Flags]
     public enum HideFlags
     {
-        None = 0,
-        HideInHierarchy = 1,
-        HideInInspector = 2,
-        DontSaveInEditor = 4,
-        NotEditable = 8,
-        DontSaveInBuild = 16,
-        DontUnloadUnusedAsset = 32,
-        DontSave = 52,
         HideAndDontSave = 61
     }
 
@@ -105,11 +97,6 @@ namespace UnityEngine
             CoreWorld.DestroyNow(obj, true);
         }
 
-        public static void DestroyImmediate(Object obj) => DestroyImmediate(obj, false);
-
-        public static void DestroyObject(Object obj, float t) => Destroy(obj, t);
-        public static void DestroyObject(Object obj) => Destroy(obj, 0f);
-
         public static void DontDestroyOnLoad(Object target)
         {
             if (!IsAlive(target)) return;
@@ -126,40 +113,13 @@ namespace UnityEngine
 
         // ---------------------------------------------------------------- instantiate
 
-        public static Object Instantiate(Object original)
-        {
-            CheckNullArgument(original);
-            return CoreCloner.Instantiate(original, null, false, false, Vector3.zero, Quaternion.identity);
-        }
-
-        public static Object Instantiate(Object original, Transform parent) => Instantiate(original, parent, false);
-
         public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
         {
             CheckNullArgument(original);
             return CoreCloner.Instantiate(original, parent, instantiateInWorldSpace, false, Vector3.zero, Quaternion.identity);
         }
 
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
-            CheckNullArgument(original);
-            return CoreCloner.Instantiate(original, null, true, true, position, rotation);
-        }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
-        {
-            CheckNullArgument(original);
-            return CoreCloner.Instantiate(original, parent, true, true, position, rotation);
-        }
-
-        public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original);
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent, false);
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object =>
-            (T)Instantiate((Object)original, parent, worldPositionStays);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object =>
-            (T)Instantiate((Object)original, position, rotation);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object =>
-            (T)Instantiate((Object)original, position, rotation, parent);
 
         private static void CheckNullArgument(Object original)
         {
@@ -170,8 +130,6 @@ namespace UnityEngine
         // ---------------------------------------------------------------- find
 
         public static T FindObjectOfType<T>() where T : Object => (T)FindObjectOfType(typeof(T), false);
-        public static T FindObjectOfType<T>(bool includeInactive) where T : Object => (T)FindObjectOfType(typeof(T), includeInactive);
-        public static Object FindObjectOfType(Type type) => FindObjectOfType(type, false);
         public static Object FindObjectOfType(Type type, bool includeInactive)
         {
             foreach (Object o in CoreWorld.EnumerateObjectsOfType(type, includeInactive))
@@ -186,14 +144,5 @@ namespace UnityEngine
             foreach (Object o in CoreWorld.EnumerateObjectsOfType(typeof(T), includeInactive)) list.Add((T)o);
             return list.ToArray();
         }
-        public static Object[] FindObjectsOfType(Type type) => FindObjectsOfType(type, false);
-        public static Object[] FindObjectsOfType(Type type, bool includeInactive)
-        {
-            var list = new List<Object>();
-            foreach (Object o in CoreWorld.EnumerateObjectsOfType(type, includeInactive)) list.Add(o);
-            return list.ToArray();
-        }
-        public static Object[] FindObjectsOfTypeAll(Type type) => FindObjectsOfType(type, true);
-        public static Object[] FindObjectsOfTypeIncludingAssets(Type type) => FindObjectsOfType(type, true);
     }
 }

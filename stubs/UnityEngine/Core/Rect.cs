@@ -16,10 +16,8 @@ namespace UnityEngine
 
         public Rect(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
         public Rect(Vector2 position, Vector2 size) { m_XMin = position.x; m_YMin = position.y; m_Width = size.x; m_Height = size.y; }
-        public Rect(Rect source) { m_XMin = source.m_XMin; m_YMin = source.m_YMin; m_Width = source.m_Width; m_Height = source.m_Height; }
 
         public static Rect zero => new Rect(0f, 0f, 0f, 0f);
-        public static Rect MinMaxRect(float xmin, float ymin, float xmax, float ymax) => new Rect(xmin, ymin, xmax - xmin, ymax - ymin);
 
         public void Set(float x, float y, float width, float height) { m_XMin = x; m_YMin = y; m_Width = width; m_Height = height; }
 
@@ -41,16 +39,6 @@ namespace UnityEngine
         {
             get => new Vector2(x + m_Width / 2f, y + m_Height / 2f);
             set { m_XMin = value.x - m_Width / 2f; m_YMin = value.y - m_Height / 2f; }
-        }
-        public Vector2 min
-        {
-            get => new Vector2(xMin, yMin);
-            set { xMin = value.x; yMin = value.y; }
-        }
-        public Vector2 max
-        {
-            get => new Vector2(xMax, yMax);
-            set { xMax = value.x; yMax = value.y; }
         }
         public float xMin
         {
@@ -74,12 +62,6 @@ namespace UnityEngine
         }
 
         public bool Contains(Vector2 point) => point.x >= xMin && point.x < xMax && point.y >= yMin && point.y < yMax;
-        public bool Contains(Vector3 point) => Contains((Vector2)point);
-        public bool Contains(Vector3 point, bool allowInverse)
-        {
-            if (!allowInverse) return Contains(point);
-            return OrderMinMax(this).Contains(point);
-        }
         private static Rect OrderMinMax(Rect rect)
         {
             if (rect.m_Width < 0f) { rect.m_XMin += rect.m_Width; rect.m_Width = -rect.m_Width; }
@@ -94,11 +76,6 @@ namespace UnityEngine
             if (allowInverse) { self = OrderMinMax(self); other = OrderMinMax(other); }
             return self.Overlaps(other);
         }
-
-        public static Vector2 NormalizedToPoint(Rect rectangle, Vector2 normalizedRectCoordinates) =>
-            new Vector2(Mathf.Lerp(rectangle.x, rectangle.xMax, normalizedRectCoordinates.x), Mathf.Lerp(rectangle.y, rectangle.yMax, normalizedRectCoordinates.y));
-        public static Vector2 PointToNormalized(Rect rectangle, Vector2 point) =>
-            new Vector2(Mathf.InverseLerp(rectangle.x, rectangle.xMax, point.x), Mathf.InverseLerp(rectangle.y, rectangle.yMax, point.y));
 
         public static bool operator ==(Rect lhs, Rect rhs) => lhs.m_XMin == rhs.m_XMin && lhs.m_YMin == rhs.m_YMin && lhs.m_Width == rhs.m_Width && lhs.m_Height == rhs.m_Height;
         public static bool operator !=(Rect lhs, Rect rhs) => !(lhs == rhs);
@@ -125,82 +102,21 @@ namespace UnityEngine
         [SerializeField] private int m_Width;
         [SerializeField] private int m_Height;
 
-        public RectInt(int xMin, int yMin, int width, int height) { m_XMin = xMin; m_YMin = yMin; m_Width = width; m_Height = height; }
-        public RectInt(Vector2Int position, Vector2Int size) { m_XMin = position.x; m_YMin = position.y; m_Width = size.x; m_Height = size.y; }
-
         public int x { get => m_XMin; set => m_XMin = value; }
         public int y { get => m_YMin; set => m_YMin = value; }
         public int width { get => m_Width; set => m_Width = value; }
         public int height { get => m_Height; set => m_Height = value; }
-        public Vector2 center => new Vector2(x + m_Width / 2f, y + m_Height / 2f);
-        public Vector2Int min
-        {
-            get => new Vector2Int(xMin, yMin);
-            set { xMin = value.x; yMin = value.y; }
-        }
-        public Vector2Int max
-        {
-            get => new Vector2Int(xMax, yMax);
-            set { xMax = value.x; yMax = value.y; }
-        }
-        public int xMin
-        {
-            get => Math.Min(m_XMin, m_XMin + m_Width);
-            set { int oldxmax = xMax; m_XMin = value; m_Width = oldxmax - m_XMin; }
-        }
-        public int yMin
-        {
-            get => Math.Min(m_YMin, m_YMin + m_Height);
-            set { int oldymax = yMax; m_YMin = value; m_Height = oldymax - m_YMin; }
-        }
-        public int xMax
-        {
-            get => Math.Max(m_XMin, m_XMin + m_Width);
-            set => m_Width = value - m_XMin;
-        }
-        public int yMax
-        {
-            get => Math.Max(m_YMin, m_YMin + m_Height);
-            set => m_Height = value - m_YMin;
-        }
-        public Vector2Int position
-        {
-            get => new Vector2Int(m_XMin, m_YMin);
-            set { m_XMin = value.x; m_YMin = value.y; }
-        }
         public Vector2Int size
         {
             get => new Vector2Int(m_Width, m_Height);
             set { m_Width = value.x; m_Height = value.y; }
         }
 
-        public void SetMinMax(Vector2Int minPosition, Vector2Int maxPosition) { min = minPosition; max = maxPosition; }
-        public void ClampToBounds(RectInt bounds)
-        {
-            int nxMin = Math.Max(Math.Min(bounds.xMax, xMin), bounds.xMin);
-            int nyMin = Math.Max(Math.Min(bounds.yMax, yMin), bounds.yMin);
-            int nxMax = Math.Min(Math.Max(bounds.xMin, xMax), bounds.xMax);
-            int nyMax = Math.Min(Math.Max(bounds.yMin, yMax), bounds.yMax);
-            position = new Vector2Int(nxMin, nyMin);
-            size = new Vector2Int(nxMax - nxMin, nyMax - nyMin);
-        }
-        public bool Contains(Vector2Int position) =>
-            position.x >= xMin && position.y >= yMin && position.x < xMax && position.y < yMax;
-        public bool Overlaps(RectInt other) =>
-            other.xMin < xMax && other.xMax > xMin && other.yMin < yMax && other.yMax > yMin;
-
-        public PositionEnumerator allPositionsWithin => new PositionEnumerator(min, max);
-
         public struct PositionEnumerator : IEnumerator<Vector2Int>
         {
             private readonly Vector2Int _min, _max;
             private Vector2Int _current;
 
-            public PositionEnumerator(Vector2Int min, Vector2Int max)
-            {
-                _min = min; _max = max; _current = new Vector2Int(min.x - 1, min.y);
-            }
-            public PositionEnumerator GetEnumerator() => this;
             public bool MoveNext()
             {
                 if (_current.y >= _max.y) return false;

@@ -7,7 +7,6 @@ namespace UnityEngine
     {
         public enum Edge
         {
-            Left = 0,
             Right = 1,
             Top = 2,
             Bottom = 3
@@ -15,8 +14,6 @@ namespace UnityEngine
 
         public enum Axis
         {
-            Horizontal = 0,
-            Vertical = 1
         }
 
         public delegate void ReapplyDrivenProperties(RectTransform driven);
@@ -30,8 +27,6 @@ namespace UnityEngine
         internal Vector2 m_Pivot = new Vector2(0.5f, 0.5f);
 
         public RectTransform() { }
-
-        internal static void CoreRaiseReapply(RectTransform rt) => reapplyDrivenProperties?.Invoke(rt);
 
         // ---------------------------------------------------------------- geometry
 

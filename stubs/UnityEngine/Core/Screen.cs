@@ -3,12 +3,7 @@ namespace UnityEngine
 {
     public enum ScreenOrientation
     {
-        Portrait = 1,
-        PortraitUpsideDown = 2,
         LandscapeLeft = 3,
-        LandscapeRight = 4,
-        AutoRotation = 5,
-        Landscape = 3
     }
 
     public class Screen
@@ -22,34 +17,11 @@ namespace UnityEngine
         public static int width => s_Width;
         public static int height => s_Height;
         public static float dpi { get; internal set; } = 96f;
-        public static Rect safeArea => new Rect(0f, 0f, s_Width, s_Height);
-        public static Rect[] cutouts => new Rect[0];
 
         public static bool fullScreen
         {
             get => s_FullScreen;
             set => s_FullScreen = value;
-        }
-
-        public static ScreenOrientation orientation
-        {
-            get => s_Orientation;
-            set
-            {
-                if (value != ScreenOrientation.AutoRotation) s_Orientation = value;
-            }
-        }
-
-        public static bool autorotateToPortrait { get; set; } = true;
-        public static bool autorotateToPortraitUpsideDown { get; set; } = true;
-        public static bool autorotateToLandscapeLeft { get; set; } = true;
-        public static bool autorotateToLandscapeRight { get; set; } = true;
-
-        /// <summary>SleepTimeout.NeverSleep is -1, SleepTimeout.SystemSetting -2.</summary>
-        public static int sleepTimeout
-        {
-            get => s_SleepTimeout;
-            set => s_SleepTimeout = value;
         }
 
         public static float brightness { get; set; } = 1f;
@@ -61,8 +33,6 @@ namespace UnityEngine
             s_Height = height;
             s_FullScreen = fullscreen;
         }
-
-        public static void SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate) => SetResolution(width, height, fullscreen);
 
         internal static void CoreReset()
         {

@@ -15,17 +15,6 @@ namespace UnityEngine
 
         public static T CreateInstance<T>() where T : ScriptableObject => (T)CreateInstance(typeof(T));
 
-        public static ScriptableObject CreateInstance(string className)
-        {
-            Type t = CoreFindType(className);
-            if (t == null)
-            {
-                Debug.LogError("Instance of " + className + " couldn't be created because there is no script with that name.");
-                return null;
-            }
-            return CreateInstance(t);
-        }
-
         public static ScriptableObject CreateInstance(Type type)
         {
             ScriptableObject so = CoreCreateSilently(type);
@@ -80,27 +69,5 @@ namespace UnityEngine
             }
             CoreMessages.CallLifecycle(this, m.OnDestroy);
         }
-
-        internal static Type CoreFindType(string className)
-        {
-            if (string.IsNullOrEmpty(className)) return null;
-            Type t = Type.GetType(className);
-            if (t != null) return t;
-            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                Type[] types;
-                try { types = asm.GetTypes(); }
-                catch (System.Reflection.ReflectionTypeLoadException e) { types = e.Types; }
-                foreach (Type c in types)
-                {
-                    if (c == null) continue;
-                    if ((c.FullName == className || c.Name == className) && typeof(ScriptableObject).IsAssignableFrom(c)) return c;
-                }
-            }
-            return null;
-        }
-
-        [Obsolete("Use EditorUtility.SetDirty instead")]
-        public void SetDirty() { }
     }
 }

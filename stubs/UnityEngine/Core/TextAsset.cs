@@ -44,22 +44,6 @@ namespace UnityEngine
             }
         }
 
-        public long dataSize => bytes.LongLength;
-
-        public Unity.Collections.NativeArray<T> GetData<T>() where T : struct
-        {
-            byte[] b = bytes;
-            int size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(T));
-            var result = new T[size == 0 ? 0 : b.Length / size];
-            if (result.Length > 0)
-            {
-                var handle = System.Runtime.InteropServices.GCHandle.Alloc(result, System.Runtime.InteropServices.GCHandleType.Pinned);
-                try { System.Runtime.InteropServices.Marshal.Copy(b, 0, handle.AddrOfPinnedObject(), result.Length * size); }
-                finally { handle.Free(); }
-            }
-            return new Unity.Collections.NativeArray<T>(result, Unity.Collections.Allocator.None);
-        }
-
         private static string DecodeText(byte[] data)
         {
             if (data == null || data.Length == 0) return "";

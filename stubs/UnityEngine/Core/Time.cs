@@ -10,36 +10,20 @@ namespace UnityEngine
         internal static float s_FixedTime;
         internal static float s_FixedUnscaledTime;
         internal static float s_RealtimeSinceStartup;
-        internal static float s_SmoothDeltaTime;
-        internal static float s_LevelLoadTime;
         internal static int s_FrameCount;
         internal static bool s_InFixedTimeStep;
 
         private static float s_TimeScale = 1f;
         private static float s_FixedDeltaTime = 0.02f;
         private static float s_MaximumDeltaTime = 1f / 3f;
-        private static float s_MaximumParticleDeltaTime = 0.03f;
         private static float s_CaptureDeltaTime;
 
         public static float time => s_InFixedTimeStep ? s_FixedTime : s_Time;
-        public static double timeAsDouble => time;
         public static float deltaTime => s_InFixedTimeStep ? s_FixedDeltaTime : s_DeltaTime;
         public static float unscaledTime => s_InFixedTimeStep ? s_FixedUnscaledTime : s_UnscaledTime;
-        public static double unscaledTimeAsDouble => unscaledTime;
         public static float unscaledDeltaTime => s_InFixedTimeStep ? s_FixedDeltaTime : s_UnscaledDeltaTime;
-        public static float fixedTime => s_FixedTime;
-        public static double fixedTimeAsDouble => s_FixedTime;
-        public static float fixedUnscaledTime => s_FixedUnscaledTime;
-        public static double fixedUnscaledTimeAsDouble => s_FixedUnscaledTime;
-        public static float fixedUnscaledDeltaTime => s_FixedDeltaTime;
-        public static float smoothDeltaTime => s_SmoothDeltaTime;
-        public static float timeSinceLevelLoad => s_Time - s_LevelLoadTime;
-        public static double timeSinceLevelLoadAsDouble => timeSinceLevelLoad;
         public static float realtimeSinceStartup => s_RealtimeSinceStartup;
-        public static double realtimeSinceStartupAsDouble => s_RealtimeSinceStartup;
         public static int frameCount => s_FrameCount;
-        public static int renderedFrameCount => s_FrameCount;
-        public static bool inFixedTimeStep => s_InFixedTimeStep;
 
         public static float fixedDeltaTime
         {
@@ -51,12 +35,6 @@ namespace UnityEngine
         {
             get => s_MaximumDeltaTime;
             set => s_MaximumDeltaTime = value;
-        }
-
-        public static float maximumParticleDeltaTime
-        {
-            get => s_MaximumParticleDeltaTime;
-            set => s_MaximumParticleDeltaTime = value;
         }
 
         public static float timeScale
@@ -79,22 +57,15 @@ namespace UnityEngine
             set => s_CaptureDeltaTime = value;
         }
 
-        public static int captureFramerate
-        {
-            get => s_CaptureDeltaTime > 0f ? (int)System.Math.Round(1f / s_CaptureDeltaTime) : 0;
-            set => s_CaptureDeltaTime = value > 0 ? 1f / value : 0f;
-        }
-
         internal static void CoreReset()
         {
             s_Time = s_DeltaTime = s_UnscaledTime = s_UnscaledDeltaTime = 0f;
-            s_FixedTime = s_FixedUnscaledTime = s_RealtimeSinceStartup = s_SmoothDeltaTime = s_LevelLoadTime = 0f;
+            s_FixedTime = s_FixedUnscaledTime = s_RealtimeSinceStartup = 0f;
             s_FrameCount = 0;
             s_InFixedTimeStep = false;
             s_TimeScale = 1f;
             s_FixedDeltaTime = 0.02f;
             s_MaximumDeltaTime = 1f / 3f;
-            s_MaximumParticleDeltaTime = 0.03f;
             s_CaptureDeltaTime = 0f;
         }
     }

@@ -141,30 +141,6 @@ namespace UnityEngine
             set => rotation = Quaternion.LookRotation(value);
         }
 
-        public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-        {
-            this.rotation = rotation;
-            this.position = position;
-        }
-
-        public void SetLocalPositionAndRotation(Vector3 localPosition, Quaternion localRotation)
-        {
-            this.localRotation = localRotation;
-            this.localPosition = localPosition;
-        }
-
-        public void GetPositionAndRotation(out Vector3 position, out Quaternion rotation)
-        {
-            position = this.position;
-            rotation = this.rotation;
-        }
-
-        public void GetLocalPositionAndRotation(out Vector3 localPosition, out Quaternion localRotation)
-        {
-            localPosition = this.localPosition;
-            localRotation = m_LocalRotation;
-        }
-
         // ---------------------------------------------------------------- movement
 
         public void Translate(Vector3 translation) => Translate(translation, Space.Self);
@@ -186,77 +162,15 @@ namespace UnityEngine
 
         public void Translate(float x, float y, float z, Transform relativeTo) => Translate(new Vector3(x, y, z), relativeTo);
 
-        public void Rotate(Vector3 eulers) => Rotate(eulers, Space.Self);
-
-        public void Rotate(Vector3 eulers, Space relativeTo)
-        {
-            Quaternion q = Quaternion.Euler(eulers.x, eulers.y, eulers.z);
-            if (relativeTo == Space.Self) localRotation = m_LocalRotation * q;
-            else rotation = q * rotation;
-        }
-
-        public void Rotate(float xAngle, float yAngle, float zAngle) => Rotate(new Vector3(xAngle, yAngle, zAngle), Space.Self);
-        public void Rotate(float xAngle, float yAngle, float zAngle, Space relativeTo) => Rotate(new Vector3(xAngle, yAngle, zAngle), relativeTo);
-
-        public void Rotate(Vector3 axis, float angle) => Rotate(axis, angle, Space.Self);
-
-        public void Rotate(Vector3 axis, float angle, Space relativeTo)
-        {
-            if (relativeTo == Space.Self) localRotation = m_LocalRotation * Quaternion.AngleAxis(angle, axis);
-            else rotation = Quaternion.AngleAxis(angle, axis) * rotation;
-        }
-
-        public void RotateAround(Vector3 point, Vector3 axis, float angle)
-        {
-            Quaternion q = Quaternion.AngleAxis(angle, axis);
-            Vector3 pos = position;
-            position = point + q * (pos - point);
-            rotation = q * rotation;
-        }
-
-        [Obsolete("use Transform.Rotate instead.")]
-        public void RotateAround(Vector3 axis, float angle) => Rotate(axis, angle, Space.World);
-
-        public void LookAt(Transform target) => LookAt(target, Vector3.up);
-
-        public void LookAt(Transform target, Vector3 worldUp)
-        {
-            if (target) LookAt(target.position, worldUp);
-        }
-
-        public void LookAt(Vector3 worldPosition) => LookAt(worldPosition, Vector3.up);
-
-        public void LookAt(Vector3 worldPosition, Vector3 worldUp)
-        {
-            Vector3 dir = worldPosition - position;
-            if (dir.sqrMagnitude < 1e-12f) return;
-            rotation = Quaternion.LookRotation(dir, worldUp);
-        }
-
         // ---------------------------------------------------------------- space conversion
 
-        public Vector3 TransformPoint(Vector3 position) => localToWorldMatrix.MultiplyPoint3x4(position);
-        public Vector3 TransformPoint(float x, float y, float z) => TransformPoint(new Vector3(x, y, z));
         public Vector3 InverseTransformPoint(Vector3 position) => worldToLocalMatrix.MultiplyPoint3x4(position);
-        public Vector3 InverseTransformPoint(float x, float y, float z) => InverseTransformPoint(new Vector3(x, y, z));
         public Vector3 TransformDirection(Vector3 direction) => rotation * direction;
-        public Vector3 TransformDirection(float x, float y, float z) => TransformDirection(new Vector3(x, y, z));
-        public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Inverse(rotation) * direction;
-        public Vector3 InverseTransformDirection(float x, float y, float z) => InverseTransformDirection(new Vector3(x, y, z));
-        public Vector3 TransformVector(Vector3 vector) => localToWorldMatrix.MultiplyVector(vector);
-        public Vector3 TransformVector(float x, float y, float z) => TransformVector(new Vector3(x, y, z));
         public Vector3 InverseTransformVector(Vector3 vector) => worldToLocalMatrix.MultiplyVector(vector);
-        public Vector3 InverseTransformVector(float x, float y, float z) => InverseTransformVector(new Vector3(x, y, z));
 
         // ---------------------------------------------------------------- hierarchy
 
         public Transform parent
-        {
-            get => m_Parent;
-            set => SetParent(value, true);
-        }
-
-        internal Transform parentInternal
         {
             get => m_Parent;
             set => SetParent(value, true);
@@ -316,30 +230,11 @@ namespace UnityEngine
 
         public int childCount => m_Children.Count;
 
-        public int hierarchyCount
-        {
-            get
-            {
-                int n = 1;
-                foreach (Transform c in m_Children) n += c.hierarchyCount;
-                return n;
-            }
-        }
-
-        public int hierarchyCapacity
-        {
-            get => Math.Max(hierarchyCount, 1);
-            set { }
-        }
-
         public Transform GetChild(int index)
         {
             if (index < 0 || index >= m_Children.Count) throw new UnityException("Transform child out of bounds");
             return m_Children[index];
         }
-
-        [Obsolete("warning use Transform.childCount instead (UnityUpgradable) -> Transform.childCount", false)]
-        public int GetChildCount() => m_Children.Count;
 
         public Transform Find(string n)
         {
@@ -360,9 +255,6 @@ namespace UnityEngine
             return cur;
         }
 
-        [Obsolete("FindChild has been deprecated. Use Find instead (UnityUpgradable) -> Find([mscorlib] System.String)", false)]
-        public Transform FindChild(string n) => Find(n);
-
         public bool IsChildOf(Transform parent)
         {
             if ((object)parent == null) return false;
@@ -374,16 +266,6 @@ namespace UnityEngine
             }
             return false;
         }
-
-        public void DetachChildren()
-        {
-            foreach (Transform c in m_Children.ToArray()) c.SetParent(null, true);
-        }
-
-        public int GetSiblingIndex() => CoreWorld.GetSiblingIndex(this);
-        public void SetSiblingIndex(int index) => CoreWorld.SetSiblingIndex(this, index);
-        public void SetAsFirstSibling() => CoreWorld.SetSiblingIndex(this, 0);
-        public void SetAsLastSibling() => CoreWorld.SetSiblingIndex(this, int.MaxValue);
 
         public IEnumerator GetEnumerator() => new ChildEnumerator(this);
 

@@ -3,15 +3,11 @@ namespace UnityEngine
 {
     public enum CursorMode
     {
-        Auto = 0,
-        ForceSoftware = 1
     }
 
     public enum CursorLockMode
     {
-        None = 0,
-        Locked = 1,
-        Confined = 2
+        None = 0
     }
 
     /// <summary>The mouse pointer's look and lock state; keeps what is set. (Not a static class:

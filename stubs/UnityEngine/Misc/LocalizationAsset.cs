@@ -1,28 +1,15 @@
-// Stand-in for Unity's LocalizationAsset, written from this project's callers (keeps the strings it is given).
-using System.Collections.Generic;
-
+// Stand-in for Unity's LocalizationAsset, written from this project's callers (plain declaration).
 namespace UnityEngine
 {
-    /// <summary>A table of localized strings for one locale.</summary>
+    /// <summary>A table of localized strings for one locale (plain: it holds no strings).</summary>
     public sealed class LocalizationAsset : Object
     {
-        private readonly Dictionary<string, string> m_Strings = new Dictionary<string, string>();
-
         public LocalizationAsset() { }
 
         public string localeIsoCode { get; set; }
         public bool isEditorAsset { get; set; }
 
-        public void SetLocalizedString(string original, string localized)
-        {
-            if (original == null) return;
-            m_Strings[original] = localized;
-        }
-
-        public string GetLocalizedString(string original)
-        {
-            if (original != null && m_Strings.TryGetValue(original, out string localized)) return localized;
-            return original;
-        }
+        public void SetLocalizedString(string original, string localized) { }
+        public string GetLocalizedString(string original) => null;
     }
 }

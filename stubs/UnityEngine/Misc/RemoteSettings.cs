@@ -26,7 +26,7 @@ namespace UnityEngine
         public static bool HasKey(string key) => false;
         public static int GetCount() => 0;
         public static string[] GetKeys() => new string[0];
-        public static object GetObject(Type type, string key = "") => RemoteSettingsDefaults.NewOf(type);
+        public static object GetObject(Type type, string key = "") => null;
         public static object GetObject(string key, object defaultValue) => defaultValue;
         public static IDictionary<string, object> GetDictionary(string key = "") => new Dictionary<string, object>();
     }
@@ -34,12 +34,7 @@ namespace UnityEngine
     /// <summary>A named remote configuration with no server behind it (plain).</summary>
     public class RemoteConfigSettings : IDisposable
     {
-        public RemoteConfigSettings(string configKey)
-        {
-            CoreConfigKey = configKey;
-        }
-
-        internal string CoreConfigKey { get; }
+        public RemoteConfigSettings(string configKey) { }
 
         public event Action<bool> Updated;
 
@@ -59,19 +54,9 @@ namespace UnityEngine
         public bool HasKey(string key) => false;
         public int GetCount() => 0;
         public string[] GetKeys() => new string[0];
-        public object GetObject(Type type, string key = "") => RemoteSettingsDefaults.NewOf(type);
+        public object GetObject(Type type, string key = "") => null;
         public object GetObject(string key, object defaultValue) => defaultValue;
         public IDictionary<string, object> GetDictionary(string key = "") => new Dictionary<string, object>();
     }
 
-    internal static class RemoteSettingsDefaults
-    {
-        /// <summary>A fresh instance of <paramref name="type"/> (nothing to fill it from), or null.</summary>
-        internal static object NewOf(Type type)
-        {
-            if (type == null) return null;
-            try { return Activator.CreateInstance(type); }
-            catch (Exception) { return null; }
-        }
-    }
 }

@@ -18,40 +18,22 @@ namespace UnityEngine
     public enum LocationServiceStatus
     {
         Stopped = 0,
-        Initializing = 1,
-        Running = 2,
-        Failed = 3
     }
 
     /// <summary>One location reading (all zero here).</summary>
     public struct LocationInfo
     {
-        public float latitude => 0f;
-        public float longitude => 0f;
-        public float altitude => 0f;
-        public float horizontalAccuracy => 0f;
-        public float verticalAccuracy => 0f;
-        public double timestamp => 0.0;
     }
 
     /// <summary>The location service (Input.location). No device location here: the user has not
-    /// enabled it, so Start ends in Failed and Stop returns to Stopped.</summary>
+    /// enabled it, so it stays Stopped.</summary>
     public class LocationService
     {
-        private LocationServiceStatus m_Status = LocationServiceStatus.Stopped;
-
         public bool isEnabledByUser => false;
-        public LocationServiceStatus status => m_Status;
+        public LocationServiceStatus status => LocationServiceStatus.Stopped;
         public LocationInfo lastData => default(LocationInfo);
 
-        public void Start(float desiredAccuracyInMeters = 10f, float updateDistanceInMeters = 10f)
-        {
-            m_Status = LocationServiceStatus.Failed;
-        }
-
-        public void Stop()
-        {
-            m_Status = LocationServiceStatus.Stopped;
-        }
+        public void Start(float desiredAccuracyInMeters = 10f, float updateDistanceInMeters = 10f) { }
+        public void Stop() { }
     }
 }

@@ -3,34 +3,12 @@ namespace UnityEngine
 {
     public enum TouchScreenKeyboardType
     {
-        Default = 0,
-        ASCIICapable = 1,
-        NumbersAndPunctuation = 2,
-        URL = 3,
-        NumberPad = 4,
-        PhonePad = 5,
-        NamePhonePad = 6,
-        EmailAddress = 7,
-        NintendoNetworkAccount = 8,
-        Social = 9,
-        Search = 10,
-        DecimalPad = 11,
-        OneTimeCode = 12
+        Default = 0
     }
 
     /// <summary>A start and a length (the keyboard's text selection).</summary>
     public struct RangeInt
     {
-        public int start;
-        public int length;
-
-        public RangeInt(int start, int length)
-        {
-            this.start = start;
-            this.length = length;
-        }
-
-        public int end => start + length;
     }
 
     /// <summary>The on-screen keyboard. Not supported here: it keeps what is set and never shows.</summary>
@@ -38,9 +16,6 @@ namespace UnityEngine
     {
         public enum Status
         {
-            Visible = 0,
-            Done = 1,
-            Canceled = 2,
             LostFocus = 3
         }
 
@@ -50,7 +25,6 @@ namespace UnityEngine
             this.text = text ?? "";
             type = keyboardType;
             this.characterLimit = characterLimit;
-            selection = new RangeInt(this.text.Length, 0);
         }
 
         public static TouchScreenKeyboard Open(string text, TouchScreenKeyboardType keyboardType = TouchScreenKeyboardType.Default,

@@ -12,8 +12,6 @@ namespace UnityEngine.Networking
 
         internal DownloadHandler() { }
 
-        public bool isDone => m_Done;
-
         /// <summary>The body's bytes; null until the request is done.</summary>
         public byte[] data => m_Data;
 

@@ -29,14 +29,11 @@ namespace UnityEngine.Networking
         }
 
         private readonly Dictionary<string, string> m_RequestHeaders = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-        private Dictionary<string, string> m_ResponseHeaders;
         private byte[] m_UploadData;
         private UnityWebRequestAsyncOperation m_Operation;
         private Transfer m_Transfer;
 
         public UnityWebRequest() : this(null, "GET") { }
-
-        public UnityWebRequest(string url) : this(url, "GET") { }
 
         public UnityWebRequest(string url, string method)
         {
@@ -63,10 +60,6 @@ namespace UnityEngine.Networking
 
         public bool isHttpError => responseCode >= 400;
 
-        public ulong downloadedBytes => isDone ? (ulong)(downloadHandler?.data?.Length ?? 0) : (ulong)(m_Transfer?.Received ?? 0);
-
-        public float downloadProgress => isDone ? 1f : m_Transfer?.Progress ?? 0f;
-
         public static UnityWebRequest Get(string uri)
         {
             return new UnityWebRequest(uri, "GET") { downloadHandler = new DownloadHandlerBuffer() };
@@ -89,15 +82,6 @@ namespace UnityEngine.Networking
             m_RequestHeaders[name] = value ?? "";
         }
 
-        public string GetRequestHeader(string name) => m_RequestHeaders.TryGetValue(name, out string v) ? v : null;
-
-        public string GetResponseHeader(string name)
-        {
-            return m_ResponseHeaders != null && name != null && m_ResponseHeaders.TryGetValue(name, out string v) ? v : null;
-        }
-
-        public Dictionary<string, string> GetResponseHeaders() => m_ResponseHeaders;
-
         public UnityWebRequestAsyncOperation SendWebRequest()
         {
             if (m_Operation != null) throw new InvalidOperationException("UnityWebRequest has already been sent; its request cannot be sent again");
@@ -109,9 +93,6 @@ namespace UnityEngine.Networking
             CoreLoop.AddPoller(Poll);
             return m_Operation;
         }
-
-        /// <summary>Stops a request that is running; it then ends with the error "Request aborted".</summary>
-        public void Abort() => m_Transfer?.Abort();
 
         public void Dispose()
         {
@@ -132,7 +113,6 @@ namespace UnityEngine.Networking
             responseCode = t.Code;
             error = t.Error;
             isNetworkError = t.NetworkError;
-            m_ResponseHeaders = t.Headers;
             downloadHandler?.CoreReceive(t.Body ?? new byte[0]);
             isDone = true;
             m_Operation.CoreSetDone();
@@ -158,7 +138,6 @@ namespace UnityEngine.Networking
             public string Error;
             public bool NetworkError;
             public byte[] Body;
-            public Dictionary<string, string> Headers;
 
             public Transfer(string url, string method, Dictionary<string, string> headers, byte[] upload, int timeout)
             {
@@ -221,7 +200,6 @@ namespace UnityEngine.Networking
             {
                 Code = 0;
                 Body = null;
-                Headers = null;
                 NetworkError = true;
                 Error = message;
             }
@@ -240,7 +218,6 @@ namespace UnityEngine.Networking
                     Code = 404;
                     Error = "HTTP/1.1 404 Not Found";
                 }
-                Headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             }
 
             private void Http(Uri uri)
@@ -275,8 +252,6 @@ namespace UnityEngine.Networking
                 }
                 using (resp)
                 {
-                    var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                    foreach (string name in resp.Headers.AllKeys) headers[name] = resp.Headers[name];
                     Interlocked.Exchange(ref m_Total, resp.ContentLength);
                     var body = new MemoryStream();
                     using (Stream s = resp.GetResponseStream())
@@ -290,7 +265,6 @@ namespace UnityEngine.Networking
                         }
                     }
                     Body = body.ToArray();
-                    Headers = headers;
                     Code = (long)resp.StatusCode;
                     if (Code >= 400) Error = "HTTP/1.1 " + Code + " " + resp.StatusDescription;
                 }

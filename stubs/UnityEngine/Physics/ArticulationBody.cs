@@ -92,16 +92,9 @@ namespace UnityEngine
 
     public enum ArticulationJointType
     {
-        FixedJoint = 0,
-        PrismaticJoint = 1,
-        RevoluteJoint = 2,
-        SphericalJoint = 3,
     }
 
     public enum ArticulationDofLock
     {
-        LockedMotion = 0,
-        LimitedMotion = 1,
-        FreeMotion = 2,
     }
 }

@@ -6,7 +6,6 @@ namespace UnityEngine
     {
         public bool enabled { get; set; } = true;
         public bool isTrigger { get; set; }
-        public Rigidbody attachedRigidbody => (object)gameObject == null ? null : GetComponentInParent<Rigidbody>();
     }
 
     public class BoxCollider : Collider

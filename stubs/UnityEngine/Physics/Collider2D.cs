@@ -9,7 +9,6 @@ namespace UnityEngine
     {
         public bool isTrigger { get; set; }
         public Vector2 offset { get; set; }
-        public Rigidbody2D attachedRigidbody => (object)gameObject == null ? null : GetComponentInParent<Rigidbody2D>();
     }
 
     public class BoxCollider2D : Collider2D
@@ -32,62 +31,15 @@ namespace UnityEngine
 
     public class PolygonCollider2D : Collider2D
     {
-        private readonly List<Vector2[]> m_Paths = new List<Vector2[]> { Array.Empty<Vector2>() };
-
         public bool autoTiling { get; set; }
+        public Vector2[] points { get; set; } = Array.Empty<Vector2>();
+        public int pathCount { get; set; } = 1;
 
-        public Vector2[] points
-        {
-            get => (Vector2[])m_Paths[0].Clone();
-            set => m_Paths[0] = value == null ? Array.Empty<Vector2>() : (Vector2[])value.Clone();
-        }
-
-        public int pathCount
-        {
-            get => m_Paths.Count;
-            set
-            {
-                int count = Math.Max(value, 1);
-                while (m_Paths.Count < count) m_Paths.Add(Array.Empty<Vector2>());
-                if (m_Paths.Count > count) m_Paths.RemoveRange(count, m_Paths.Count - count);
-            }
-        }
-
-        public int GetTotalPointCount()
-        {
-            int total = 0;
-            foreach (Vector2[] path in m_Paths) total += path.Length;
-            return total;
-        }
-
-        private void CheckIndex(int index)
-        {
-            if (index < 0 || index >= m_Paths.Count) throw new ArgumentOutOfRangeException(nameof(index), "Path index is out of bounds.");
-        }
-
-        public Vector2[] GetPath(int index)
-        {
-            CheckIndex(index);
-            return (Vector2[])m_Paths[index].Clone();
-        }
-
-        public int GetPath(int index, List<Vector2> points)
-        {
-            CheckIndex(index);
-            if (points == null) throw new ArgumentNullException(nameof(points));
-            points.Clear();
-            points.AddRange(m_Paths[index]);
-            return points.Count;
-        }
-
-        public void SetPath(int index, Vector2[] points)
-        {
-            if (index < 0) throw new ArgumentOutOfRangeException(nameof(index));
-            if (index >= m_Paths.Count) pathCount = index + 1;
-            m_Paths[index] = points == null ? Array.Empty<Vector2>() : (Vector2[])points.Clone();
-        }
-
-        public void SetPath(int index, List<Vector2> points) => SetPath(index, points?.ToArray());
+        public int GetTotalPointCount() => 0;
+        public Vector2[] GetPath(int index) => Array.Empty<Vector2>();
+        public int GetPath(int index, List<Vector2> points) => 0;
+        public void SetPath(int index, Vector2[] points) { }
+        public void SetPath(int index, List<Vector2> points) { }
 
         public void CreatePrimitive(int sides) { }
         public void CreatePrimitive(int sides, Vector2 scale) { }
@@ -98,14 +50,10 @@ namespace UnityEngine
     {
         public enum GeometryType
         {
-            Outlines = 0,
-            Polygons = 1,
         }
 
         public enum GenerationType
         {
-            Synchronous = 0,
-            Manual = 1,
         }
 
         public GeometryType geometryType { get; set; }

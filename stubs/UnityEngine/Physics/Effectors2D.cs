@@ -50,14 +50,9 @@ namespace UnityEngine
 
     public enum EffectorSelection2D
     {
-        Rigidbody = 0,
-        Collider = 1,
     }
 
     public enum EffectorForceMode2D
     {
-        Constant = 0,
-        InverseLinear = 1,
-        InverseSquared = 2,
     }
 }

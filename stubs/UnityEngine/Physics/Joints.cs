@@ -101,20 +101,13 @@ namespace UnityEngine
 
     public enum ConfigurableJointMotion
     {
-        Locked = 0,
-        Limited = 1,
-        Free = 2,
     }
 
     public enum RotationDriveMode
     {
-        XYAndZ = 0,
-        Slerp = 1,
     }
 
     public enum JointProjectionMode
     {
-        None = 0,
-        PositionAndRotation = 1,
     }
 }

@@ -100,8 +100,5 @@ namespace UnityEngine
     public enum JointLimitState2D
     {
         Inactive = 0,
-        LowerLimit = 1,
-        UpperLimit = 2,
-        EqualLimits = 3,
     }
 }

@@ -151,29 +151,19 @@ namespace UnityEngine
         public float distance { get; set; }
         public Collider collider => m_Collider;
         public Transform transform => m_Collider != null ? m_Collider.transform : null;
-        public Rigidbody rigidbody => m_Collider != null ? m_Collider.attachedRigidbody : null;
     }
 
     public enum QueryTriggerInteraction
     {
         UseGlobal = 0,
-        Ignore = 1,
         Collide = 2,
     }
 
     public enum ForceMode
     {
-        Force = 0,
-        Impulse = 1,
-        VelocityChange = 2,
-        Acceleration = 5,
     }
 
     public enum CollisionDetectionMode
     {
-        Discrete = 0,
-        Continuous = 1,
-        ContinuousDynamic = 2,
-        ContinuousSpeculative = 3,
     }
 }

@@ -8,7 +8,6 @@ namespace UnityEngine
 {
     public class Physics2D
     {
-        public const int IgnoreRaycastLayer = 1 << 2;
         public const int DefaultRaycastLayers = PhysicsQueries.DefaultRaycastLayers;
         public const int AllLayers = PhysicsQueries.AllLayers;
 
@@ -378,22 +377,19 @@ namespace UnityEngine
     {
         private Collider2D m_Collider;
 
-        internal RaycastHit2D(Collider2D collider, Vector2 point, Vector2 normal, float distance, float fraction)
+        internal RaycastHit2D(Collider2D collider, Vector2 point, Vector2 normal, float distance)
         {
             m_Collider = collider;
             this.point = point;
             this.normal = normal;
             this.distance = distance;
-            this.fraction = fraction;
         }
 
         public Vector2 point { get; set; }
         public Vector2 normal { get; set; }
         public float distance { get; set; }
-        public float fraction { get; set; }
         public Collider2D collider => m_Collider;
         public Transform transform => m_Collider != null ? m_Collider.transform : null;
-        public Rigidbody2D rigidbody => m_Collider != null ? m_Collider.attachedRigidbody : null;
 
         public static implicit operator bool(RaycastHit2D hit) => hit.m_Collider != null;
     }
@@ -407,13 +403,10 @@ namespace UnityEngine
 
     public enum CapsuleDirection2D
     {
-        Vertical = 0,
-        Horizontal = 1,
     }
 
     public enum CollisionDetectionMode2D
     {
         Discrete = 0,
-        Continuous = 1,
     }
 }

@@ -72,7 +72,7 @@ namespace UnityEngine
             {
                 // The ray starts inside the box: Unity reports it at the origin, facing back along the ray.
                 if (!Physics2D.queriesStartInColliders) return false;
-                hit = new RaycastHit2D(box, origin, -dir, 0f, 0f);
+                hit = new RaycastHit2D(box, origin, -dir, 0f);
                 return true;
             }
             if (tEnter > distance) return false;
@@ -81,8 +81,7 @@ namespace UnityEngine
             Vector3 wn = t.TransformDirection(localNormal);
             Vector2 normal = new Vector2(wn.x, wn.y).normalized;
             Vector2 point = origin + dir * tEnter;
-            float fraction = float.IsInfinity(distance) || distance <= 0f ? 0f : tEnter / distance;
-            hit = new RaycastHit2D(box, point, normal, tEnter, fraction);
+            hit = new RaycastHit2D(box, point, normal, tEnter);
             return true;
         }
 

@@ -72,13 +72,8 @@ namespace UnityEngine
 
         public Vector3 GetPosition() => (object)transform == null ? Vector3.zero : transform.position;
 
-        private readonly HashSet<int> m_KeepResourcesCameras = new HashSet<int>();
-        public bool GetKeepUnusedCameraRenderingResources(int cameraInstanceID) => m_KeepResourcesCameras.Contains(cameraInstanceID);
-        public void SetKeepUnusedCameraRenderingResources(int cameraInstanceID, bool keepUnusedCameraRenderingResources)
-        {
-            if (keepUnusedCameraRenderingResources) m_KeepResourcesCameras.Add(cameraInstanceID);
-            else m_KeepResourcesCameras.Remove(cameraInstanceID);
-        }
+        public bool GetKeepUnusedCameraRenderingResources(int cameraInstanceID) => false;
+        public void SetKeepUnusedCameraRenderingResources(int cameraInstanceID, bool keepUnusedCameraRenderingResources) { }
 
         public void GetClosestReflectionProbes(List<ReflectionProbeBlendInfo> result) => result?.Clear();
         public float SampleHeight(Vector3 worldPosition) => 0f;
@@ -169,9 +164,6 @@ namespace UnityEngine
 
     public enum DetailRenderMode
     {
-        GrassBillboard = 0,
-        VertexLit = 1,
-        Grass = 2,
     }
 
     public struct TreeInstance { }
@@ -179,9 +171,5 @@ namespace UnityEngine
     [Flags]
     public enum TerrainRenderFlags
     {
-        Heightmap = 1,
-        Trees = 2,
-        Details = 4,
-        All = Heightmap | Trees | Details,
     }
 }

@@ -1,6 +1,4 @@
 // Stand-in for Unity's Camera: keeps its settings and projects points through its transform (perspective or orthographic, screen = Screen.width x Screen.height); written from this project's callers. Nothing is rendered.
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
     public class Camera : Behaviour
@@ -28,36 +26,16 @@ namespace UnityEngine
             }
         }
 
-        public static Camera current => null;
-
-        /// <summary>Every enabled camera of the loaded scenes.</summary>
-        public static Camera[] allCameras
-        {
-            get
-            {
-                var list = new List<Camera>();
-                foreach (Camera c in FindObjectsOfType<Camera>())
-                {
-                    if (c.isActiveAndEnabled) list.Add(c);
-                }
-                return list.ToArray();
-            }
-        }
-
-        public static int allCamerasCount => allCameras.Length;
-
         // ---- settings ----
         public float fieldOfView { get; set; } = 60f;
         public bool orthographic { get; set; }
         public float orthographicSize { get; set; } = 5f;
         public float nearClipPlane { get; set; } = 0.3f;
-        public float farClipPlane { get; set; } = 1000f;
         public float depth { get; set; }
         public int cullingMask { get; set; } = -1;
-        public Color backgroundColor { get; set; } = new Color(0.192f, 0.302f, 0.475f, 0f);
         public RenderTexture targetTexture { get; set; }
 
-        /// <summary>Width over height of the viewport, unless set (until ResetAspect).</summary>
+        /// <summary>Width over height of the viewport, unless set.</summary>
         public float aspect
         {
             get
@@ -71,15 +49,6 @@ namespace UnityEngine
                 m_Aspect = value;
                 m_AspectSet = true;
             }
-        }
-
-        public void ResetAspect() { m_AspectSet = false; }
-
-        /// <summary>The viewport in normalized coordinates (0..1 of the screen).</summary>
-        public Rect rect
-        {
-            get => m_Rect;
-            set => m_Rect = value;
         }
 
         /// <summary>The viewport in pixels.</summary>
@@ -97,15 +66,9 @@ namespace UnityEngine
             }
         }
 
-        public int pixelWidth => (int)pixelRect.width;
-        public int pixelHeight => (int)pixelRect.height;
-
         // The render target: the target texture when there is one, otherwise the screen.
         private float CoreTargetWidth => targetTexture != null ? targetTexture.width : Screen.width;
         private float CoreTargetHeight => targetTexture != null ? targetTexture.height : Screen.height;
-
-        /// <summary>There is no renderer: nothing happens.</summary>
-        public void Render() { }
 
         // ---- projection ----
         // Camera space: x right, y up, z = distance along the camera's forward.

@@ -39,12 +39,6 @@ namespace UnityEngine
     public class Texture2D : Texture
     {
         private Texture2D() { }
-
-        public Texture2D(int width, int height)
-        {
-            m_Width = width;
-            m_Height = height;
-        }
     }
 
     public class Texture3D : Texture

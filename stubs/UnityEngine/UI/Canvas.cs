@@ -10,8 +10,7 @@ namespace UnityEngine
     public enum RenderMode
     {
         ScreenSpaceOverlay = 0,
-        ScreenSpaceCamera = 1,
-        WorldSpace = 2
+        ScreenSpaceCamera = 1
     }
 
     /// <summary>Lets a component veto raycasts that reach the graphics under it.</summary>
@@ -24,11 +23,6 @@ namespace UnityEngine
     [DisallowMultipleComponent]
     public sealed class Canvas : Behaviour
     {
-        public delegate void WillRenderCanvases();
-
-        public static event WillRenderCanvases preWillRenderCanvases;
-        public static event WillRenderCanvases willRenderCanvases;
-
         private RenderMode m_RenderMode = RenderMode.ScreenSpaceOverlay;
         private float m_ScaleFactor = 1f;
 
@@ -46,17 +40,9 @@ namespace UnityEngine
         }
 
         public Camera worldCamera { get; set; }
-        public float planeDistance { get; set; } = 100f;
-        public bool pixelPerfect { get; set; }
         public bool overrideSorting { get; set; }
-        public bool overridePixelPerfect { get; set; }
         public int sortingOrder { get; set; }
         public int sortingLayerID { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
-        public int targetDisplay { get; set; }
-        public float referencePixelsPerUnit { get; set; } = 100f;
-        public float normalizedSortingGridSize { get; set; } = 0.1f;
-        public bool vertexColorAlwaysGammaSpace { get; set; }
 
         /// <summary>1 unless set (no CanvasScaler here).</summary>
         public float scaleFactor
@@ -78,31 +64,6 @@ namespace UnityEngine
         }
 
         public int renderOrder => 0;
-        public int cachedSortingLayerValue => 0;
-        public bool isCanvasHidden => false;
-
-        public Rect pixelRect => new Rect(0f, 0f, Screen.width, Screen.height);
-
-        public float scaleFactorRoot => rootCanvas.scaleFactor;
-
-        public Vector2 renderingDisplaySize => new Vector2(Screen.width, Screen.height);
-
-        public static void ForceUpdateCanvases()
-        {
-            preWillRenderCanvases?.Invoke();
-            willRenderCanvases?.Invoke();
-            UIRebuildQueue.Run();
-        }
-
-        public static Material GetDefaultCanvasMaterial() => Graphic.defaultGraphicMaterial;
-        public static Material GetETC1SupportedCanvasMaterial() => Graphic.defaultGraphicMaterial;
-
-        internal static void CoreRaiseWillRender()
-        {
-            preWillRenderCanvases?.Invoke();
-            willRenderCanvases?.Invoke();
-        }
-
         /// <summary>The nearest enabled Canvas above this one (not this one).</summary>
         internal Canvas CoreParentCanvas()
         {
@@ -159,29 +120,19 @@ namespace UnityEngine
     /// <summary>The live canvases, so root overlay canvases follow the screen size every frame.</summary>
     internal static class CanvasRegistry
     {
-        private static readonly List<Canvas> s_Canvases = new List<Canvas>();
-        private static bool s_Hooked;
-
         internal static void Add(Canvas c)
         {
-            Hook();
-            s_Canvases.Add(c);
-        }
-
-        private static void Hook()
-        {
-            if (s_Hooked) return;
-            s_Hooked = true;
             UIRebuildQueue.EnsureHooked();
-            CoreLoop.WorldReset += () => s_Canvases.Clear();
+            UIRegistry<Canvas>.Add(c);
         }
 
         internal static void DriveAll()
         {
-            for (int i = s_Canvases.Count - 1; i >= 0; i--)
+            List<Canvas> canvases = UIRegistry<Canvas>.Items;
+            for (int i = canvases.Count - 1; i >= 0; i--)
             {
-                Canvas c = s_Canvases[i];
-                if (c.m_Destroyed) { s_Canvases.RemoveAt(i); continue; }
+                Canvas c = canvases[i];
+                if (c.m_Destroyed) { canvases.RemoveAt(i); continue; }
                 c.CoreDriveRect();
             }
         }
@@ -217,49 +168,19 @@ namespace UnityEngine
             }
             return true;
         }
-
-        internal static float CoreAlpha(Transform t)
-        {
-            float a = 1f;
-            var groups = new List<CanvasGroup>();
-            for (; (object)t != null; t = t.parent)
-            {
-                t.GetComponents(groups);
-                bool stop = false;
-                foreach (CanvasGroup g in groups)
-                {
-                    if (!g.isActiveAndEnabled) continue;
-                    a *= g.alpha;
-                    if (g.ignoreParentGroups) stop = true;
-                }
-                if (stop) break;
-            }
-            return a;
-        }
     }
 
-    /// <summary>Holds what a Graphic last built: colour, alpha, materials, texture and the mesh (GetMesh()).</summary>
+    /// <summary>Holds what a Graphic last built: colour, materials and the mesh (GetMesh()).</summary>
     public sealed class CanvasRenderer : Component
     {
         private Color m_Color = Color.white;
-        private float m_Alpha = 1f;
         private Material[] m_Materials = new Material[0];
-        private Material[] m_PopMaterials = new Material[0];
-        [NonSerialized] private Texture m_Texture;
-        [NonSerialized] private Texture m_AlphaTexture;
         [NonSerialized] private Mesh m_Mesh;
         [NonSerialized] private Mesh m_OwnMesh;
-        [NonSerialized] private Rect m_ClipRect;
 
         public CanvasRenderer() { }
 
         public bool cull { get; set; }
-        public bool cullTransparentMesh { get; set; }
-        public bool hasPopInstruction { get; set; }
-        public bool hasRectClipping { get; private set; }
-        public bool hasMoved => false;
-        public int absoluteDepth => -1;
-        public int relativeDepth => -1;
         public Vector2 clippingSoftness { get; set; }
 
         public int materialCount
@@ -268,20 +189,12 @@ namespace UnityEngine
             set => Array.Resize(ref m_Materials, Math.Max(0, value));
         }
 
-        public int popMaterialCount
-        {
-            get => m_PopMaterials.Length;
-            set => Array.Resize(ref m_PopMaterials, Math.Max(0, value));
-        }
-
         public void SetColor(Color color) { m_Color = color; }
         public Color GetColor() => m_Color;
-        public void SetAlpha(float alpha) { m_Alpha = alpha; }
-        public float GetAlpha() => m_Alpha;
-        public float GetInheritedAlpha() => m_Alpha * CanvasGroup.CoreAlpha(transform);
+        public void SetAlpha(float alpha) { }
 
-        public void EnableRectClipping(Rect rect) { hasRectClipping = true; m_ClipRect = rect; }
-        public void DisableRectClipping() { hasRectClipping = false; }
+        public void EnableRectClipping(Rect rect) { }
+        public void DisableRectClipping() { }
 
         public void SetMaterial(Material material, int index)
         {
@@ -290,27 +203,7 @@ namespace UnityEngine
             m_Materials[index] = material;
         }
 
-        public void SetMaterial(Material material, Texture texture)
-        {
-            materialCount = Math.Max(1, materialCount);
-            SetMaterial(material, 0);
-            SetTexture(texture);
-        }
-
-        public Material GetMaterial() => GetMaterial(0);
-        public Material GetMaterial(int index) => index >= 0 && index < m_Materials.Length ? m_Materials[index] : null;
-
-        public void SetPopMaterial(Material material, int index)
-        {
-            if (index < 0) return;
-            if (index >= m_PopMaterials.Length) Array.Resize(ref m_PopMaterials, index + 1);
-            m_PopMaterials[index] = material;
-        }
-
-        public Material GetPopMaterial(int index) => index >= 0 && index < m_PopMaterials.Length ? m_PopMaterials[index] : null;
-
-        public void SetTexture(Texture texture) { m_Texture = texture; }
-        public void SetAlphaTexture(Texture texture) { m_AlphaTexture = texture; }
+        public void SetTexture(Texture texture) { }
 
         public void SetMesh(Mesh mesh) { m_Mesh = mesh; }
 
@@ -407,9 +300,15 @@ namespace UnityEngine
             if ((object)child == null || (object)root == null) return new Bounds(Vector3.zero, Vector3.zero);
             RectTransform[] rects = child.GetComponentsInChildren<RectTransform>(false);
             if (rects.Length == 0) return new Bounds(Vector3.zero, Vector3.zero);
+            return CoreLocalBounds(root, rects);
+        }
+
+        /// <summary>The bounds of the rects' world corners in <paramref name="space"/>'s local space.</summary>
+        internal static Bounds CoreLocalBounds(Transform space, params RectTransform[] rects)
+        {
             var min = new Vector3(float.MaxValue, float.MaxValue, float.MaxValue);
             var max = new Vector3(float.MinValue, float.MinValue, float.MinValue);
-            Matrix4x4 toLocal = root.worldToLocalMatrix;
+            Matrix4x4 toLocal = space.worldToLocalMatrix;
             var corners = new Vector3[4];
             foreach (RectTransform r in rects)
             {

@@ -1,14 +1,11 @@
 // Stand-in for Unity's EventSystems event data (AbstractEventData, BaseEventData, AxisEventData, MoveDirection, RaycastResult), written from this project's callers.
 namespace UnityEngine.EventSystems
 {
-    /// <summary>Event data that can be marked used.</summary>
+    /// <summary>Event data; nothing here marks it used.</summary>
     public abstract class AbstractEventData
     {
-        protected bool m_Used;
-
-        public virtual void Reset() { m_Used = false; }
-        public virtual void Use() { m_Used = true; }
-        public virtual bool used => m_Used;
+        public virtual void Reset() { }
+        public virtual bool used => false;
     }
 
     /// <summary>Event data tied to an EventSystem.</summary>
@@ -20,10 +17,6 @@ namespace UnityEngine.EventSystems
         {
             m_EventSystem = eventSystem;
         }
-
-        internal EventSystem CoreEventSystem => m_EventSystem;
-
-        public BaseInputModule currentInputModule => (object)m_EventSystem != null ? m_EventSystem.currentInputModule : null;
 
         public GameObject selectedObject
         {
@@ -63,8 +56,6 @@ namespace UnityEngine.EventSystems
         public float distance;
         public float index;
         public int depth;
-        public int sortingGroupID;
-        public int sortingGroupOrder;
         public int sortingLayer;
         public int sortingOrder;
         public Vector3 worldPosition;
@@ -80,11 +71,6 @@ namespace UnityEngine.EventSystems
 
         /// <summary>A hit on a live object (graphics hit without a GraphicRaycaster have no module here).</summary>
         public bool isValid => m_GameObject != null;
-
-        public void Clear()
-        {
-            this = default(RaycastResult);
-        }
 
         public override string ToString()
         {

@@ -12,8 +12,7 @@ namespace UnityEngine.EventSystems
     [DisallowMultipleComponent]
     public class EventSystem : UIBehaviour
     {
-        private static readonly List<EventSystem> s_EventSystems = new List<EventSystem>();
-        private static bool s_Hooked;
+        private static List<EventSystem> s_EventSystems => UIRegistry<EventSystem>.Items;
 
         private readonly List<BaseInputModule> m_SystemInputModules = new List<BaseInputModule>();
         [NonSerialized] private BaseInputModule m_CurrentInputModule;
@@ -28,13 +27,6 @@ namespace UnityEngine.EventSystems
         [NonSerialized] private BaseEventData m_DummyData;
 
         protected EventSystem() { }
-
-        private static void Hook()
-        {
-            if (s_Hooked) return;
-            s_Hooked = true;
-            CoreLoop.WorldReset += () => s_EventSystems.Clear();
-        }
 
         /// <summary>The first enabled event system; setting one that is enabled moves it to the front.</summary>
         public static EventSystem current
@@ -84,9 +76,6 @@ namespace UnityEngine.EventSystems
         }
 
         public GameObject currentSelectedGameObject => m_CurrentSelected;
-
-        [Obsolete("lastSelectedGameObject is no longer supported")]
-        public GameObject lastSelectedGameObject => null;
 
         public bool isFocused => m_HasFocus;
 
@@ -141,7 +130,7 @@ namespace UnityEngine.EventSystems
             if (eventData == null) return;
             CanvasRegistry.DriveAll();
             UIRaycast.RaycastGraphics(eventData, raycastResults, null);
-            foreach (BaseRaycaster r in RaycasterRegistry.GetRaycasters())
+            foreach (BaseRaycaster r in UIRegistry<BaseRaycaster>.Snapshot())
             {
                 if (r is GraphicRaycaster) continue;
                 if (r == null || !r.IsActive()) continue;
@@ -180,8 +169,7 @@ namespace UnityEngine.EventSystems
         protected override void OnEnable()
         {
             base.OnEnable();
-            Hook();
-            if (!s_EventSystems.Contains(this)) s_EventSystems.Add(this);
+            UIRegistry<EventSystem>.Add(this);
         }
 
         protected override void OnDisable()
@@ -241,27 +229,6 @@ namespace UnityEngine.EventSystems
         }
     }
 
-    /// <summary>The enabled raycasters, in the order they were enabled.</summary>
-    internal static class RaycasterRegistry
-    {
-        private static readonly List<BaseRaycaster> s_Raycasters = new List<BaseRaycaster>();
-        private static bool s_Hooked;
-
-        internal static void Add(BaseRaycaster r)
-        {
-            if (!s_Hooked)
-            {
-                s_Hooked = true;
-                CoreLoop.WorldReset += () => s_Raycasters.Clear();
-            }
-            if (!s_Raycasters.Contains(r)) s_Raycasters.Add(r);
-        }
-
-        internal static void Remove(BaseRaycaster r) => s_Raycasters.Remove(r);
-
-        internal static BaseRaycaster[] GetRaycasters() => s_Raycasters.ToArray();
-    }
-
     /// <summary>The graphics pass of a raycast and the topmost-first ordering of results.</summary>
     internal static class UIRaycast
     {
@@ -273,7 +240,7 @@ namespace UnityEngine.EventSystems
         {
             Vector2 sp = eventData.position;
             Dictionary<Graphic, int> order = null;
-            foreach (Graphic g in GraphicRegistry.Snapshot())
+            foreach (Graphic g in UIRegistry<Graphic>.Snapshot())
             {
                 if (g == null || !g.isActiveAndEnabled || !g.raycastTarget) continue;
                 if (g.canvasRenderer != null && g.canvasRenderer.cull) continue;

@@ -28,13 +28,6 @@ namespace UnityEngine.EventSystems
 
         protected EventTrigger() { }
 
-        [Obsolete("Please use triggers instead (UnityUpgradable) -> triggers", true)]
-        public List<Entry> delegates
-        {
-            get => triggers;
-            set => triggers = value;
-        }
-
         public List<Entry> triggers
         {
             get => m_Delegates ?? (m_Delegates = new List<Entry>());

@@ -9,23 +9,12 @@ namespace UnityEngine
 {
     public enum FontStyle
     {
-        Normal = 0,
-        Bold = 1,
-        Italic = 2,
-        BoldAndItalic = 3
+        Normal = 0
     }
 
     public enum TextAnchor
     {
-        UpperLeft = 0,
-        UpperCenter = 1,
-        UpperRight = 2,
-        MiddleLeft = 3,
-        MiddleCenter = 4,
-        MiddleRight = 5,
-        LowerLeft = 6,
-        LowerCenter = 7,
-        LowerRight = 8
+        UpperLeft = 0
     }
 
     public enum HorizontalWrapMode
@@ -40,27 +29,13 @@ namespace UnityEngine
         Overflow = 1
     }
 
-    /// <summary>Metrics of one glyph (the fixed-advance model: advance = size / 2).</summary>
+    /// <summary>Metrics of one glyph (the fixed-advance model: width = size / 2).</summary>
     public struct CharacterInfo
     {
         public int index;
         public int size;
         public FontStyle style;
         public float width;
-
-        public int advance
-        {
-            get => (int)Math.Round(width, MidpointRounding.AwayFromZero);
-            set => width = value;
-        }
-
-        public int glyphWidth { get; set; }
-        public int glyphHeight { get; set; }
-        public int bearing { get; set; }
-        public int minX { get; set; }
-        public int maxX { get; set; }
-        public int minY { get; set; }
-        public int maxY { get; set; }
     }
 
     /// <summary>A font asset. No glyph data: every character is available with the fixed-advance metrics.</summary>
@@ -76,8 +51,6 @@ namespace UnityEngine
         {
             this.name = name;
         }
-
-        internal static void CoreRaiseTextureRebuilt(Font f) => textureRebuilt?.Invoke(f);
 
         public Material material { get; set; }
 
@@ -134,14 +107,7 @@ namespace UnityEngine
                 index = ch,
                 size = size,
                 style = style,
-                width = adv,
-                glyphWidth = adv,
-                glyphHeight = s,
-                bearing = 0,
-                minX = 0,
-                maxX = adv,
-                minY = 0,
-                maxY = s
+                width = adv
             };
             return true;
         }

@@ -12,12 +12,8 @@ namespace UnityEngine.UI
 {
     public enum CanvasUpdate
     {
-        Prelayout = 0,
-        Layout = 1,
         PostLayout = 2,
-        PreRender = 3,
-        LatePreRender = 4,
-        MaxUpdateValue = 5
+        PreRender = 3
     }
 
     /// <summary>Something the canvas rebuilds (layout or graphic).</summary>
@@ -230,8 +226,6 @@ namespace UnityEngine.UI
             m_OnDirtyMaterialCallback?.Invoke();
         }
 
-        internal bool CoreVerticesDirty => m_VertsDirty;
-
         /// <summary>Stands in for OnRectTransformDimensionsChange: a rect that changed size since the last build dirties the mesh.</summary>
         internal void CoreCheckRectChanged()
         {
@@ -243,28 +237,6 @@ namespace UnityEngine.UI
         protected override void OnRectTransformDimensionsChange()
         {
             if (gameObject.activeInHierarchy) SetAllDirty();
-        }
-
-        protected override void OnBeforeTransformParentChanged()
-        {
-            LayoutRebuilder.MarkLayoutForRebuild(rectTransform);
-        }
-
-        protected override void OnTransformParentChanged()
-        {
-            base.OnTransformParentChanged();
-            if (!IsActive()) return;
-            SetAllDirty();
-        }
-
-        protected override void OnCanvasHierarchyChanged()
-        {
-            base.OnCanvasHierarchyChanged();
-        }
-
-        protected override void OnDidApplyAnimationProperties()
-        {
-            SetAllDirty();
         }
 
         public virtual void OnCullingChanged()
@@ -353,13 +325,13 @@ namespace UnityEngine.UI
         protected override void OnEnable()
         {
             base.OnEnable();
-            GraphicRegistry.Add(this);
+            UIRegistry<Graphic>.Add(this);
             SetAllDirty();
         }
 
         protected override void OnDisable()
         {
-            GraphicRegistry.Remove(this);
+            UIRegistry<Graphic>.Remove(this);
             UIRebuildQueue.UnregisterGraphic(this);
             if (m_CanvasRenderer != null) m_CanvasRenderer.Clear();
             LayoutRebuilder.MarkLayoutForRebuild(rectTransform);
@@ -368,7 +340,7 @@ namespace UnityEngine.UI
 
         protected override void OnDestroy()
         {
-            GraphicRegistry.Remove(this);
+            UIRegistry<Graphic>.Remove(this);
             UIRebuildQueue.UnregisterGraphic(this);
             base.OnDestroy();
         }
@@ -459,8 +431,6 @@ namespace UnityEngine.UI
         [SerializeField] private CullStateChangedEvent m_OnCullStateChanged = new CullStateChangedEvent();
         [NonSerialized] private bool m_IsMaskingGraphic;
         [NonSerialized] protected bool m_ShouldRecalculateStencil = true;
-        [NonSerialized] protected Material m_MaskMaterial;
-        [NonSerialized] protected int m_StencilValue;
 
         protected MaskableGraphic() { }
 
@@ -581,34 +551,31 @@ namespace UnityEngine.UI
             base.OnDisable();
         }
 
-        protected override void OnDidApplyAnimationProperties()
-        {
-            if (graphic != null) graphic.SetVerticesDirty();
-            base.OnDidApplyAnimationProperties();
-        }
-
         public abstract void ModifyMesh(VertexHelper vh);
     }
 
-    /// <summary>The enabled graphics, for raycasting.</summary>
-    internal static class GraphicRegistry
+    /// <summary>
+    /// The registered instances of one UI type (enabled graphics, raycasters, selectables and event systems; every
+    /// canvas), in the order they were added; emptied when the world resets.
+    /// </summary>
+    internal static class UIRegistry<T> where T : class
     {
-        private static readonly List<Graphic> s_Graphics = new List<Graphic>();
+        internal static readonly List<T> Items = new List<T>();
         private static bool s_Hooked;
 
-        internal static void Add(Graphic g)
+        internal static void Add(T item)
         {
             if (!s_Hooked)
             {
                 s_Hooked = true;
-                CoreLoop.WorldReset += () => s_Graphics.Clear();
+                CoreLoop.WorldReset += () => Items.Clear();
             }
-            if (!s_Graphics.Contains(g)) s_Graphics.Add(g);
+            if (!Items.Contains(item)) Items.Add(item);
         }
 
-        internal static void Remove(Graphic g) => s_Graphics.Remove(g);
+        internal static void Remove(T item) => Items.Remove(item);
 
-        internal static Graphic[] Snapshot() => s_Graphics.ToArray();
+        internal static T[] Snapshot() => Items.ToArray();
     }
 
     /// <summary>
@@ -644,8 +611,7 @@ namespace UnityEngine.UI
             try
             {
                 CanvasRegistry.DriveAll();
-                Canvas.CoreRaiseWillRender();
-                foreach (Graphic g in GraphicRegistry.Snapshot())
+                foreach (Graphic g in UIRegistry<Graphic>.Snapshot())
                 {
                     if (g != null && g.IsActive()) g.CoreCheckRectChanged();
                 }

@@ -18,28 +18,16 @@ namespace UnityEngine
         ScrollWheel = 6,
         Repaint = 7,
         Layout = 8,
-        DragUpdated = 9,
-        DragPerform = 10,
-        DragExited = 15,
         Ignore = 11,
         Used = 12,
-        ValidateCommand = 13,
-        ExecuteCommand = 14,
         ContextClick = 16,
         MouseEnterWindow = 20,
-        MouseLeaveWindow = 21,
-        TouchDown = 30,
-        TouchUp = 31,
-        TouchMove = 32,
-        TouchEnter = 33,
-        TouchLeave = 34,
-        TouchStationary = 35
+        MouseLeaveWindow = 21
     }
 
     [Flags]
     public enum EventModifiers
     {
-        None = 0,
         Shift = 1,
         Control = 2,
         Alt = 4,
@@ -51,30 +39,21 @@ namespace UnityEngine
 
     public enum PointerType
     {
-        Mouse = 0,
-        Touch = 1,
-        Pen = 2
     }
 
     public enum TextClipping
     {
-        Overflow = 0,
-        Clip = 1
     }
 
     public enum ImagePosition
     {
-        ImageLeft = 0,
-        ImageAbove = 1,
-        ImageOnly = 2,
-        TextOnly = 3
+        ImageOnly = 2
     }
 
     /// <summary>Thrown to leave the current IMGUI pass.</summary>
     public sealed class ExitGUIException : Exception
     {
         public ExitGUIException() { }
-        internal ExitGUIException(string message) : base(message) { }
     }
 
     /// <summary>An IMGUI event: kept as set (no GUI events are generated here).</summary>
@@ -235,27 +214,11 @@ namespace UnityEngine
     /// <summary>Text, image and tooltip of an IMGUI control.</summary>
     public class GUIContent
     {
-        public static GUIContent none = new GUIContent("");
-
-        public GUIContent() { }
-        public GUIContent(string text) : this(text, null, "") { }
-        public GUIContent(Texture image) : this("", image, "") { }
-        public GUIContent(string text, Texture image) : this(text, image, "") { }
-        public GUIContent(string text, string tooltip) : this(text, null, tooltip) { }
-        public GUIContent(Texture image, string tooltip) : this("", image, tooltip) { }
-
         public GUIContent(string text, Texture image, string tooltip)
         {
             this.text = text;
             this.image = image;
             this.tooltip = tooltip;
-        }
-
-        public GUIContent(GUIContent src)
-        {
-            text = src.text;
-            image = src.image;
-            tooltip = src.tooltip;
         }
 
         public string text { get; set; } = "";
@@ -343,7 +306,6 @@ namespace UnityEngine
 
         public Texture2D background { get; set; }
         public Color textColor { get; set; } = Color.black;
-        public Texture2D[] scaledBackgrounds { get; set; } = new Texture2D[0];
     }
 
     /// <summary>An IMGUI style: values are kept; sizes come from the fixed-advance text model (fontSize * 0.5 per character).</summary>
@@ -380,8 +342,6 @@ namespace UnityEngine
         }
 
         public static GUIStyle none => s_None ?? (s_None = new GUIStyle());
-
-        public static implicit operator GUIStyle(string str) => new GUIStyle { name = str };
 
         public string name { get; set; } = "";
         public Font font { get; set; }

@@ -1,6 +1,6 @@
 // Stand-in for Unity's UI.Image and UI.RawImage, written from this project's callers.
-// Both keep what is set (sprite, fill settings, texture, uvRect, colour) and build a coloured quad over their rect;
-// a Filled Image with Horizontal/Vertical fill shortens the quad by fillAmount. No sprite pixels exist here.
+// Both keep what is set (sprite, fillAmount, texture, uvRect, colour) and build a coloured quad over their rect.
+// No sprite pixels exist here.
 using System;
 
 namespace UnityEngine.UI
@@ -8,50 +8,13 @@ namespace UnityEngine.UI
     /// <summary>Shows a sprite (no sprite data here: the geometry is a quad in the image colour).</summary>
     public class Image : MaskableGraphic, ILayoutElement, ICanvasRaycastFilter
     {
-        public enum Type
-        {
-            Simple = 0,
-            Sliced = 1,
-            Tiled = 2,
-            Filled = 3
-        }
-
-        public enum FillMethod
-        {
-            Horizontal = 0,
-            Vertical = 1,
-            Radial90 = 2,
-            Radial180 = 3,
-            Radial360 = 4
-        }
-
-        public enum OriginHorizontal { Left = 0, Right = 1 }
-        public enum OriginVertical { Bottom = 0, Top = 1 }
-        public enum Origin90 { BottomLeft = 0, TopLeft = 1, TopRight = 2, BottomRight = 3 }
-        public enum Origin180 { Bottom = 0, Left = 1, Top = 2, Right = 3 }
-        public enum Origin360 { Bottom = 0, Right = 1, Top = 2, Left = 3 }
-
         [SerializeField] private Sprite m_Sprite;
-        [NonSerialized] private Sprite m_OverrideSprite;
-        [SerializeField] private Type m_Type = Type.Simple;
-        [SerializeField] private bool m_PreserveAspect;
-        [SerializeField] private bool m_FillCenter = true;
-        [SerializeField] private FillMethod m_FillMethod = FillMethod.Radial360;
         [SerializeField] private float m_FillAmount = 1f;
-        [SerializeField] private bool m_FillClockwise = true;
-        [SerializeField] private int m_FillOrigin;
-        [SerializeField] private bool m_UseSpriteMesh;
-        [SerializeField] private float m_PixelsPerUnitMultiplier = 1f;
-        private float m_AlphaHitTestMinimumThreshold;
-
-        protected static Material s_ETC1DefaultUI = null;
 
         protected Image()
         {
             useLegacyMeshGeneration = false;
         }
-
-        public static Material defaultETC1GraphicMaterial => s_ETC1DefaultUI;
 
         public Sprite sprite
         {
@@ -62,43 +25,6 @@ namespace UnityEngine.UI
                 m_Sprite = value;
                 SetAllDirty();
             }
-        }
-
-        public Sprite overrideSprite
-        {
-            get => activeSprite;
-            set
-            {
-                if (m_OverrideSprite == value) return;
-                m_OverrideSprite = value;
-                SetAllDirty();
-            }
-        }
-
-        private Sprite activeSprite => m_OverrideSprite != null ? m_OverrideSprite : m_Sprite;
-
-        public Type type
-        {
-            get => m_Type;
-            set { if (m_Type == value) return; m_Type = value; SetVerticesDirty(); }
-        }
-
-        public bool preserveAspect
-        {
-            get => m_PreserveAspect;
-            set { if (m_PreserveAspect == value) return; m_PreserveAspect = value; SetVerticesDirty(); }
-        }
-
-        public bool fillCenter
-        {
-            get => m_FillCenter;
-            set { if (m_FillCenter == value) return; m_FillCenter = value; SetVerticesDirty(); }
-        }
-
-        public FillMethod fillMethod
-        {
-            get => m_FillMethod;
-            set { if (m_FillMethod == value) return; m_FillMethod = value; SetVerticesDirty(); m_FillOrigin = 0; }
         }
 
         /// <summary>0..1 (clamped).</summary>
@@ -113,47 +39,6 @@ namespace UnityEngine.UI
                 SetVerticesDirty();
             }
         }
-
-        public bool fillClockwise
-        {
-            get => m_FillClockwise;
-            set { if (m_FillClockwise == value) return; m_FillClockwise = value; SetVerticesDirty(); }
-        }
-
-        public int fillOrigin
-        {
-            get => m_FillOrigin;
-            set { if (m_FillOrigin == value) return; m_FillOrigin = value; SetVerticesDirty(); }
-        }
-
-        [Obsolete("eventAlphaThreshold has been deprecated. Use eventMinimumAlphaThreshold instead (UnityUpgradable) -> alphaHitTestMinimumThreshold")]
-        public float eventAlphaThreshold
-        {
-            get => 1f - alphaHitTestMinimumThreshold;
-            set => alphaHitTestMinimumThreshold = 1f - value;
-        }
-
-        public float alphaHitTestMinimumThreshold
-        {
-            get => m_AlphaHitTestMinimumThreshold;
-            set => m_AlphaHitTestMinimumThreshold = value;
-        }
-
-        public bool useSpriteMesh
-        {
-            get => m_UseSpriteMesh;
-            set { if (m_UseSpriteMesh == value) return; m_UseSpriteMesh = value; SetVerticesDirty(); }
-        }
-
-        public float pixelsPerUnitMultiplier
-        {
-            get => m_PixelsPerUnitMultiplier;
-            set => m_PixelsPerUnitMultiplier = Mathf.Max(0.01f, value);
-        }
-
-        public float pixelsPerUnit => m_PixelsPerUnitMultiplier;
-
-        public bool hasBorder => false;
 
         public override Texture mainTexture
         {
@@ -176,35 +61,16 @@ namespace UnityEngine.UI
             SetAllDirty();
         }
 
-        /// <summary>A quad over the rect; Filled horizontally or vertically, only the filled part.</summary>
+        /// <summary>A quad over the rect.</summary>
         protected override void OnPopulateMesh(VertexHelper toFill)
         {
             toFill.Clear();
             Rect r = GetPixelAdjustedRect();
-            float xMin = r.xMin, xMax = r.xMax, yMin = r.yMin, yMax = r.yMax;
-            float u0 = 0f, u1 = 1f, v0 = 0f, v1 = 1f;
-            if (m_Type == Type.Filled)
-            {
-                if (m_FillAmount <= 0f) return;
-                if (m_FillMethod == FillMethod.Horizontal)
-                {
-                    float w = r.width * m_FillAmount;
-                    if (m_FillOrigin == 1) { xMin = xMax - w; u0 = 1f - m_FillAmount; }
-                    else { xMax = xMin + w; u1 = m_FillAmount; }
-                }
-                else if (m_FillMethod == FillMethod.Vertical)
-                {
-                    float h = r.height * m_FillAmount;
-                    if (m_FillOrigin == 1) { yMin = yMax - h; v0 = 1f - m_FillAmount; }
-                    else { yMax = yMin + h; v1 = m_FillAmount; }
-                }
-            }
-            if (m_PreserveAspect && m_Type == Type.Simple) { /* no sprite size: nothing to preserve */ }
             Color32 c = color;
-            toFill.AddVert(new Vector3(xMin, yMin), c, new Vector2(u0, v0));
-            toFill.AddVert(new Vector3(xMin, yMax), c, new Vector2(u0, v1));
-            toFill.AddVert(new Vector3(xMax, yMax), c, new Vector2(u1, v1));
-            toFill.AddVert(new Vector3(xMax, yMin), c, new Vector2(u1, v0));
+            toFill.AddVert(new Vector3(r.xMin, r.yMin), c, new Vector2(0f, 0f));
+            toFill.AddVert(new Vector3(r.xMin, r.yMax), c, new Vector2(0f, 1f));
+            toFill.AddVert(new Vector3(r.xMax, r.yMax), c, new Vector2(1f, 1f));
+            toFill.AddVert(new Vector3(r.xMax, r.yMin), c, new Vector2(1f, 0f));
             toFill.AddTriangle(0, 1, 2);
             toFill.AddTriangle(2, 3, 0);
         }
@@ -221,10 +87,6 @@ namespace UnityEngine.UI
 
         /// <summary>No pixels to test: every point inside the rect is valid.</summary>
         public virtual bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera) => true;
-
-        public void DisableSpriteOptimizations() { }
-
-        public override string ToString() => base.ToString();
     }
 
     /// <summary>Shows a texture over its rect, with uvRect selecting the part shown.</summary>

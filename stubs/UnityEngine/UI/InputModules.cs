@@ -109,8 +109,6 @@ namespace UnityEngine.EventSystems
             return new RaycastResult();
         }
 
-        protected static MoveDirection DetermineMoveDirection(float x, float y) => DetermineMoveDirection(x, y, 0.6f);
-
         protected static MoveDirection DetermineMoveDirection(float x, float y, float deadZone)
         {
             if (new Vector2(x, y).sqrMagnitude < deadZone * deadZone) return MoveDirection.None;
@@ -223,7 +221,6 @@ namespace UnityEngine.EventSystems
         public const int kMouseLeftId = -1;
         public const int kMouseRightId = -2;
         public const int kMouseMiddleId = -3;
-        public const int kFakeTouchesId = -4;
 
         [NonSerialized] protected Dictionary<int, PointerEventData> m_PointerData = new Dictionary<int, PointerEventData>();
 
@@ -302,8 +299,6 @@ namespace UnityEngine.EventSystems
             if (released) return PointerEventData.FramePressState.Released;
             return PointerEventData.FramePressState.NotChanged;
         }
-
-        protected virtual MouseState GetMousePointerEventData() => GetMousePointerEventData(0);
 
         /// <summary>Mouse pointer data for the three buttons, raycast at Input.mousePosition.</summary>
         protected virtual MouseState GetMousePointerEventData(int id)
@@ -437,18 +432,6 @@ namespace UnityEngine.EventSystems
         {
             private readonly List<ButtonState> m_TrackedButtons = new List<ButtonState>();
 
-            public bool AnyPressesThisFrame()
-            {
-                foreach (ButtonState b in m_TrackedButtons) if (b.eventData.PressedThisFrame()) return true;
-                return false;
-            }
-
-            public bool AnyReleasesThisFrame()
-            {
-                foreach (ButtonState b in m_TrackedButtons) if (b.eventData.ReleasedThisFrame()) return true;
-                return false;
-            }
-
             public ButtonState GetButtonState(PointerEventData.InputButton button)
             {
                 foreach (ButtonState b in m_TrackedButtons) if (b.button == button) return b;
@@ -481,19 +464,11 @@ namespace UnityEngine.EventSystems
     /// <summary>Mouse, touch and keyboard/controller navigation input for the UI.</summary>
     public class StandaloneInputModule : PointerInputModule
     {
-        [Obsolete("Mode is no longer needed on input module as it handles both mouse and keyboard simultaneously.", false)]
-        public enum InputMode
-        {
-            Mouse = 0,
-            Buttons = 1
-        }
-
         [NonSerialized] private float m_PrevActionTime;
         [NonSerialized] private Vector2 m_LastMoveVector;
         [NonSerialized] private int m_ConsecutiveMoveCount;
         [NonSerialized] private Vector2 m_LastMousePosition;
         [NonSerialized] private Vector2 m_MousePosition;
-        [NonSerialized] private GameObject m_CurrentFocusedGameObject;
 
         [SerializeField] private string m_HorizontalAxis = "Horizontal";
         [SerializeField] private string m_VerticalAxis = "Vertical";
@@ -501,61 +476,8 @@ namespace UnityEngine.EventSystems
         [SerializeField] private string m_CancelButton = "Cancel";
         [SerializeField] private float m_InputActionsPerSecond = 10f;
         [SerializeField] private float m_RepeatDelay = 0.5f;
-        [SerializeField] private bool m_ForceModuleActive;
 
         protected StandaloneInputModule() { }
-
-        [Obsolete("Mode is no longer needed on input module as it handles both mouse and keyboard simultaneously.", false)]
-        public InputMode inputMode => InputMode.Mouse;
-
-        [Obsolete("allowActivationOnMobileDevice has been deprecated. Use forceModuleActive instead (UnityUpgradable) -> forceModuleActive")]
-        public bool allowActivationOnMobileDevice
-        {
-            get => m_ForceModuleActive;
-            set => m_ForceModuleActive = value;
-        }
-
-        public bool forceModuleActive
-        {
-            get => m_ForceModuleActive;
-            set => m_ForceModuleActive = value;
-        }
-
-        public float inputActionsPerSecond
-        {
-            get => m_InputActionsPerSecond;
-            set => m_InputActionsPerSecond = value;
-        }
-
-        public float repeatDelay
-        {
-            get => m_RepeatDelay;
-            set => m_RepeatDelay = value;
-        }
-
-        public string horizontalAxis
-        {
-            get => m_HorizontalAxis;
-            set => m_HorizontalAxis = value;
-        }
-
-        public string verticalAxis
-        {
-            get => m_VerticalAxis;
-            set => m_VerticalAxis = value;
-        }
-
-        public string submitButton
-        {
-            get => m_SubmitButton;
-            set => m_SubmitButton = value;
-        }
-
-        public string cancelButton
-        {
-            get => m_CancelButton;
-            set => m_CancelButton = value;
-        }
 
         public override void UpdateModule()
         {
@@ -627,13 +549,7 @@ namespace UnityEngine.EventSystems
             GameObject currentOverGo = pointerEvent.pointerCurrentRaycast.gameObject;
             if (pressed)
             {
-                pointerEvent.eligibleForClick = true;
-                pointerEvent.delta = Vector2.zero;
-                pointerEvent.dragging = false;
-                pointerEvent.useDragThreshold = true;
-                pointerEvent.pressPosition = pointerEvent.position;
-                pointerEvent.pointerPressRaycast = pointerEvent.pointerCurrentRaycast;
-                DeselectIfSelectionChanged(currentOverGo, pointerEvent);
+                BeginPress(pointerEvent, currentOverGo);
                 if (pointerEvent.pointerEnter != currentOverGo)
                 {
                     HandlePointerExitAndEnter(pointerEvent, currentOverGo);
@@ -649,6 +565,17 @@ namespace UnityEngine.EventSystems
                     ExecuteEvents.ExecuteHierarchy(pointerEvent.pointerEnter, pointerEvent, ExecuteEvents.pointerExitHandler);
                 pointerEvent.pointerEnter = null;
             }
+        }
+
+        private void BeginPress(PointerEventData pointerEvent, GameObject currentOverGo)
+        {
+            pointerEvent.eligibleForClick = true;
+            pointerEvent.delta = Vector2.zero;
+            pointerEvent.dragging = false;
+            pointerEvent.useDragThreshold = true;
+            pointerEvent.pressPosition = pointerEvent.position;
+            pointerEvent.pointerPressRaycast = pointerEvent.pointerCurrentRaycast;
+            DeselectIfSelectionChanged(currentOverGo, pointerEvent);
         }
 
         private void PressOn(PointerEventData pointerEvent, GameObject currentOverGo)
@@ -760,7 +687,6 @@ namespace UnityEngine.EventSystems
         {
             MouseState mouseData = GetMousePointerEventData(id);
             MouseButtonEventData leftButtonData = mouseData.GetButtonState(PointerEventData.InputButton.Left).eventData;
-            m_CurrentFocusedGameObject = leftButtonData.buttonData.pointerCurrentRaycast.gameObject;
 
             ProcessMousePress(leftButtonData);
             ProcessMove(leftButtonData.buttonData);
@@ -792,13 +718,7 @@ namespace UnityEngine.EventSystems
             GameObject currentOverGo = pointerEvent.pointerCurrentRaycast.gameObject;
             if (data.PressedThisFrame())
             {
-                pointerEvent.eligibleForClick = true;
-                pointerEvent.delta = Vector2.zero;
-                pointerEvent.dragging = false;
-                pointerEvent.useDragThreshold = true;
-                pointerEvent.pressPosition = pointerEvent.position;
-                pointerEvent.pointerPressRaycast = pointerEvent.pointerCurrentRaycast;
-                DeselectIfSelectionChanged(currentOverGo, pointerEvent);
+                BeginPress(pointerEvent, currentOverGo);
                 PressOn(pointerEvent, currentOverGo);
             }
             if (data.ReleasedThisFrame())
@@ -811,7 +731,5 @@ namespace UnityEngine.EventSystems
                 }
             }
         }
-
-        protected GameObject GetCurrentFocusedGameObject() => m_CurrentFocusedGameObject;
     }
 }

@@ -1,7 +1,5 @@
 // Stand-in for Unity's UI layout components (layout groups, LayoutElement, ContentSizeFitter) and LayoutRebuilder, written from this project's callers (plain declaration).
 // Settings are kept; no layout is computed and no RectTransform is moved.
-using System;
-using System.Collections.Generic;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
@@ -14,55 +12,15 @@ namespace UnityEngine.UI
         public static void MarkLayoutForRebuild(RectTransform rect) { }
     }
 
-    /// <summary>Base of layout groups: padding, child alignment and the sizes of the layout (all zero/plain here).</summary>
+    /// <summary>Base of layout groups: the sizes of the layout (all zero/plain here).</summary>
     [DisallowMultipleComponent]
     [ExecuteAlways]
     [RequireComponent(typeof(RectTransform))]
     public abstract class LayoutGroup : UIBehaviour, ILayoutElement, ILayoutGroup
     {
-        [SerializeField] protected RectOffset m_Padding = new RectOffset();
-        [SerializeField] protected TextAnchor m_ChildAlignment = TextAnchor.UpperLeft;
-        [NonSerialized] private readonly List<RectTransform> m_RectChildren = new List<RectTransform>();
-
         protected LayoutGroup() { }
 
-        public RectOffset padding
-        {
-            get => m_Padding;
-            set { m_Padding = value; SetDirty(); }
-        }
-
-        public TextAnchor childAlignment
-        {
-            get => m_ChildAlignment;
-            set { m_ChildAlignment = value; SetDirty(); }
-        }
-
-        protected RectTransform rectTransform => transform as RectTransform;
-
-        /// <summary>The active children that do not ignore layout (filled by CalculateLayoutInputHorizontal).</summary>
-        protected List<RectTransform> rectChildren => m_RectChildren;
-
-        public virtual void CalculateLayoutInputHorizontal()
-        {
-            m_RectChildren.Clear();
-            var ignorers = new List<Component>();
-            RectTransform rt = rectTransform;
-            if (rt == null) return;
-            for (int i = 0; i < rt.childCount; i++)
-            {
-                if (!(rt.GetChild(i) is RectTransform child) || !child.gameObject.activeInHierarchy) continue;
-                child.GetComponents(typeof(ILayoutIgnorer), ignorers);
-                bool ignore = false;
-                foreach (Component c in ignorers)
-                {
-                    if (c is Behaviour b && !b.isActiveAndEnabled) continue;
-                    if (((ILayoutIgnorer)c).ignoreLayout) { ignore = true; break; }
-                }
-                if (!ignore) m_RectChildren.Add(child);
-            }
-        }
-
+        public virtual void CalculateLayoutInputHorizontal() { }
         public abstract void CalculateLayoutInputVertical();
 
         public virtual float minWidth => 0f;
@@ -76,30 +34,7 @@ namespace UnityEngine.UI
         public abstract void SetLayoutHorizontal();
         public abstract void SetLayoutVertical();
 
-        protected override void OnEnable()
-        {
-            base.OnEnable();
-            SetDirty();
-        }
-
-        protected override void OnDisable()
-        {
-            LayoutRebuilder.MarkLayoutForRebuild(rectTransform);
-            base.OnDisable();
-        }
-
-        protected void SetDirty()
-        {
-            if (!IsActive()) return;
-            LayoutRebuilder.MarkLayoutForRebuild(rectTransform);
-        }
-
-        protected void SetProperty<T>(ref T currentValue, T newValue)
-        {
-            if ((currentValue == null && newValue == null) || (currentValue != null && currentValue.Equals(newValue))) return;
-            currentValue = newValue;
-            SetDirty();
-        }
+        protected void SetProperty<T>(ref T currentValue, T newValue) => currentValue = newValue;
     }
 
     /// <summary>Settings shared by horizontal and vertical layout groups.</summary>
@@ -131,18 +66,6 @@ namespace UnityEngine.UI
     {
         protected HorizontalLayoutGroup() { }
 
-        public override void CalculateLayoutInputHorizontal() => base.CalculateLayoutInputHorizontal();
-        public override void CalculateLayoutInputVertical() { }
-        public override void SetLayoutHorizontal() { }
-        public override void SetLayoutVertical() { }
-    }
-
-    /// <summary>Lays children out in a column (plain declaration: no layout is computed).</summary>
-    public class VerticalLayoutGroup : HorizontalOrVerticalLayoutGroup
-    {
-        protected VerticalLayoutGroup() { }
-
-        public override void CalculateLayoutInputHorizontal() => base.CalculateLayoutInputHorizontal();
         public override void CalculateLayoutInputVertical() { }
         public override void SetLayoutHorizontal() { }
         public override void SetLayoutVertical() { }
@@ -190,7 +113,6 @@ namespace UnityEngine.UI
         /// <summary>At least 1.</summary>
         public int constraintCount { get => m_ConstraintCount; set => SetProperty(ref m_ConstraintCount, Mathf.Max(1, value)); }
 
-        public override void CalculateLayoutInputHorizontal() => base.CalculateLayoutInputHorizontal();
         public override void CalculateLayoutInputVertical() { }
         public override void SetLayoutHorizontal() { }
         public override void SetLayoutVertical() { }

@@ -36,9 +36,6 @@ namespace UnityEngine.UI
 
         public virtual bool MaskEnabled() => IsActive() && graphic != null;
 
-        [Obsolete("Not used anymore.")]
-        public virtual void OnSiblingGraphicEnabledDisabled() { }
-
         protected override void OnEnable()
         {
             base.OnEnable();
@@ -75,28 +72,21 @@ namespace UnityEngine.UI
     [RequireComponent(typeof(RectTransform))]
     public class RectMask2D : UIBehaviour, IClipper, ICanvasRaycastFilter
     {
-        [SerializeField] private Vector4 m_Padding;
-        [SerializeField] private Vector2Int m_Softness;
-        [NonSerialized] private readonly HashSet<IClippable> m_ClipTargets = new HashSet<IClippable>();
-
         protected RectMask2D() { }
-
-        public Vector4 padding { get => m_Padding; set => m_Padding = value; }
-        public Vector2Int softness { get => m_Softness; set => m_Softness = value; }
 
         public RectTransform rectTransform => transform as RectTransform;
 
-        /// <summary>The padded rect in world space (x/y of the corners).</summary>
+        /// <summary>The rect in world space (x/y of the corners).</summary>
         public Rect canvasRect
         {
             get
             {
                 var corners = new Vector3[4];
                 rectTransform.GetWorldCorners(corners);
-                float xMin = Mathf.Min(corners[0].x, corners[2].x) + m_Padding.x;
-                float yMin = Mathf.Min(corners[0].y, corners[2].y) + m_Padding.y;
-                float xMax = Mathf.Max(corners[0].x, corners[2].x) - m_Padding.z;
-                float yMax = Mathf.Max(corners[0].y, corners[2].y) - m_Padding.w;
+                float xMin = Mathf.Min(corners[0].x, corners[2].x);
+                float yMin = Mathf.Min(corners[0].y, corners[2].y);
+                float xMax = Mathf.Max(corners[0].x, corners[2].x);
+                float yMax = Mathf.Max(corners[0].y, corners[2].y);
                 return new Rect(xMin, yMin, xMax - xMin, yMax - yMin);
             }
         }
@@ -104,41 +94,19 @@ namespace UnityEngine.UI
         public virtual bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera)
         {
             if (!isActiveAndEnabled) return true;
-            return RectTransformUtility.RectangleContainsScreenPoint(rectTransform, sp, eventCamera, m_Padding);
+            return RectTransformUtility.RectangleContainsScreenPoint(rectTransform, sp, eventCamera);
         }
 
-        public void AddClippable(IClippable clippable)
-        {
-            if (clippable != null) m_ClipTargets.Add(clippable);
-        }
-
-        public void RemoveClippable(IClippable clippable)
-        {
-            if (clippable == null) return;
-            clippable.SetClipRect(new Rect(), false);
-            m_ClipTargets.Remove(clippable);
-        }
-
-        /// <summary>Clips (and culls) every registered clippable and every clippable under this object.</summary>
+        /// <summary>Clips (and culls) every clippable under this object.</summary>
         public virtual void PerformClipping()
         {
-            var targets = new HashSet<IClippable>(m_ClipTargets);
-            foreach (IClippable c in GetComponentsInChildren<IClippable>()) targets.Add(c);
             Rect clip = canvasRect;
             bool valid = clip.width > 0f && clip.height > 0f;
-            foreach (IClippable c in targets)
+            foreach (IClippable c in GetComponentsInChildren<IClippable>())
             {
-                if (c is Object o && o == null) continue;
                 c.SetClipRect(clip, valid);
                 c.Cull(clip, valid);
             }
-        }
-
-        protected override void OnDisable()
-        {
-            foreach (IClippable c in new List<IClippable>(m_ClipTargets))
-                if (!(c is Object o && o == null)) c.SetClipRect(new Rect(), false);
-            base.OnDisable();
         }
     }
 

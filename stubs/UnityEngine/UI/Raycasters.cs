@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine.EventSystems;
+using UnityEngine.UI;
 
 namespace UnityEngine.EventSystems
 {
@@ -15,9 +16,6 @@ namespace UnityEngine.EventSystems
         public abstract void Raycast(PointerEventData eventData, List<RaycastResult> resultAppendList);
 
         public abstract Camera eventCamera { get; }
-
-        [Obsolete("Please use sortOrderPriority and renderOrderPriority", false)]
-        public virtual int priority => 0;
 
         public virtual int sortOrderPriority => int.MinValue;
 
@@ -42,25 +40,13 @@ namespace UnityEngine.EventSystems
         protected override void OnEnable()
         {
             base.OnEnable();
-            RaycasterRegistry.Add(this);
+            UIRegistry<BaseRaycaster>.Add(this);
         }
 
         protected override void OnDisable()
         {
-            RaycasterRegistry.Remove(this);
+            UIRegistry<BaseRaycaster>.Remove(this);
             base.OnDisable();
-        }
-
-        protected override void OnCanvasHierarchyChanged()
-        {
-            base.OnCanvasHierarchyChanged();
-            m_RootRaycaster = null;
-        }
-
-        protected override void OnTransformParentChanged()
-        {
-            base.OnTransformParentChanged();
-            m_RootRaycaster = null;
         }
     }
 

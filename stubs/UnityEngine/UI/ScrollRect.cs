@@ -150,24 +150,8 @@ namespace UnityEngine.UI
         // ---------------------------------------------------------------- bounds
 
         /// <summary>The content's rect in the viewport's local space.</summary>
-        private Bounds ContentBounds()
-        {
-            if (m_Content == null) return new Bounds();
-            var corners = new Vector3[4];
-            m_Content.GetWorldCorners(corners);
-            Matrix4x4 toLocal = viewRect.worldToLocalMatrix;
-            var min = new Vector3(float.MaxValue, float.MaxValue, float.MaxValue);
-            var max = new Vector3(float.MinValue, float.MinValue, float.MinValue);
-            for (int i = 0; i < 4; i++)
-            {
-                Vector3 p = toLocal.MultiplyPoint3x4(corners[i]);
-                min = Vector3.Min(p, min);
-                max = Vector3.Max(p, max);
-            }
-            var b = new Bounds(min, Vector3.zero);
-            b.Encapsulate(max);
-            return b;
-        }
+        private Bounds ContentBounds() =>
+            m_Content == null ? new Bounds() : RectTransformUtility.CoreLocalBounds(viewRect, m_Content);
 
         private Bounds ViewBounds()
         {

@@ -1,5 +1,5 @@
 // Stand-in for Unity's UI.Selectable, Button, Slider, Scrollbar and Dropdown, written from this project's callers.
-// Working: interactable (and CanvasGroup.interactable), selection on press, Button.onClick on a left click or
+// Working: CanvasGroup.interactable, selection on press, Button.onClick on a left click or
 // submit, Slider/Scrollbar values with their events and drag, Dropdown options/value/caption. No transitions or popups.
 using System;
 using System.Collections.Generic;
@@ -8,96 +8,26 @@ using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    /// <summary>Base of interactive UI controls: interactable state, selection and pointer state.</summary>
+    /// <summary>Base of interactive UI controls: interactable state and selection.</summary>
     [DisallowMultipleComponent]
     public class Selectable : UIBehaviour, IMoveHandler, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
     {
-        private static readonly List<Selectable> s_Selectables = new List<Selectable>();
-        private static bool s_Hooked;
-
-        [SerializeField] private Graphic m_TargetGraphic;
-        [SerializeField] private bool m_Interactable = true;
-
-        [NonSerialized] private bool m_IsPointerInside;
-        [NonSerialized] private bool m_IsPointerDown;
-        [NonSerialized] private bool m_HasSelection;
-
         protected Selectable() { }
 
-        public static Selectable[] allSelectablesArray => s_Selectables.ToArray();
-
-        public static int allSelectableCount => s_Selectables.Count;
-
-        [Obsolete("Replaced with allSelectablesArray to have better performance when disabling a element", false)]
-        public static List<Selectable> allSelectables => new List<Selectable>(s_Selectables);
-
-        public static int AllSelectablesNoAlloc(Selectable[] selectables)
-        {
-            int n = Math.Min(selectables.Length, s_Selectables.Count);
-            for (int i = 0; i < n; i++) selectables[i] = s_Selectables[i];
-            return n;
-        }
-
-        public Graphic targetGraphic
-        {
-            get => m_TargetGraphic;
-            set => m_TargetGraphic = value;
-        }
-
-        public Image image
-        {
-            get => m_TargetGraphic as Image;
-            set => m_TargetGraphic = value;
-        }
-
-        public bool interactable
-        {
-            get => m_Interactable;
-            set
-            {
-                if (m_Interactable == value) return;
-                m_Interactable = value;
-                if (!m_Interactable && EventSystem.current != null && EventSystem.current.currentSelectedGameObject == gameObject)
-                    EventSystem.current.SetSelectedGameObject(null);
-            }
-        }
-
-        protected bool isPointerInside => m_IsPointerInside;
-        protected bool isPointerDown => m_IsPointerDown;
-        protected bool hasSelection => m_HasSelection;
-
-        /// <summary>Interactable itself and allowed by every CanvasGroup above it.</summary>
-        public virtual bool IsInteractable() => m_Interactable && CanvasGroup.CoreAllows(transform, false);
-
-        protected override void Awake()
-        {
-            if (m_TargetGraphic == null) m_TargetGraphic = GetComponent<Graphic>();
-        }
+        /// <summary>Allowed by every CanvasGroup above it.</summary>
+        public virtual bool IsInteractable() => CanvasGroup.CoreAllows(transform, false);
 
         protected override void OnEnable()
         {
             base.OnEnable();
-            if (!s_Hooked)
-            {
-                s_Hooked = true;
-                CoreLoop.WorldReset += () => s_Selectables.Clear();
-            }
-            if (!s_Selectables.Contains(this)) s_Selectables.Add(this);
-            if (EventSystem.current != null && EventSystem.current.currentSelectedGameObject == gameObject) m_HasSelection = true;
+            UIRegistry<Selectable>.Add(this);
         }
 
         protected override void OnDisable()
         {
-            s_Selectables.Remove(this);
-            m_IsPointerInside = false;
-            m_IsPointerDown = false;
-            m_HasSelection = false;
+            UIRegistry<Selectable>.Remove(this);
             base.OnDisable();
         }
-
-        protected bool IsHighlighted() => IsActive() && IsInteractable() && m_IsPointerInside && !m_IsPointerDown && !m_HasSelection;
-
-        protected bool IsPressed() => IsActive() && IsInteractable() && m_IsPointerInside && m_IsPointerDown;
 
         /// <summary>The nearest active interactable selectable whose centre lies in <paramref name="dir"/> (world space), or null.</summary>
         public Selectable FindSelectable(Vector3 dir)
@@ -106,7 +36,7 @@ namespace UnityEngine.UI
             Vector3 pos = transform.position;
             Selectable best = null;
             float bestScore = float.NegativeInfinity;
-            foreach (Selectable sel in s_Selectables)
+            foreach (Selectable sel in UIRegistry<Selectable>.Items)
             {
                 if (sel == this || sel == null || !sel.IsInteractable() || !sel.IsActive()) continue;
                 Vector3 v = sel.transform.position - pos;
@@ -148,25 +78,13 @@ namespace UnityEngine.UI
         {
             if (eventData.button != PointerEventData.InputButton.Left) return;
             if (IsInteractable() && EventSystem.current != null) EventSystem.current.SetSelectedGameObject(gameObject, eventData);
-            m_IsPointerDown = true;
         }
 
-        public virtual void OnPointerUp(PointerEventData eventData)
-        {
-            if (eventData.button != PointerEventData.InputButton.Left) return;
-            m_IsPointerDown = false;
-        }
-
-        public virtual void OnPointerEnter(PointerEventData eventData) { m_IsPointerInside = true; }
-        public virtual void OnPointerExit(PointerEventData eventData) { m_IsPointerInside = false; }
-        public virtual void OnSelect(BaseEventData eventData) { m_HasSelection = true; }
-        public virtual void OnDeselect(BaseEventData eventData) { m_HasSelection = false; }
-
-        public virtual void Select()
-        {
-            if (EventSystem.current == null || EventSystem.current.alreadySelecting) return;
-            EventSystem.current.SetSelectedGameObject(gameObject);
-        }
+        public virtual void OnPointerUp(PointerEventData eventData) { }
+        public virtual void OnPointerEnter(PointerEventData eventData) { }
+        public virtual void OnPointerExit(PointerEventData eventData) { }
+        public virtual void OnSelect(BaseEventData eventData) { }
+        public virtual void OnDeselect(BaseEventData eventData) { }
     }
 
     /// <summary>A button: onClick runs on a left click or a submit while active and interactable.</summary>
@@ -434,48 +352,20 @@ namespace UnityEngine.UI
     /// <summary>A scrollbar: value (0..1) and handle size; onValueChanged when the value changes.</summary>
     public class Scrollbar : Selectable, IBeginDragHandler, IDragHandler, IInitializePotentialDragHandler, ICanvasElement
     {
-        public enum Direction
-        {
-            LeftToRight = 0,
-            RightToLeft = 1,
-            BottomToTop = 2,
-            TopToBottom = 3
-        }
-
         [Serializable]
         public class ScrollEvent : UnityEvent<float>
         {
         }
 
-        [SerializeField] private RectTransform m_HandleRect;
-        [SerializeField] private Direction m_Direction = Direction.LeftToRight;
         [SerializeField] private float m_Value;
         [SerializeField] private float m_Size = 0.2f;
-        [SerializeField] private int m_NumberOfSteps;
         [SerializeField] private ScrollEvent m_OnValueChanged = new ScrollEvent();
 
         protected Scrollbar() { }
 
-        public RectTransform handleRect
-        {
-            get => m_HandleRect;
-            set { m_HandleRect = value; UpdateVisuals(); }
-        }
-
-        public Direction direction
-        {
-            get => m_Direction;
-            set { m_Direction = value; UpdateVisuals(); }
-        }
-
         public float value
         {
-            get
-            {
-                float val = m_Value;
-                if (m_NumberOfSteps > 1) val = Mathf.Round(val * (m_NumberOfSteps - 1)) / (m_NumberOfSteps - 1);
-                return val;
-            }
+            get => m_Value;
             set => Set(value);
         }
 
@@ -484,13 +374,7 @@ namespace UnityEngine.UI
         public float size
         {
             get => m_Size;
-            set { m_Size = Mathf.Clamp01(value); UpdateVisuals(); }
-        }
-
-        public int numberOfSteps
-        {
-            get => m_NumberOfSteps;
-            set { m_NumberOfSteps = value; Set(m_Value); UpdateVisuals(); }
+            set => m_Size = Mathf.Clamp01(value);
         }
 
         public ScrollEvent onValueChanged
@@ -504,7 +388,6 @@ namespace UnityEngine.UI
             float current = m_Value;
             m_Value = Mathf.Clamp01(input);
             if (current == value) return;
-            UpdateVisuals();
             if (sendCallback) m_OnValueChanged.Invoke(value);
         }
 
@@ -512,41 +395,9 @@ namespace UnityEngine.UI
         public virtual void LayoutComplete() { }
         public virtual void GraphicUpdateComplete() { }
 
-        private int axis => (m_Direction == Direction.LeftToRight || m_Direction == Direction.RightToLeft) ? 0 : 1;
-        private bool reverseValue => m_Direction == Direction.RightToLeft || m_Direction == Direction.TopToBottom;
-
-        private void UpdateVisuals()
-        {
-            if (m_HandleRect == null) return;
-            Vector2 anchorMin = Vector2.zero, anchorMax = Vector2.one;
-            float movement = Mathf.Clamp01(value) * (1f - size);
-            if (reverseValue)
-            {
-                anchorMin[axis] = 1f - movement - size;
-                anchorMax[axis] = 1f - movement;
-            }
-            else
-            {
-                anchorMin[axis] = movement;
-                anchorMax[axis] = movement + size;
-            }
-            m_HandleRect.anchorMin = anchorMin;
-            m_HandleRect.anchorMax = anchorMax;
-        }
-
-        private bool MayDrag(PointerEventData eventData) =>
-            IsActive() && IsInteractable() && eventData.button == PointerEventData.InputButton.Left;
-
         public virtual void OnBeginDrag(PointerEventData eventData) { }
 
-        public virtual void OnDrag(PointerEventData eventData)
-        {
-            if (!MayDrag(eventData) || m_HandleRect == null || !(m_HandleRect.parent is RectTransform container)) return;
-            float length = container.rect.size[axis] * (1f - size);
-            if (length <= 0f) return;
-            float delta = eventData.delta[axis] / length;
-            Set(reverseValue ? value - delta : value + delta);
-        }
+        public virtual void OnDrag(PointerEventData eventData) { }
 
         public virtual void OnInitializePotentialDrag(PointerEventData eventData)
         {

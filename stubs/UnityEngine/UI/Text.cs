@@ -53,42 +53,12 @@ namespace UnityEngine.UI
         public float lineSpacing { get => m_LineSpacing; set => m_LineSpacing = value; }
     }
 
-    /// <summary>Tells the tracked Texts when their font's texture is rebuilt.</summary>
+    /// <summary>Tracks Texts for font texture rebuilds. Nothing rebuilds a font texture here (plain declaration).</summary>
     public static class FontUpdateTracker
     {
-        private static readonly Dictionary<Font, HashSet<Text>> s_Tracked = new Dictionary<Font, HashSet<Text>>();
-        private static bool s_Hooked;
+        public static void TrackText(Text t) { }
 
-        public static void TrackText(Text t)
-        {
-            if (t == null || t.font == null) return;
-            if (!s_Hooked)
-            {
-                s_Hooked = true;
-                Font.textureRebuilt += RebuildForFont;
-                CoreLoop.WorldReset += () => s_Tracked.Clear();
-            }
-            if (!s_Tracked.TryGetValue(t.font, out HashSet<Text> set))
-            {
-                set = new HashSet<Text>();
-                s_Tracked.Add(t.font, set);
-            }
-            set.Add(t);
-        }
-
-        public static void UntrackText(Text t)
-        {
-            if (t == null || t.font == null) return;
-            if (!s_Tracked.TryGetValue(t.font, out HashSet<Text> set)) return;
-            set.Remove(t);
-            if (set.Count == 0) s_Tracked.Remove(t.font);
-        }
-
-        private static void RebuildForFont(Font f)
-        {
-            if (f == null || !s_Tracked.TryGetValue(f, out HashSet<Text> set)) return;
-            foreach (Text t in new List<Text>(set)) t.FontTextureChanged();
-        }
+        public static void UntrackText(Text t) { }
     }
 
     /// <summary>A text label: keeps its text and font settings and builds one quad per visible character.</summary>
@@ -100,8 +70,6 @@ namespace UnityEngine.UI
         [NonSerialized] private TextGenerator m_TextCache;
         [NonSerialized] private TextGenerator m_TextCacheForLayout;
         [NonSerialized] protected bool m_DisableFontTextureRebuiltCallback;
-
-        protected static Material s_DefaultText = null;
 
         protected Text()
         {

@@ -102,12 +102,6 @@ namespace UnityEngine.UI
             AddTriangle(start + 2, start + 3, start);
         }
 
-        public void AddUIVertexStream(List<UIVertex> verts, List<int> indices)
-        {
-            if (verts != null) m_Vertices.AddRange(verts);
-            if (indices != null) m_Indices.AddRange(indices);
-        }
-
         /// <summary>Every three vertices form one triangle.</summary>
         public void AddUIVertexTriangleStream(List<UIVertex> verts)
         {
@@ -124,7 +118,6 @@ namespace UnityEngine.UI
             stream.Clear();
             for (int i = 0; i < m_Indices.Count; i++) stream.Add(m_Vertices[m_Indices[i]]);
         }
-
     }
 
     /// <summary>The UI geometry written into Mesh objects (the Mesh stand-in keeps none itself).</summary>
