@@ -1317,8 +1317,6 @@ public static class UnityObjectExtends
         {
             return false;
         }
-        // For either value, the result is true exactly when local x is past 2000, which is the
-        // shifted-out state set by SetActivePosition.
         if (0 == value)
         {
             if (trans.localPosition.x > 2000)
@@ -1328,7 +1326,7 @@ public static class UnityObjectExtends
         }
         else
         {
-            if (trans.localPosition.x > 2000)
+            if (trans.localPosition.x < 2000)
             {
                 return true;
             }

@@ -50,7 +50,7 @@ public class ScriptHelperTests
     }
 
     [Fact]
-    public void ActivePositionShiftsOnceAndReadsShiftedForEitherValue()
+    public void ActivePositionShiftsOnceAndReadsTheAskedState()
     {
         using (new World())
         {
@@ -59,14 +59,14 @@ public class ScriptHelperTests
             go.SetActivePosition(0);
             go.SetActivePosition(0);
             Assert.Equal(new Vector3(5100, 7, 0), go.transform.localPosition);
-            Assert.True(go.GetActivePosition(0));
-            Assert.True(go.GetActivePosition(1));   // both values ask "is it shifted out"
+            Assert.True(go.GetActivePosition(0));    // 0 asks "is it hidden"
+            Assert.False(go.GetActivePosition(1));   // any other value asks "is it shown"
 
             go.transform.SetActivePosition(1);
             go.transform.SetActivePosition(1);
             Assert.Equal(new Vector3(100, 7, 0), go.transform.localPosition);
             Assert.False(go.GetActivePosition(0));
-            Assert.False(go.GetActivePosition(1));
+            Assert.True(go.GetActivePosition(1));
         }
     }
 
