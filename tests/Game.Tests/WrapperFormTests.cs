@@ -1,7 +1,8 @@
 using Xunit;
 
 /// <summary>Wrapper ABI forms of the physics, rendering and CurlUnity wrappers that the general wrapper
-/// tests do not take: checked setters, the alias kinds of IsMatch, and BigInt against Number.</summary>
+/// tests do not take: checked setters, the alias kinds of IsMatch, BigInt against Number, and a JS
+/// ArrayBuffer against byte[] in a reflected overload set.</summary>
 public class WrapperFormTests
 {
     private static string Js(string body)
@@ -46,5 +47,16 @@ public class WrapperFormTests
             let error = 'none'; try { Lib.curl_easy_setopt_int(h, 10, 5); } catch (e) { error = e.message; }
             return [typeof puerts.$unref(n), typeof puerts.$unref(b), Lib.curl_easy_setopt_int(h, 10, 5n), error,
                 typeof CS.UnityEngine.FrameTimingManager.GetCpuTimerFrequency()].join('|');"));
+    }
+
+    [Fact]
+    public void ArrayBufferArgumentTakesTheArrayBufferOverload()
+    {
+        // BufferUtil.Copy has a byte[] and an ArrayBuffer form: a JS ArrayBuffer takes the second and gets
+        // an ArrayBuffer back; a C# byte[] keeps the first.
+        Assert.Equal("true|7,0,255,66|false|2",
+            Js(@"const B = CS.BufferUtil, part = B.Copy(new Uint8Array([201, 7, 0, 255, 66, 19]).buffer, 1, 4);
+            const bytes = B.Copy(B.Create(6), 1, 2);
+            return [part instanceof ArrayBuffer, Array.from(new Uint8Array(part)).join(), bytes instanceof ArrayBuffer, bytes.Length].join('|');"));
     }
 }

@@ -227,7 +227,8 @@ namespace Puerts.Internal
                     if (u == typeof(object) || u == typeof(System.Collections.IList) || u == typeof(System.Collections.IEnumerable)) return 1;
                     return -1;
                 case ValueConverter.ArrayBufferKind:
-                    if (u == typeof(ArrayBuffer) || u == typeof(byte[])) return 3;
+                    if (u == typeof(ArrayBuffer)) return 4;
+                    if (u == typeof(byte[])) return 3;
                     if (u == typeof(object)) return 1;
                     return -1;
                 default:
