@@ -208,6 +208,21 @@ public class SceneBehaviourTests
     }
 
     [Fact]
+    public void LoadIconSyncFindsASpriteTheAtlasNames()
+    {
+        using (var world = new World())
+        {
+            world.File("icon", "icons.spriteatlas", "hero\r\n  sword \r\n\r\n");
+            var helper = Utils.ResourceHelper.instance;
+            helper.GetFileNamesByBundleName("icon"); // the bundle is open, so the atlas loads within the call
+
+            Assert.Equal("sword", helper.LoadIconSync("sword", "icons", "icon").name);
+            Assert.Null(helper.LoadIconSync("shield", "icons", "icon"));
+            Assert.Contains(world.Logs, l => l.Contains("shield"));
+        }
+    }
+
+    [Fact]
     public void ScreenShotOnF12WritesATimestampedPng()
     {
         using (var world = new World())
