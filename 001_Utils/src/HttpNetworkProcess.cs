@@ -138,7 +138,7 @@ public class HttpNetworkProcess:MonoSingleton<HttpNetworkProcess>
     {
         if (NetworkRunnable != null)
         {
-            NetworkRunnable.Resume();
+            NetworkRunnable.Pause();
         }
     }
 
@@ -153,6 +153,7 @@ public class HttpNetworkProcess:MonoSingleton<HttpNetworkProcess>
             // The failed message is put at the front of the queue so it is resent before anything
             // queued later.
             InsertSendMsgList(ConnectFailedSendMsg);
+            ConnectFailedSendMsg = null;
         }
         if (NetworkRunnable != null)
         {
@@ -339,6 +340,7 @@ public class HttpNetworkProcess:MonoSingleton<HttpNetworkProcess>
     HttpRecvMsg ConnectFailed_NetThread(HttpSendMsg sendMsg)
     {
         HttpConnectFailedRecvMsg recvMsg = new HttpConnectFailedRecvMsg(sendMsg);
+        ConnectFailedSendMsg = sendMsg;
         ErrorStop();
         return recvMsg;
     }

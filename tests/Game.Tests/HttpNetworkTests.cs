@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -60,6 +61,29 @@ public class HttpNetworkTests : IDisposable
         var failed = Assert.IsType<HttpConnectFailedRecvMsg>(Send(ClosedUrl, 8, "{\"n\":1}"));
         Assert.True(failed.bSendFailed);
         Assert.Equal(8, failed.SendFailedMsg.MsgID);
+    }
+
+    [Fact]
+    public void ConnectFailedPausesTheQueueUntilReconnectResendsTheMessageFirst()
+    {
+        using (var server = new LocalHttpServer(up: false))
+        {
+            server.File("api/msg", "{}");
+            Assert.IsType<HttpConnectFailedRecvMsg>(Send(server.Url, 2004, "{}"));
+            m_Process.SendMessageJson(2005, "u1", "{}");
+            Run(() => false, 200);
+            Assert.Single(m_Process.SendMsgList);
+
+            server.Up();
+            m_Process.Reconnect();
+            m_Process.Reconnect();
+            var replies = new List<HttpRecvMsg>();
+            Assert.True(Run(() => { var r = m_Process.PopRecvMsg(); if (r != null) replies.Add(r); return replies.Count == 2; }));
+            Run(() => false, 200);
+            Assert.Equal(new[] { 2004, 2005 }, replies.Select(r => r.MsgID));
+            Assert.All(replies, r => Assert.Equal("{}", r.msgJson));
+            Assert.Equal(2, server.Requests.Count);
+        }
     }
 
     [Fact]

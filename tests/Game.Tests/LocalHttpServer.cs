@@ -19,9 +19,15 @@ internal sealed class LocalHttpServer : IDisposable
     public readonly ConcurrentDictionary<string, byte[]> Files = new ConcurrentDictionary<string, byte[]>();
     public readonly ConcurrentQueue<string> Requests = new ConcurrentQueue<string>();
 
-    public LocalHttpServer()
+    /// <summary>With <paramref name="up"/> false nothing listens on <see cref="Url"/> until <see cref="Up"/>.</summary>
+    public LocalHttpServer(bool up = true)
     {
         m_Listener.Prefixes.Add(Url);
+        if (up) Up();
+    }
+
+    public void Up()
+    {
         m_Listener.Start();
         new Thread(Serve) { IsBackground = true }.Start();
     }
