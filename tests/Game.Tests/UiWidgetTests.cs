@@ -204,22 +204,28 @@ public class UiWidgetTests
             child.content = Ui("innerContent", inner).GetComponent<RectTransform>();
             var transmit = inner.AddComponent<ScrollRectDragTransmit>();
             transmit.parentScrollRect = parent;
+            child.vertical = false;
+            parent.horizontal = false;
 
-            var e = new PointerEventData(null);
-            transmit.OnBeginDrag(e);
-            e.delta = new Vector2(30f, 5f);
-            transmit.OnDrag(e);
-            Assert.Equal(new Vector2(30f, 0f), child.content.anchoredPosition);
+            // As the EventSystem sends them: each event to every handler on the inner object, so a sideways step
+            // reaches the inner ScrollRect directly and again through the transmitter, and moves it once.
+            var e = new PointerEventData(null) { position = new Vector2(400f, 300f), pressPosition = new Vector2(400f, 300f) };
+            ExecuteEvents.Execute(inner, e, ExecuteEvents.beginDragHandler);
+            e.delta = new Vector2(-120f, 0f);
+            e.position += e.delta;
+            ExecuteEvents.Execute(inner, e, ExecuteEvents.dragHandler);
+            Assert.Equal(new Vector2(-120f, 0f), child.content.anchoredPosition);
             Assert.Equal(Vector2.zero, parent.content.anchoredPosition);
             Assert.False(parent.enabled);
 
-            e.delta = new Vector2(4f, -40f);
-            transmit.OnDrag(e);
-            Assert.Equal(new Vector2(30f, 0f), child.content.anchoredPosition);
+            e.delta = new Vector2(0f, -40f);
+            e.position += e.delta;
+            ExecuteEvents.Execute(inner, e, ExecuteEvents.dragHandler);
+            Assert.Equal(new Vector2(-120f, 0f), child.content.anchoredPosition);
             Assert.Equal(new Vector2(0f, -40f), parent.content.anchoredPosition);
             Assert.False(child.enabled);
 
-            transmit.OnEndDrag(e);
+            ExecuteEvents.Execute(inner, e, ExecuteEvents.endDragHandler);
             Assert.True(parent.enabled && child.enabled);
         }
     }

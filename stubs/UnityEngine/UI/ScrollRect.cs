@@ -1,7 +1,9 @@
 // Stand-in for Unity's UI.ScrollRect, written from this project's callers.
-// Drag steps (OnDrag) and scroll-wheel steps (OnScroll) move content.anchoredPosition by eventData.delta (divided by
-// the content's parent scale) on the enabled axes, while the ScrollRect is active; Clamped keeps the content inside
-// the viewport. There is no inertia or elastic spring-back animation here: velocity only keeps what is set.
+// A drag follows the pointer: OnBeginDrag remembers the pointer (in the view rect's local space) and the content's
+// anchoredPosition, and each OnDrag sets the content to that start plus the pointer's travel since then, so a step
+// delivered twice moves it once. Scroll-wheel steps (OnScroll) move it by the wheel delta. Both act on the enabled
+// axes while the ScrollRect is active; Clamped keeps the content inside the viewport. There is no inertia or elastic
+// spring-back animation here: velocity only keeps what is set.
 using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
@@ -51,6 +53,8 @@ namespace UnityEngine.UI
 
         [NonSerialized] private Vector2 m_Velocity;
         [NonSerialized] private bool m_Dragging;
+        [NonSerialized] private Vector2 m_PointerStartLocalCursor;
+        [NonSerialized] private Vector2 m_ContentStartPosition;
         [NonSerialized] private bool m_Scrolling;
         [NonSerialized] private UnityAction<float> m_HorizontalListener;
         [NonSerialized] private UnityAction<float> m_VerticalListener;
@@ -190,13 +194,6 @@ namespace UnityEngine.UI
             return offset;
         }
 
-        private Vector2 LocalScale()
-        {
-            Transform p = m_Content != null ? m_Content.parent : null;
-            Vector3 s = p != null ? p.lossyScale : Vector3.one;
-            return new Vector2(s.x != 0f ? s.x : 1f, s.y != 0f ? s.y : 1f);
-        }
-
         /// <summary>Moves the content by a local delta on the enabled axes (clamped when Clamped), then notifies.</summary>
         private void MoveContent(Vector2 localDelta)
         {
@@ -301,10 +298,13 @@ namespace UnityEngine.UI
             m_Velocity = Vector2.zero;
         }
 
+        /// <summary>Remembers the pointer position (in the view rect's local space) and the content's anchoredPosition.</summary>
         public virtual void OnBeginDrag(PointerEventData eventData)
         {
             if (eventData.button != PointerEventData.InputButton.Left) return;
             if (!IsActive()) return;
+            RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, eventData.pressEventCamera, out m_PointerStartLocalCursor);
+            m_ContentStartPosition = m_Content.anchoredPosition;
             m_Dragging = true;
         }
 
@@ -314,14 +314,15 @@ namespace UnityEngine.UI
             m_Dragging = false;
         }
 
-        /// <summary>Moves the content by eventData.delta (screen units over the content parent's scale) while active.</summary>
+        /// <summary>Sets the content to its start position plus the pointer's travel since OnBeginDrag (eventData.position
+        /// in the view rect's local space) while active; eventData.delta is not used.</summary>
         public virtual void OnDrag(PointerEventData eventData)
         {
             if (eventData.button != PointerEventData.InputButton.Left) return;
             if (!IsActive()) return;
-            Vector2 scale = LocalScale();
-            Vector2 d = eventData.delta;
-            MoveContent(new Vector2(d.x / scale.x, d.y / scale.y));
+            if (!RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, eventData.pressEventCamera, out Vector2 localCursor)) return;
+            Vector2 position = m_ContentStartPosition + (localCursor - m_PointerStartLocalCursor);
+            MoveContent(position - m_Content.anchoredPosition);
         }
 
         /// <summary>Moves the content by the wheel delta (y inverted) times scrollSensitivity while active.</summary>
