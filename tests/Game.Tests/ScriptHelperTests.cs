@@ -232,6 +232,31 @@ public class ScriptHelperTests
     }
 
     [Fact]
+    public void NavMeshRandomPositionsLieInTheTrianglesOfTheAskedArea()
+    {
+        using (new World())
+        {
+            // Triangle 0 (area 0) at the origin, triangle 1 (area 3) at (10, 2, 10); both right-angled in x/z.
+            PlayerLoopHost.SetNavMeshTriangulation(
+                new[] { new Vector3(0, 0, 0), new Vector3(1, 0, 0), new Vector3(0, 0, 1), new Vector3(10, 2, 10), new Vector3(11, 2, 10), new Vector3(10, 2, 11) },
+                new[] { 0, 1, 2, 3, 4, 5 }, new[] { 0, 3 });
+            bool In(float x, float y, float z, float ox, float oy, float oz) =>
+                y == oy && x >= ox && z >= oz && (x - ox) + (z - oz) <= 1.0001f;
+            for (int i = 0; i < 10; i++)
+            {
+                UnityExtention.GetNavMeshRandomPos(out float x, out float y, out float z);
+                Assert.True(In(x, y, z, 0, 0, 0), $"{x},{y},{z}");
+                UnityExtention.GetNavMeshRandomPosByArea("3", out x, out y, out z);
+                Assert.True(In(x, y, z, 10, 2, 10), $"{x},{y},{z}");
+            }
+
+            PlayerLoopHost.ResetWorld();                        // the baked navmesh goes with the world
+            UnityExtention.GetNavMeshRandomPosByArea("3", out float rx, out _, out _);
+            Assert.Equal(0f, rx);
+        }
+    }
+
+    [Fact]
     public void ScriptsCallTheHelpersThroughTheirWrappers()
     {
         using (var world = new World())

@@ -1,5 +1,6 @@
 // Stand-in for Unity's navigation (namespace UnityEngine.AI: NavMesh, NavMeshAgent, NavMeshPath, NavMeshHit, NavMeshData…), written from this project's callers (plain declaration).
-// There is no baked navmesh: queries find nothing, the triangulation is empty, paths are invalid;
+// The triangulation is the one the host sets (PlayerLoopHost.SetNavMeshTriangulation; empty until then and after
+// ResetWorld); nothing else is computed from it: queries find nothing, paths are invalid;
 // data instances keep their handles and the values set on them.
 using System.Collections.Generic;
 
@@ -79,6 +80,9 @@ namespace UnityEngine.AI
         internal static readonly Dictionary<int, NavMeshData> s_Data = new Dictionary<int, NavMeshData>();
         private static readonly Dictionary<int, float> s_AreaCosts = new Dictionary<int, float>();
         private static int s_NextHandle;
+        private static Vector3[] s_Vertices = new Vector3[0];
+        private static int[] s_Indices = new int[0];
+        private static int[] s_Areas = new int[0];
 
         public static OnNavMeshPreUpdate onPreUpdate;
 
@@ -146,9 +150,18 @@ namespace UnityEngine.AI
             }
         }
 
-        /// <summary>The navmesh's triangles: none here (empty arrays, never null).</summary>
+        /// <summary>The navmesh's triangles as the host set them (fresh copies, never null; empty when none were set).</summary>
         public static NavMeshTriangulation CalculateTriangulation() =>
-            new NavMeshTriangulation { vertices = new Vector3[0], indices = new int[0], areas = new int[0] };
+            new NavMeshTriangulation { vertices = Copy(s_Vertices), indices = Copy(s_Indices), areas = Copy(s_Areas) };
+
+        internal static void CoreSetTriangulation(Vector3[] vertices, int[] indices, int[] areas)
+        {
+            s_Vertices = Copy(vertices);
+            s_Indices = Copy(indices);
+            s_Areas = Copy(areas);
+        }
+
+        private static T[] Copy<T>(T[] a) => a == null ? new T[0] : (T[])a.Clone();
 
         public static NavMeshDataInstance AddNavMeshData(NavMeshData navMeshData) =>
             AddNavMeshData(navMeshData, Vector3.zero, Quaternion.identity);

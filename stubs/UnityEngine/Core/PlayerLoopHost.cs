@@ -9,7 +9,7 @@ namespace UnityEngine
 {
     /// <summary>
     /// What the host (the example player, tests) calls to drive the engine stand-in: run frames,
-    /// quit, reset, and feed the application paths, screen and input.
+    /// quit, reset, and feed the application paths, screen, input and the navmesh triangulation.
     /// </summary>
     public static class PlayerLoopHost
     {
@@ -90,6 +90,7 @@ namespace UnityEngine
             Input.CoreReset();
             Screen.CoreReset();
             Random.CoreReset();
+            AI.NavMesh.CoreSetTriangulation(null, null, null);
             s_QuitRequested = false;
             s_ExitCode = 0;
             CoreLoop.RaiseWorldReset();
@@ -117,6 +118,15 @@ namespace UnityEngine
 
         /// <summary>Holds (true) or releases (false) a key; GetKeyDown/GetKeyUp are true during the next frame.</summary>
         public static void SetKey(KeyCode key, bool pressed) => Input.CoreSetKey(key, pressed);
+
+        // ---------------------------------------------------------------- scene data
+
+        /// <summary>
+        /// Sets the baked navmesh that NavMesh.CalculateTriangulation returns: triangle i is vertices[indices[3i..3i+2]]
+        /// in area areas[i]. The arrays are copied; null gives an empty array.
+        /// </summary>
+        public static void SetNavMeshTriangulation(Vector3[] vertices, int[] indices, int[] areas) =>
+            AI.NavMesh.CoreSetTriangulation(vertices, indices, areas);
     }
 
     /// <summary>The frame loop behind <see cref="PlayerLoopHost"/> and the hooks other stand-in parts use.</summary>
