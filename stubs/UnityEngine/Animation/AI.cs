@@ -80,9 +80,7 @@ namespace UnityEngine.AI
         internal static readonly Dictionary<int, NavMeshData> s_Data = new Dictionary<int, NavMeshData>();
         private static readonly Dictionary<int, float> s_AreaCosts = new Dictionary<int, float>();
         private static int s_NextHandle;
-        private static Vector3[] s_Vertices = new Vector3[0];
-        private static int[] s_Indices = new int[0];
-        private static int[] s_Areas = new int[0];
+        private static NavMeshTriangulation s_Triangulation = new NavMeshTriangulation { vertices = new Vector3[0], indices = new int[0], areas = new int[0] };
 
         public static OnNavMeshPreUpdate onPreUpdate;
 
@@ -150,18 +148,11 @@ namespace UnityEngine.AI
             }
         }
 
-        /// <summary>The navmesh's triangles as the host set them (fresh copies, never null; empty when none were set).</summary>
-        public static NavMeshTriangulation CalculateTriangulation() =>
-            new NavMeshTriangulation { vertices = Copy(s_Vertices), indices = Copy(s_Indices), areas = Copy(s_Areas) };
+        /// <summary>The navmesh's triangles as the host set them (arrays never null; empty when none were set).</summary>
+        public static NavMeshTriangulation CalculateTriangulation() => s_Triangulation;
 
-        internal static void CoreSetTriangulation(Vector3[] vertices, int[] indices, int[] areas)
-        {
-            s_Vertices = Copy(vertices);
-            s_Indices = Copy(indices);
-            s_Areas = Copy(areas);
-        }
-
-        private static T[] Copy<T>(T[] a) => a == null ? new T[0] : (T[])a.Clone();
+        internal static void CoreSetTriangulation(Vector3[] vertices, int[] indices, int[] areas) =>
+            s_Triangulation = new NavMeshTriangulation { vertices = vertices ?? new Vector3[0], indices = indices ?? new int[0], areas = areas ?? new int[0] };
 
         public static NavMeshDataInstance AddNavMeshData(NavMeshData navMeshData) =>
             AddNavMeshData(navMeshData, Vector3.zero, Quaternion.identity);

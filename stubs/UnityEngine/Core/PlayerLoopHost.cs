@@ -123,7 +123,7 @@ namespace UnityEngine
 
         /// <summary>
         /// Sets the baked navmesh that NavMesh.CalculateTriangulation returns: triangle i is vertices[indices[3i..3i+2]]
-        /// in area areas[i]. The arrays are copied; null gives an empty array.
+        /// in area areas[i]. A null array counts as empty.
         /// </summary>
         public static void SetNavMeshTriangulation(Vector3[] vertices, int[] indices, int[] areas) =>
             AI.NavMesh.CoreSetTriangulation(vertices, indices, areas);
