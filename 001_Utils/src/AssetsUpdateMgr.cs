@@ -106,6 +106,7 @@ public class AssetsUpdateMgr : MonoSingleton<AssetsUpdateMgr>
             if (webRequst.isHttpError || webRequst.isNetworkError)
             {
                 Debug.Log("res url err = " + webRequst.error);
+                bCheckNetAndReDownload = true;
             }
             else
             {
@@ -429,7 +430,16 @@ public class AssetsUpdateMgr : MonoSingleton<AssetsUpdateMgr>
     {
         if (content == null || content.Length == 0)
             return;
-        Dictionary<string, string> data = LitJson.JsonMapper.ToObject<Dictionary<string, string>>(content);
+        Dictionary<string, string> data;
+        try
+        {
+            data = LitJson.JsonMapper.ToObject<Dictionary<string, string>>(content);
+        }
+        catch (Exception)
+        {
+            Debug.Log("本地资源列表文件解析失败");
+            return;
+        }
         foreach (var i in data)
         {
             dict.Add(i.Key, i.Value);

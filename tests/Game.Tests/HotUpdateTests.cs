@@ -118,6 +118,28 @@ public class HotUpdateTests : IDisposable
     }
 
     [Fact]
+    public void TruncatedLocalVersionFileFetchesEverythingAgain()
+    {
+        ServeFiles("a.ab", "aaa");
+        WriteLocal("a.ab", "aaa");
+        File.WriteAllText(Path.Combine(m_Local, "abversion.txt"), "{\"a.ab\":\"");
+        var mgr = AssetsUpdateMgr.instance;
+
+        Assert.True(Run(() => mgr.State == "UpdateResFinish"));
+        Assert.Equal(1, Hits("a.ab"));
+    }
+
+    [Fact]
+    public void FailedResUrlRequestRetries()
+    {
+        m_Server.Files.TryRemove("/res_url", out _);
+        var mgr = AssetsUpdateMgr.instance;
+
+        Assert.True(Run(() => Hits("res_url") >= 2));
+        Assert.Equal("ResCheck", mgr.State);
+    }
+
+    [Fact]
     public void UnparsableServerVersionFileFailsAndRetries()
     {
         m_Server.File("abversion.txt", "not json");
