@@ -100,12 +100,14 @@ public class HttpNetworkProcess:MonoSingleton<HttpNetworkProcess>
         {
             NetworkRunnable = new HttpNetworkRunnable(this);
             ThreadObj = new Thread(NetworkRunnable.Run);
-            // The thread starts one second after activation. Deactivating within that second
-            // leaves the delayed action holding the old thread object.
+            // The thread starts one second after activation, only if it is still the current one.
+            var thread = ThreadObj;
+            var runnable = NetworkRunnable;
             UnityExtention.AddDelayAction(1f, () =>
             {
-                ThreadObj.Start();
-                NetworkRunnable.Resume();
+                if (ThreadObj != thread) return;
+                thread.Start();
+                runnable.Resume();
             });
         }
     }
