@@ -19,9 +19,8 @@ public class JsEnvMgr : MonoSingleton<JsEnvMgr>
             if (JsEnvObj == null)
             {
                 var txtasset = BaseManager<ResourceHelper>.GetInstance().LoadTextSync("JsEnvConfig", "text");
-                // Splits on CRLF only, so a config saved with LF endings yields one line and the
-                // indexes below throw.
-                string[] jsConfigInfo = txtasset.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                // Splits on CRLF or LF, so the config may be saved with either line ending.
+                string[] jsConfigInfo = txtasset.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
                 // Lines are read by position: 0 is the code path suffix, 1 the debug port, 2
                 // whether to wait. Each value is the text after the first '='.
                 string localPath = jsConfigInfo[0].Split('=')[1];
@@ -277,12 +276,10 @@ public class JsEnvMgr : MonoSingleton<JsEnvMgr>
 
     public void DisposeEnv()
     {
-        // Reading Env here creates an engine when none exists, so this check is always true and a
-        // fresh engine is built just to be disposed.
-        if (Env != null)
+        if (JsEnvObj != null)
         {
-            Env.Dispose();
-            Env = null;
+            JsEnvObj.Dispose();
+            JsEnvObj = null;
         }
     }
 
@@ -291,8 +288,8 @@ public class JsEnvMgr : MonoSingleton<JsEnvMgr>
     /// </summary>
     private void Update()
     {
-        if (Env != null)
-            Env.Tick();
+        if (JsEnvObj != null)
+            JsEnvObj.Tick();
     }
 
     protected override void OnInit()

@@ -109,14 +109,16 @@ public class StartTests
         }
     }
 
-    [Theory]
-    [InlineData("JsCodePath=/js\nDebugPort=9229\nWaitDebugger=false\n", typeof(IndexOutOfRangeException))]
-    [InlineData("JsCodePath=/js\r\nDebugPort=abc\r\nWaitDebugger=false\r\n", typeof(FormatException))]
-    public void JsEnvConfigMustBeCrlfWithNumericPort(string config, Type expected)
+    [Fact]
+    public void JsEnvConfigTakesEitherLineEndingButNeedsANumericPort()
     {
-        using (new World(config))
+        using (new World("JsCodePath=/js\nDebugPort=9229\nWaitDebugger=false\n"))
         {
-            Assert.Throws(expected, () => JsEnvMgr.instance.Env);
+            Assert.NotNull(JsEnvMgr.instance.Env);
+        }
+        using (new World("JsCodePath=/js\r\nDebugPort=abc\r\nWaitDebugger=false\r\n"))
+        {
+            Assert.Throws<FormatException>(() => JsEnvMgr.instance.Env);
         }
     }
 }
