@@ -26,7 +26,7 @@ namespace Puerts
         {
             var filestr = assetName.Split('/');
             var filename = filestr[filestr.Length - 1];
-            var ishas = BaseManager<ResourceHelper>.instance.AssetExists(filename, "jsocde");
+            var ishas = BaseManager<ResourceHelper>.instance.AssetExists(filename, "jscode");
             return ishas;
         }
 
