@@ -34,14 +34,14 @@ public class ScrollRectDragTransmit : MonoBehaviour, IBeginDragHandler, IDragHan
             //计算角度
             float angle = Vector2.Angle(eventData.delta, Vector2.up);
             // An angle from up between 45° and 135° means mostly sideways motion; that step goes
-            // to this ScrollRect with x only.
+            // with x only to this ScrollRect, or to the parent when isHorizontal is set.
             if (angle > 45 && angle < 135)
             {
                 _thisScrollRect.enabled = !isHorizontal;
                 parentScrollRect.enabled = isHorizontal;
                 Vector2 tmpDelta = new Vector2(eventData.delta.x, 0.0f);
                 eventData.delta = tmpDelta;
-                _thisScrollRect.OnDrag(eventData);
+                (isHorizontal ? parentScrollRect : _thisScrollRect).OnDrag(eventData);
             }
             else
             {
@@ -49,7 +49,7 @@ public class ScrollRectDragTransmit : MonoBehaviour, IBeginDragHandler, IDragHan
                 _thisScrollRect.enabled = isHorizontal;
                 Vector2 tmpDelta = new Vector2(0.0f, eventData.delta.y);
                 eventData.delta = tmpDelta;
-                parentScrollRect.OnDrag(eventData);
+                (isHorizontal ? _thisScrollRect : parentScrollRect).OnDrag(eventData);
             }
         }
     }

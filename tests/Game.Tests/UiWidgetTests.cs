@@ -231,6 +231,36 @@ public class UiWidgetTests
     }
 
     [Fact]
+    public void DragTransmitMarkedHorizontalSendsSidewaysStepsToTheParentAndVerticalStepsToTheInner()
+    {
+        using (new World())
+        {
+            GameObject outer = Ui("outer", null, typeof(ScrollRect));
+            var parent = outer.GetComponent<ScrollRect>();
+            parent.content = Ui("outerContent", outer).GetComponent<RectTransform>();
+            GameObject inner = Ui("inner", parent.content.gameObject, typeof(ScrollRect));
+            var child = inner.GetComponent<ScrollRect>();
+            child.content = Ui("innerContent", inner).GetComponent<RectTransform>();
+            var transmit = inner.AddComponent<ScrollRectDragTransmit>();
+            transmit.parentScrollRect = parent;
+            transmit.isHorizontal = true;
+            child.horizontal = false;
+            parent.vertical = false;
+
+            var e = new PointerEventData(null) { position = new Vector2(400f, 300f), pressPosition = new Vector2(400f, 300f) };
+            ExecuteEvents.Execute(inner, e, ExecuteEvents.beginDragHandler);
+            foreach (var step in new[] { new Vector2(-120f, 0f), new Vector2(0f, -40f) })
+            {
+                e.delta = step;
+                e.position += step;
+                ExecuteEvents.Execute(inner, e, ExecuteEvents.dragHandler);
+            }
+            Assert.Equal(new Vector2(-120f, 0f), parent.content.anchoredPosition);
+            Assert.Equal(new Vector2(0f, -40f), child.content.anchoredPosition);
+        }
+    }
+
+    [Fact]
     public void UIFollow3DTracksTheTargetAndClampsXAtTheScreenSides()
     {
         using (new World())
