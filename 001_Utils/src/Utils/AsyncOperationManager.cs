@@ -103,6 +103,10 @@ namespace Utils
                 for (int i = 0; i < count; i++)
                 {
                     Utils.AsyncOperation operation = _workingList[i];
+                    if (_removeList.Contains(operation))
+                    {
+                        continue;
+                    }
                     try
                     {
                         if (operation.Check())
