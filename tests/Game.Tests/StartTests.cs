@@ -99,6 +99,7 @@ public class StartTests
             world.File("ui", "hello.txt", "hi").File("ui", "panel.json", "{}").File("later", "note.txt", "async");
             var helper = Utils.ResourceHelper.instance;
             Assert.Equal("hi", helper.LoadTextSync("hello", "ui"));
+            Assert.Equal("", helper.LoadTextSync("absent", "ui"));
             Assert.Equal(new[] { "hello", "panel" }, helper.GetFileNamesByBundleName("ui").OrderBy(n => n));
 
             string text = null;
@@ -106,6 +107,25 @@ public class StartTests
             Assert.Null(text);
             Assert.True(PlayerLoopHost.RunUntil(() => text != null, 30));
             Assert.Equal("async", text);
+        }
+    }
+
+    [Fact]
+    public void AMissingBundleAnswersNullAndOpensOnceItExists()
+    {
+        using (var world = new World())
+        {
+            var helper = Utils.ResourceHelper.instance;
+            string text = "unanswered";
+            helper.LoadTextAssetAsync("note", "later", t => text = t?.text);
+            Assert.True(PlayerLoopHost.RunUntil(() => text != "unanswered", 30));
+            Assert.Null(text);
+            Assert.Null(helper.GetFileNamesByBundleName("ui"));
+            Assert.Equal("", helper.LoadTextSync("hello", "ui"));
+
+            world.File("later", "note.txt", "now").File("ui", "hello.txt", "hi");
+            Assert.Equal("now", helper.LoadTextSync("note", "later"));
+            Assert.Equal("hi", helper.LoadTextSync("hello", "ui"));
         }
     }
 

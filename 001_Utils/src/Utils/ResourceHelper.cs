@@ -70,11 +70,20 @@ namespace Utils
                 if (!_dicAssetBundle.ContainsKey(bundleName))
                 {
                     AssetBundle assetBundle = AssetBundle.LoadFromFile(AssetPath+"/"+bundleName);
+                    if (assetBundle == null)
+                    {
+                        return fileNames;
+                    }
                     _dicAssetBundle.Add(bundleName, assetBundle);
                 }
 
                 // Asset names come back as full lower-case paths inside the bundle; for example
                 // "assets/ui/button.prefab" becomes "button".
+                if (_dicAssetBundle[bundleName] == null)
+                {
+                    return fileNames;
+                }
+
                 var fullNames = _dicAssetBundle[bundleName].GetAllAssetNames();
                 var fileNamesTmp = new List<string>();
                 foreach (var ele in fullNames)
@@ -144,17 +153,29 @@ namespace Utils
                             () =>
                             {
                                 // Only a successful load replaces the placeholder; a failed load
-                                // leaves null in the dictionary, so later requests for this bundle
-                                // keep waiting.
+                                // removes the entry, so waiting requests finish with null and later
+                                // requests for this bundle try the load again.
                                 if (loadRequest.assetBundle != null)
                                 {
                                     _dicAssetBundle[bundleName] = loadRequest.assetBundle;
+                                }
+                                else
+                                {
+                                    _dicAssetBundle.Remove(bundleName);
                                 }
                             });
                     }
                     else
                     {
-                        _dicAssetBundle[bundleName] = AssetBundle.LoadFromFile(urlToLoad);
+                        var syncBundle = AssetBundle.LoadFromFile(urlToLoad);
+                        if (syncBundle == null)
+                        {
+                            _dicAssetBundle.Remove(bundleName);
+                            onCompleted?.Invoke(default(T));
+                            return;
+                        }
+
+                        _dicAssetBundle[bundleName] = syncBundle;
                     }
                 }
 
@@ -175,16 +196,21 @@ namespace Utils
                 }
                 else
                 {
-                    // The bundle is still loading (or its async load came back null), so the
-                    // delivery is queued until the dictionary entry becomes non-null; if the load
-                    // failed, this condition never becomes true and the callback never runs.
+                    // The bundle is still loading, so the delivery is queued until the dictionary
+                    // entry becomes non-null; if the load failed, the entry is removed and the
+                    // callback receives null.
                     MonoSingleton<AsyncOperationManager>.instance.Add(
-                        () => { return (_dicAssetBundle[bundleName] != null); },
+                        () => { return !_dicAssetBundle.ContainsKey(bundleName) || (_dicAssetBundle[bundleName] != null); },
                         () =>
                         {
                             if (loadFile)
                             {
-                                var asset = _dicAssetBundle[bundleName].LoadAsset<T>(fileName);
+                                T asset = null;
+                                AssetBundle readyBundle;
+                                if (_dicAssetBundle.TryGetValue(bundleName, out readyBundle) && readyBundle != null)
+                                {
+                                    asset = readyBundle.LoadAsset<T>(fileName);
+                                }
                                 onCompleted?.Invoke(asset);
                             }
                             else
@@ -273,9 +299,9 @@ namespace Utils
         public string LoadTextSync(string fileName, string bundleName)
         {
             string result = "";
-            // Reads ta.text inside the callback, so a missing asset (null TextAsset) throws here
-            // instead of returning the empty string.
-            LoadAsset<TextAsset>(fileName, bundleName, (ta) => { result = ta.text; }, false);
+            // Reads ta.text inside the callback; a missing asset (null TextAsset) leaves the
+            // empty string.
+            LoadAsset<TextAsset>(fileName, bundleName, (ta) => { result = ta != null ? ta.text : ""; }, false);
 
             return result;
         }
