@@ -21,7 +21,7 @@ public class InputSimulator : StandaloneInputModule
         PointerEventData pointerEventData = GetTouchPointerEventData(touch, out dum1, out dum2);
 
         bool ValidCheck = true;
-        if (validCheckFunc != null && validCheckFunc(pointerEventData, "", false))
+        if (validCheckFunc == null || validCheckFunc(pointerEventData, "", false))
         {
             ValidCheck = false;
             ProcessTouchPress(pointerEventData, true, true);
@@ -56,7 +56,7 @@ public class InputSimulator : StandaloneInputModule
                         }
                         else if (go.GetComponentInParent<Button>())// ? 拥有 "子物体带有指定脚本" 的物体
                         {
-                            ExecuteEvents.Execute(raycastResultList[i].gameObject.transform.parent.gameObject, pointerEventData, ExecuteEvents.pointerClickHandler);
+                            ExecuteEvents.Execute(go.GetComponentInParent<Button>().gameObject, pointerEventData, ExecuteEvents.pointerClickHandler);
                             return;
                         }
                         else

@@ -81,6 +81,25 @@ public class OwnUiTests
     }
 
     [Fact]
+    public void ClickAtWithoutChecksClicksAndAPenetratingClickReachesAButtonHigherUp()
+    {
+        using (new World())
+        {
+            var button = Ui<Image>("Button", 100, 100, 80, 80).gameObject.AddComponent<Button>();
+            var label = Ui<Image>("Label", 100, 100, 40, 40, button.transform);
+            Ui<Image>("Icon", 100, 100, 20, 20, label.transform);
+            int clicks = 0;
+            button.onClick.AddListener(() => clicks++);
+
+            MouseSimulator.instance.SendClickEvent(100, 100);
+            Assert.Equal(1, clicks);
+            Ui<Image>("Cover", 100, 100, 200, 200);
+            MouseSimulator.instance.SendClickEvent(100, 100, (ev, name, penetrate) => penetrate, ev => true);
+            Assert.Equal(2, clicks);
+        }
+    }
+
+    [Fact]
     public void NotClickCheckCallsJsOnlyForAClickOutsideItsObject()
     {
         using (var world = new World())
