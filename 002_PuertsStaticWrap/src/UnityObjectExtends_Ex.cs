@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using LitJson;
 using UnityEngine;
@@ -98,11 +99,41 @@ public static class UnityObjectExtends_Ex
         if(File.Exists(path))
         {
             BinaryFormatter bf = new BinaryFormatter();
+            bf.Binder = new InfoBinder();
             FileStream fs = File.Open(path, FileMode.Open);
             Dictionary<string, System.Object> info = (Dictionary<string, System.Object>)bf.Deserialize(fs);
             fs.Close();
             return JsonMapper.ToJson(info);
         }
         return "";
+    }
+
+    /// <summary>
+    /// 只允许文本字典中出现的类型
+    /// </summary>
+    private sealed class InfoBinder : SerializationBinder
+    {
+        public override System.Type BindToType(string assemblyName, string typeName)
+        {
+            System.Type type = System.Type.GetType(typeName + ", " + assemblyName);
+            if (type == null || !IsAllowed(type)) { throw new SerializationException("Unexpected type: " + typeName); }
+            return type;
+        }
+
+        private static bool IsAllowed(System.Type t)
+        {
+            if (t.IsArray) { return IsAllowed(t.GetElementType()); }
+            if (t.IsPrimitive || t == typeof(string) || t == typeof(decimal) || t == typeof(object)) { return true; }
+            if (t.Assembly != typeof(object).Assembly) { return false; }
+            if (typeof(IEqualityComparer<string>).IsAssignableFrom(t)) { return true; }
+            if (!t.IsGenericType) { return false; }
+            System.Type def = t.GetGenericTypeDefinition();
+            if (def != typeof(Dictionary<,>) && def != typeof(KeyValuePair<,>) && def != typeof(List<>)) { return false; }
+            foreach (System.Type arg in t.GetGenericArguments())
+            {
+                if (!IsAllowed(arg)) { return false; }
+            }
+            return true;
+        }
     }
 }
