@@ -1,7 +1,8 @@
 // Wrappers of the plug-in and engine parts from JS: Physics2D (UnityEngine_Physics2D_Wrap), Renderer
 // (UnityEngine_Renderer_Wrap), SuperScrollView and Spine
-// (SuperScrollView_LoopListViewInitParam_Wrap, Spine_Animation_Wrap), CurlUnity (Generated.cs) and
-// UniWebView (UniWebView_Wrap). The stand-ins keep what is set; nothing is simulated or rendered.
+// (SuperScrollView_LoopListViewInitParam_Wrap, Spine_Animation_Wrap), CurlUnity
+// (CurlUnity_CurlEasy_CurlLog_CurlMsg_Wrap.cs) and UniWebView (UniWebView_Wrap). The stand-ins keep what
+// is set; nothing is simulated or rendered.
 const CS = require('csharp');
 const puerts = require('puerts');
 const UnityEngine = CS.UnityEngine;
@@ -24,7 +25,7 @@ initParam.mSmoothDumpRate = 0.25;
 const anim = new CS.Spine.Animation('idle', null, 1.5);
 Log('LoopListViewInitParam mSmoothDumpRate=' + initParam.mSmoothDumpRate + ', Spine animation ' + anim.Name + ' lasts ' + anim.Duration + 's');
 
-// CurlUnity: a HeaderDict from Generated.cs; its keys ignore case.
+// CurlUnity: a HeaderDict from CurlUnity_CurlEasy_CurlLog_CurlMsg_Wrap.cs; its keys ignore case.
 const headers = new CS.CurlUnity.CurlEasy.HeaderDict();
 headers.Add('Content-Type', ['text/plain']);
 Log('HeaderDict has content-type: ' + headers.ContainsKey('content-type') + ' (' + headers.Count + ' header)');
