@@ -17,17 +17,17 @@ public class InputSimulator : StandaloneInputModule
 
         Touch touch = new Touch() { position = new Vector2(x, y)};
 
-        bool dum1, dum2;
-        PointerEventData pointerEventData = GetTouchPointerEventData(touch, out dum1, out dum2);
+        bool pressed, released;
+        PointerEventData pointerEventData = GetTouchPointerEventData(touch, out pressed, out released);
 
-        bool ValidCheck = true;
+        bool clickRefused = true;
         if (validCheckFunc == null || validCheckFunc(pointerEventData, "", false))
         {
-            ValidCheck = false;
+            clickRefused = false;
             ProcessTouchPress(pointerEventData, true, true);
         }
 
-        if (ValidCheck)
+        if (clickRefused)
         {
             if (penetrateCheckFunc != null && penetrateCheckFunc(pointerEventData))
             {
