@@ -32,9 +32,9 @@ public class CommonAnim_PanelScale : MonoBehaviour
 
         transform.SetLocalScale(scale);
 
-        DOTween.To(()=> timeCount, (duration) => 
+        DOTween.To(()=> timeCount, (elapsed) => 
         {
-            float time = Mathf.Clamp01(duration / curveTime);
+            float time = Mathf.Clamp01(elapsed / curveTime);
 
             float curScale = curve.Evaluate(time);
 
