@@ -121,8 +121,8 @@ public class HyperlinkText : Text, IPointerClickHandler
         int indexText = 0;
         foreach (Match hrefMatch in _hrefRegex.Matches(outputText))
         {
-            string removeText = outputText.Substring(indexText, hrefMatch.Index - indexText);
-            text.Append(removeText);
+            string textBeforeLink = outputText.Substring(indexText, hrefMatch.Index - indexText);
+            text.Append(textBeforeLink);
             text = text.Replace(" ", "");
             text = text.Replace("\n", "");
             int startIndex = text.Length;
