@@ -24,10 +24,10 @@ namespace PuertsStaticWrap {
                 Puerts.ArgumentHelper a1 = new Puerts.ArgumentHelper((int)data, isolate, info, 1);
                 string _accessToken = a0.GetString(false);
                 System.Collections.Generic.Dictionary<string, string> _additionalInfo = a1.Get<System.Collections.Generic.Dictionary<string, string>>(false);
-                var acc = new UniWebViewAuthenticationFacebookToken(_accessToken, _additionalInfo);
+                var obj = new UniWebViewAuthenticationFacebookToken(_accessToken, _additionalInfo);
                 // The new C# object is handed back to V8 as an object pointer, so the script holds
                 // a reference to it rather than a copy of its fields.
-                return Puerts.Utils.GetObjectPtr((int)data, typeof(UniWebViewAuthenticationFacebookToken), acc);
+                return Puerts.Utils.GetObjectPtr((int)data, typeof(UniWebViewAuthenticationFacebookToken), obj);
             }
             catch(System.Exception e) {
                 Puerts.PuertsDLL.ThrowException(isolate, "c# exception:" + e.Message + ",stack:" + e.StackTrace);
