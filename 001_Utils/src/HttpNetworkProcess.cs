@@ -430,7 +430,6 @@ public class HttpNetworkProcess:MonoSingleton<HttpNetworkProcess>
         {
             while (SendMsgList.Count > 0)
             {
-                var msg = SendMsgList[0];
                 SendMsgList.RemoveAt(0);
             }
 
@@ -490,7 +489,6 @@ public class HttpNetworkProcess:MonoSingleton<HttpNetworkProcess>
         {
             while (RecvMsgList.Count > 0)
             {
-                var msg = RecvMsgList[0];
                 RecvMsgList.RemoveAt(0);
             }
 

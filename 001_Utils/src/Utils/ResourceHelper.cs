@@ -51,7 +51,6 @@ namespace Utils
             // The mode is fixed to Pack here, so the other-mode branches only apply if _mode is
             // changed elsewhere.
             _mode = ResourceLoadMode.Pack;
-            var temp = _mode;
         }
 
         protected override void OnRelease()
