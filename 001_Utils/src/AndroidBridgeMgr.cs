@@ -21,7 +21,7 @@ public class AndroidBridgeMgr : MonoSingleton<AndroidBridgeMgr>
                     return null ;
                 }
 
-                _androidObj = (AndroidJavaObject)ajc.GetStatic<AndroidJavaObject>("currentActivity");
+                _androidObj = ajc.GetStatic<AndroidJavaObject>("currentActivity");
             }
             return _androidObj;
         }

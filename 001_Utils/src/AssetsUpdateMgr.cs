@@ -486,7 +486,7 @@ public class AssetsUpdateMgr : MonoSingleton<AssetsUpdateMgr>
         {
             //计算文件大小进度条占总进度条的比列
             CurrentDownFileBytes = long.Parse(ServerResVersion.GetMD5Info(fileName).Bytes);
-            CurrentFileRation = (float)CurrentDownFileBytes / NeedDownFilesBytes;
+            CurrentFileRation = CurrentDownFileBytes / NeedDownFilesBytes;
             yield return LoadRegularRequest(request, CurrentFileRation);
         }
         else

@@ -96,7 +96,7 @@ public class DropList : MonoBehaviour
        
         // nColumn must be positive: with 0 the float division gives infinity and the row count is
         // meaningless. Example: 7 items in 3 columns gives CeilToInt(2.33) = 3 rows.
-        int nRow = Mathf.CeilToInt((float)(nCount / (float)nColumn));
+        int nRow = Mathf.CeilToInt(nCount / (float)nColumn);
         rows = new GameObject[nRow];
 
         // The row template is moved out of content before ClearAllChildren so it survives the
