@@ -385,7 +385,7 @@ public class AssetsUpdateMgr : MonoSingleton<AssetsUpdateMgr>
         foreach (var i in ServerResVersion.AssetBundleMD5Infoes)
         {
             string fileName = i.Name;
-            string md5Local = i.MD5Code;
+            string md5Server = i.MD5Code;
             if (!IsInsideLocalDir(fileName))
             {
                 Debug.Log("资源路径无效:" + fileName);
@@ -400,9 +400,9 @@ public class AssetsUpdateMgr : MonoSingleton<AssetsUpdateMgr>
             else
             {
                 //该资源在本地存在，那就检测md5对不对
-                string tempMd5;
-                LocalResVersion.TryGetValue(fileName, out tempMd5);
-                if (!md5Local.Equals(tempMd5))
+                string md5Local;
+                LocalResVersion.TryGetValue(fileName, out md5Local);
+                if (!md5Server.Equals(md5Local))
                 {
                     //需要更新该资源
                     NeedDownFiles.Add(fileName);
