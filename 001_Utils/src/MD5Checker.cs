@@ -85,12 +85,12 @@ public class MD5Checker
         }
     }
 
-    private static string ToHex(byte[] retVal)
+    private static string ToHex(byte[] hash)
     {
         StringBuilder builder = new StringBuilder();
-        for (int i = 0; i < retVal.Length; i++)
+        for (int i = 0; i < hash.Length; i++)
         {
-            builder.Append(retVal[i].ToString("x2"));
+            builder.Append(hash[i].ToString("x2"));
         }
         return builder.ToString();
     }
