@@ -99,8 +99,7 @@ namespace UnityEngine
         {
             if (typeof(TextAsset).IsAssignableFrom(type))
             {
-                TextAsset t = TextAsset.CoreFromBytes(assetName, File.ReadAllBytes(filePath));
-                return t;
+                return TextAsset.CoreFromBytes(assetName, File.ReadAllBytes(filePath));
             }
             if (type == typeof(GameObject))
             {
