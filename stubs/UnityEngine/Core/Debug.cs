@@ -188,7 +188,5 @@ namespace UnityEngine
             if (s_Logger is CoreLogger l) l.LogException(exception, context);
             else s_Logger.LogException(exception);
         }
-
-        // Drawing needs a renderer: these only accept their arguments.
     }
 }
