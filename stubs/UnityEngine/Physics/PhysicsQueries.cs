@@ -8,7 +8,7 @@ namespace UnityEngine
     internal static class PhysicsQueries
     {
         // Every layer except "Ignore Raycast" (layer 2).
-        internal const int DefaultRaycastLayers = ~(1 << 2);
+        internal const int DefaultRaycastLayers = ~Physics.IgnoreRaycastLayer;
         internal const int AllLayers = -1;
 
         private const float kEpsilon = 1e-7f;
