@@ -15,8 +15,7 @@ namespace UnityEngine
         {
             s_Seed = seed;
             // Seed the xorshift128 state from the seed with a simple linear sequence.
-            uint s = (uint)seed;
-            s_X = s;
+            s_X = (uint)seed;
             s_Y = s_X * 1812433253u + 1u;
             s_Z = s_Y * 1812433253u + 1u;
             s_W = s_Z * 1812433253u + 1u;
