@@ -43,7 +43,7 @@ namespace UnityEngine
             if (!Object.IsAlive(owner) || (object)owner.m_GameObject == null || !owner.m_GameObject.CoreIsLive)
             {
                 string n = (object)owner != null && (object)owner.m_GameObject != null ? owner.m_GameObject.name : "";
-                Debug.LogError("Coroutine couldn't be started because the the game object '" + n + "' is inactive!");
+                Debug.LogError("StartCoroutine on the inactive game object '" + n + "': the coroutine does not start.");
                 return null;
             }
             var co = new Coroutine { m_Owner = owner, m_Routine = routine, m_MethodName = methodName };

@@ -116,7 +116,7 @@ namespace UnityEngine
         /// <summary>Holds (true) or releases (false) a mouse button (0 left, 1 right, 2 middle); Down/Up follow on the next frame.</summary>
         public static void SetMouseButton(int button, bool pressed) => Input.CoreSetKey(KeyCode.Mouse0 + button, pressed);
 
-        /// <summary>Holds (true) or releases (false) a key; GetKeyDown/GetKeyUp are true during the next frame.</summary>
+        /// <summary>Holds (true) or releases (false) a key; Input.GetKeyDown is true during the next frame after a press.</summary>
         public static void SetKey(KeyCode key, bool pressed) => Input.CoreSetKey(key, pressed);
 
         // ---------------------------------------------------------------- scene data
