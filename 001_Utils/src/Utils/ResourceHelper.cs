@@ -204,12 +204,7 @@ namespace Utils
                         {
                             if (loadFile)
                             {
-                                T asset = null;
-                                AssetBundle readyBundle;
-                                if (_dicAssetBundle.TryGetValue(bundleName, out readyBundle) && readyBundle != null)
-                                {
-                                    asset = readyBundle.LoadAsset<T>(fileName);
-                                }
+                                var asset = _dicAssetBundle.ContainsKey(bundleName) ? _dicAssetBundle[bundleName].LoadAsset<T>(fileName) : null;
                                 onCompleted?.Invoke(asset);
                             }
                             else
