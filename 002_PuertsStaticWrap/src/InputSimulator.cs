@@ -38,11 +38,6 @@ public class InputSimulator : StandaloneInputModule
                 {
                     if (raycastResultList[i].gameObject != clickGameObject)
                     {
-                        if (validCheckFunc == null)
-                        {
-                            break;
-                        }
-
                         if (validCheckFunc(pointerEventData, raycastResultList[i].gameObject.name, true) == false)
                         {
                             break;
