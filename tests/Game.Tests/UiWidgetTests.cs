@@ -191,19 +191,27 @@ public class UiWidgetTests
         }
     }
 
+    /// <summary>An inner ScrollRect with a ScrollRectDragTransmit inside the content of a parent ScrollRect.</summary>
+    private static GameObject NestedScrollRects(bool isHorizontal, out ScrollRect parent, out ScrollRect child)
+    {
+        GameObject outer = Ui("outer", null, typeof(ScrollRect));
+        parent = outer.GetComponent<ScrollRect>();
+        parent.content = Ui("outerContent", outer).GetComponent<RectTransform>();
+        GameObject inner = Ui("inner", parent.content.gameObject, typeof(ScrollRect));
+        child = inner.GetComponent<ScrollRect>();
+        child.content = Ui("innerContent", inner).GetComponent<RectTransform>();
+        var transmit = inner.AddComponent<ScrollRectDragTransmit>();
+        transmit.parentScrollRect = parent;
+        transmit.isHorizontal = isHorizontal;
+        return inner;
+    }
+
     [Fact]
     public void DragTransmitSendsSidewaysStepsToTheInnerAndVerticalStepsToTheParent()
     {
         using (new World())
         {
-            GameObject outer = Ui("outer", null, typeof(ScrollRect));
-            var parent = outer.GetComponent<ScrollRect>();
-            parent.content = Ui("outerContent", outer).GetComponent<RectTransform>();
-            GameObject inner = Ui("inner", parent.content.gameObject, typeof(ScrollRect));
-            var child = inner.GetComponent<ScrollRect>();
-            child.content = Ui("innerContent", inner).GetComponent<RectTransform>();
-            var transmit = inner.AddComponent<ScrollRectDragTransmit>();
-            transmit.parentScrollRect = parent;
+            GameObject inner = NestedScrollRects(false, out ScrollRect parent, out ScrollRect child);
             child.vertical = false;
             parent.horizontal = false;
 
@@ -235,15 +243,7 @@ public class UiWidgetTests
     {
         using (new World())
         {
-            GameObject outer = Ui("outer", null, typeof(ScrollRect));
-            var parent = outer.GetComponent<ScrollRect>();
-            parent.content = Ui("outerContent", outer).GetComponent<RectTransform>();
-            GameObject inner = Ui("inner", parent.content.gameObject, typeof(ScrollRect));
-            var child = inner.GetComponent<ScrollRect>();
-            child.content = Ui("innerContent", inner).GetComponent<RectTransform>();
-            var transmit = inner.AddComponent<ScrollRectDragTransmit>();
-            transmit.parentScrollRect = parent;
-            transmit.isHorizontal = true;
+            GameObject inner = NestedScrollRects(true, out ScrollRect parent, out ScrollRect child);
             child.horizontal = false;
             parent.vertical = false;
 
