@@ -11,7 +11,7 @@ namespace Puerts.Internal
 {
     /// <summary>CommonJS require() over the ILoader. 'csharp' and 'puerts' are built in; other names
     /// are resolved against the requiring module ('./x', '../x'), then read as 'name' and then
-    /// 'name.js' (first the ones the loader says exist, then any that read non-empty). Each module
+    /// 'name.js' (only the ones the loader says exist). Each module
     /// runs once and is cached under its name without the '.js' suffix.</summary>
     internal sealed class ModuleLoader
     {
@@ -51,14 +51,6 @@ namespace Puerts.Internal
                 if (!Exists(c)) continue;
                 text = Read(c, out debugPath);
                 if (!string.IsNullOrEmpty(text)) { found = c; break; }
-            }
-            if (found == null)
-            {
-                foreach (var c in candidates)
-                {
-                    text = Read(c, out debugPath);
-                    if (!string.IsNullOrEmpty(text)) { found = c; break; }
-                }
             }
             if (found == null) throw env.Error("Cannot find module '" + name + "'" + (fromId.Length > 0 ? " (required from '" + fromId + "')" : ""));
 
